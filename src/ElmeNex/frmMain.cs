@@ -1,0 +1,29 @@
+namespace ElmeNex
+{
+    using System.Windows.Forms;
+
+    using System.Data.OleDb;
+
+    using MySql.Data;
+    using MySql.Data.MySqlClient;
+
+    using ICSharpCode.SharpZipLib.Zip;
+
+    using TWAINWebCam;
+
+    using bioscan;
+
+    using ClientRegistration;
+
+
+    /// <summary>
+    /// Summary description for Form1.
+    /// </summary>
+    public class frmMain : System.Windows.Forms.Form
+    {
+        /// <summary>
+        /// Both start at zero when the form is created.
+        /// </summary>
+        private int pGrandTotal, idCnt;
+   }
+}

@@ -9,23 +9,11 @@ using System.Windows.Forms;
 
 
 
-using CrystalDecisions.Shared;
-using CrystalDecisions.CrystalReports.Engine;
 
-using FENVATIA.DAL;
-using FENVATIA.Services;
-using ScanInterface;
 using MySql.Data.MySqlClient;
 
-using FENVATIA.DAO;
-using FENVATIA.BO;
-using ICSharpCode.SharpZipLib.GZip;
-using FENVATIA.BLL;
-using Neurotec.Biometrics;
 
-using NeurotecBiometrics;
 using System.Linq;
-using FENVATIA.AppForms;
 
 class ApprovedPFRCDAO
 {

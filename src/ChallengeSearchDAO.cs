@@ -1,7 +1,5 @@
 using System.Collections;
 using System.Data;
-using ElmeNex.glbParameters;
-using ELITE.DAL;
 
 class ChallengeSearchDAO
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Xml;
-using ElmeNex.glbParameters;
-using ELITE.DAL;
 using ElmeNex.InitialScreeningWS;
 
 class DtkWastageDetailDAO

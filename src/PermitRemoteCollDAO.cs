@@ -5,8 +5,6 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using ElmeNex.RemoteCollectionWS;
-using Util;
-using glblFunctions;
 using MySql.Data.MySqlClient;
 
 

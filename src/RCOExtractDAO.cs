@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Collections;
 using System.Diagnostics;
 using System.IO;
-using RCO;
 
 public class RCOExtractDAO
 {

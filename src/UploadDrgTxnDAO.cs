@@ -4,7 +4,6 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
 using System.Configuration;
-using Common.Controls;
 using ElmeNex;
 using ClientRegistrationWSService = ElmeNex.ClientRegistrationWSService;
 using ElmeNex.InitialScreeningWS;

@@ -6,16 +6,12 @@ using System.IO;
 using System.Windows.Forms;
 
 using MySql.Data.MySqlClient;
-using glblFunctions.ClasLib;
-using Config;
-using glbl;
 using ElmeNex.ClientVerificationWS;
 using ElmeNex.Properties;
 
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Data.SqlClient;
-using glblControls;
 
 namespace ElmeNex
 {

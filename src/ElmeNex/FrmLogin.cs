@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Timers;
 using System.Windows.Forms;
-using ICSharpCode.SharpZipLib.Zip;
 using ElmeNex;
 using ElmeNex.dao;
 using ElmeNex.ws;

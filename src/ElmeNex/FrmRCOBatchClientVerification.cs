@@ -5,8 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Collections;
 
-using CrystalDecisions.CrystalReports.Engine;
-using ICSharpCode.SharpZipLib.Zip;
 
 namespace ElmeNex
 {

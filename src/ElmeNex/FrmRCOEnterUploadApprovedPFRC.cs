@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
 using System.Security.Cryptography;
-using glbl = ElmeNex.Globals;
 using ElmeNex.RemoteCollectionWS;
 
 

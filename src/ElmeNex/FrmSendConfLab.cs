@@ -1,10 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using District.ADO;
-using District.CommonControlObject;
-using glCommonClassLib;
-using ElmeNex.DataAccess;
 
 namespace ElmeNex
 {

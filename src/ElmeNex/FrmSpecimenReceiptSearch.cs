@@ -1,4 +1,3 @@
-using AppUtil;
 using ElmeNex.InitialScreeningWS;
 using ElmeNex.Synchronizer;
 using MySql.Data.MySqlClient;

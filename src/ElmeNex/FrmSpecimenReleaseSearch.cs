@@ -3,9 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
-using FENVATIA;
 using System.Security.Cryptography;
-using glblFunctions;
 using MySql.Data.MySqlClient;
 
 namespace ElmeNex

@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.IO;
 
-namespace ElmeNex
-{
     public static class StringUtil
     {
         static int indention;
@@ -127,4 +125,3 @@ namespace ElmeNex
             return obj == null ? returnStr : "'" + obj.ToString() + "'";
         }
     }
-}

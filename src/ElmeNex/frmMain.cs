@@ -7,13 +7,9 @@ namespace ElmeNex
     using MySql.Data;
     using MySql.Data.MySqlClient;
 
-    using ICSharpCode.SharpZipLib.Zip;
 
-    using TWAINWebCam;
 
-    using bioscan;
 
-    using ClientRegistration;
 
 
     /// <summary>

@@ -3,7 +3,6 @@ using System.Data;
 
 using ElmeNex.ClientRegistrationWSService;
 
-using Falcon.App.Core.Util;
 using System.Web;
 
 namespace ElmeNex.Synchronizer

@@ -1,0 +1,27 @@
+namespace ElmeNex.FacilityWS {
+    using System;
+    using System.Web.Services;
+    using System.Diagnostics;
+    using System.Web.Services.Protocols;
+    using System.Xml.Serialization;
+    using System.ComponentModel;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="FacilityWSPortBinding", Namespace="http://webservice.idtomis.valnedex.gov/")]
+    public partial class FacilityWSService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        public FacilityWSService() {
+            this.Url = global::ElmeNex.Properties.Settings.Default.ElmeNex_FacilityWS_FacilityWSService;
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("getAccreStatus", RequestNamespace="http://webservice.idtomis.valnedex.gov/", ResponseNamespace="http://webservice.idtomis.valnedex.gov/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string getAccreStatus([System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] string arg0) {
+            object[] results = this.Invoke("getAccreStatus", new object[] {
+                        arg0});
+            return ((string)(results[0]));
+        }
+    }
+}

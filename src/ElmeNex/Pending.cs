@@ -1,0 +1,57 @@
+// TEMPORARY: placeholders for the screens and classes the later issues write; each entry goes
+// when its real class lands. Nothing here may remain at the end.
+using System;
+using System.Windows.Forms;
+
+namespace ElmeNex
+{
+    public class FrmClientSearch : Form { }
+    public class FrmClientRegistration : Form { public FrmClientRegistration(string clientId) { } }
+    public class FrmInitialScreeningSearch : Form { }
+    public class FrmConfirmatorySearch : Form { }
+    public class FrmDTKInventoryList : Form { public bool IsDtkAvailable { get { return false; } } }
+    public class frmDTOR03 : Form { public frmDTOR03(string facilityNo) { } }
+    public class frmDTOR04 : Form { public string CcfNo { set { } } }
+    public class frmDTOR01 : Form { public frmDTOR01(string facilityNo, string userId) { } }
+    public class frmDTOR11 : Form { }
+    public class frmDTOR14 : Form { }
+    public class FrmChallengeSearch : Form { }
+    public class FrmCDTRReleaseReceivedSearch : Form { }
+    public class FrmCDTRReceiveSearchSDTL : FrmCDTRReleaseReceivedSearch { }
+    public class FrmCDTRReleaseSearchCDTL : FrmCDTRReleaseReceivedSearch { }
+    public class FrmRCOClientRegistration : Form { public FrmRCOClientRegistration(string clientId) { } }
+    public class FrmRCOUploadAgencySubject : Form { }
+    public class FrmRCOReviewUpdateSubjects : Form { }
+    public class FrmRCOExtractData : Form { }
+    public class FrmRCOUploadData : Form { }
+    public class FrmRCOCreateDB : Form { }
+    public class FrmClientStatusView : Form { }
+    public class FrmCDTLClientStatusView : Form { }
+    public class FrmDtoCfmSpecimenRejected : Form { }
+    public class FrmConfigurableSettings : Form { }
+    public class FrmViewApprovedIr : Form { }
+}
+
+namespace ElmeNex.Synchronizer
+{
+    public class RefSynchronizer { public void Synchronize() { throw new NotImplementedException(); } }
+}
+
+namespace ElmeNex.dao
+{
+    public class StartUpDAO
+    {
+        public StartUpDAO(string userName, string password, string accreNo) { throw new NotImplementedException(); }
+        public ElmeNex.FacilityWS.wsRefFacility RefFacility;
+        public ElmeNex.FacilityWS.FacilityWSService WSFacility;
+        public void DownloadStartupData() { throw new NotImplementedException(); }
+    }
+    public class UserProfileDAO
+    {
+        public UserProfileDAO(string userName, string password, string accreNo, bool notExisting, string facilityNo) { throw new NotImplementedException(); }
+        public object WSRefFacility;
+        public void SaveOrUpdateLocalProfile(string userName) { throw new NotImplementedException(); }
+    }
+}
+namespace ElmeNex.ws { class PendingWs { } }
+namespace ElmeNex.dto { class PendingDto { } }

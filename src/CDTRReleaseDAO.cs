@@ -1,7 +1,8 @@
 using ElmeNex;
 using ElmeNex.InitialScreeningWS;
 using ElmeNex.Synchronizer;
-using ElmeNex.UtilityWS;
+using UtilityWSService = ElmeNex.UtilityWS.UtilityWSService;
+using wsReleaseOfCDTR = ElmeNex.UtilityWS.wsReleaseOfCDTR;
 using System;
 using System.Data;
 

@@ -8,8 +8,7 @@ using ElmeNex;
 using ElmeNex.ClientRegistrationWSService;
 using ElmeNex.DtoIrWS;
 using ElmeNex.Synchronizer;
-using ElmeNex.ReferenceCodeWS;
-using ElmeNex.UtilityWS;
+using UtilityWSService = ElmeNex.UtilityWS.UtilityWSService;
 
 
 /// <summary>

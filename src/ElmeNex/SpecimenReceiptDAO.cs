@@ -388,14 +388,14 @@ namespace ElmeNex
             {
                 //create objects 
                 ClientRegistrationWSService.ClientRegistrationWSService elmeNexDtlWS = new ClientRegistrationWSService.ClientRegistrationWSService();
-                wsElmeNexDtlId elmeNexDtlId = new wsElmeNexDtlId();
+                ClientRegistrationWSService.wsElmeNexDtlId elmeNexDtlId = new ClientRegistrationWSService.wsElmeNexDtlId();
 
                 //set cfNo nad facilityNo to search
                 elmeNexDtlId.cfNo = cfNo;
                 elmeNexDtlId.facilityNo = facilityNo;
 
                 //search and download
-                wsElmeNexDtl elmeNexDtl = elmeNexDtlWS.getElmeNexDtl(elmeNexDtlId);
+                ClientRegistrationWSService.wsElmeNexDtl elmeNexDtl = elmeNexDtlWS.getElmeNexDtl(elmeNexDtlId);
 
                 ElmeNexSynchronizer elmeNexSynchronizer = new ElmeNexSynchronizer();
                 elmeNexSynchronizer.SaveOrUpdateAll(elmeNexDtl.clientId);

@@ -1,0 +1,213 @@
+// wsDtoTestPurpose (new); wsDtoTestPurposeId copied from ElmeNex.ClientRegistrationWSService (XmlType namespace set to http://webservice.idtomis.valnedex.gov/).
+namespace ElmeNex.InitialScreeningWS {
+    using System;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webservice.idtomis.valnedex.gov/")]
+    public partial class wsDtoTestPurpose {
+        
+        private string createdByField;
+        
+        private System.DateTime createdDtField;
+        
+        private bool createdDtFieldSpecified;
+        
+        private string createdDtXMLField;
+        
+        private wsDtoAgency[] dtoAgenciesField;
+        
+        private wsDtoTestPurposeId idField;
+        
+        private ushort onlineTagField;
+        
+        private string updatedByField;
+        
+        private System.DateTime updatedDtField;
+        
+        private bool updatedDtFieldSpecified;
+        
+        private string updatedDtXMLField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string createdBy {
+            get {
+                return this.createdByField;
+            }
+            set {
+                this.createdByField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime createdDt {
+            get {
+                return this.createdDtField;
+            }
+            set {
+                this.createdDtField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool createdDtSpecified {
+            get {
+                return this.createdDtFieldSpecified;
+            }
+            set {
+                this.createdDtFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string createdDtXML {
+            get {
+                return this.createdDtXMLField;
+            }
+            set {
+                this.createdDtXMLField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("dtoAgencies", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        public wsDtoAgency[] dtoAgencies {
+            get {
+                return this.dtoAgenciesField;
+            }
+            set {
+                this.dtoAgenciesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public wsDtoTestPurposeId id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ushort onlineTag {
+            get {
+                return this.onlineTagField;
+            }
+            set {
+                this.onlineTagField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string updatedBy {
+            get {
+                return this.updatedByField;
+            }
+            set {
+                this.updatedByField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime updatedDt {
+            get {
+                return this.updatedDtField;
+            }
+            set {
+                this.updatedDtField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool updatedDtSpecified {
+            get {
+                return this.updatedDtFieldSpecified;
+            }
+            set {
+                this.updatedDtFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string updatedDtXML {
+            get {
+                return this.updatedDtXMLField;
+            }
+            set {
+                this.updatedDtXMLField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://webservice.idtomis.valnedex.gov/")]
+    [Serializable]
+    public class wsDtoTestPurposeId
+    {
+        private string cfNoField;
+        private string facilityNoField;
+        private string testPurposeField;
+
+        #region "Properties"
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string cfNo
+        {
+            get
+            {
+                return this.cfNoField;
+            }
+            set
+            {
+                this.cfNoField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string facilityNo
+        {
+            get
+            {
+                return this.facilityNoField;
+            }
+            set
+            {
+                this.facilityNoField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string testPurpose
+        {
+            get
+            {
+                return this.testPurposeField;
+            }
+            set
+            {
+                this.testPurposeField = value;
+            }
+        }
+        #endregion
+    }
+}

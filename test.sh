@@ -1,14 +1,12 @@
 #!/usr/bin/env bash
 # Builds the program, the stand-ins and the tests, then runs the tests under Mono against
 # MariaDB (a fresh test database per test class) and the central stand-in.
-# TEST_DB and TEST_PORT choose another test database name and stand-in port.
 set -e
 here=$(cd "$(dirname "$0")" && pwd)
 "$here/db/setup.sh"
 dotnet build "$here/tests/ElmeNex.Tests/ElmeNex.Tests.csproj" -nologo -v q
 out="$here/tests/ElmeNex.Tests/bin/Debug/net48"
 [ -n "$TEST_DB" ] && sed -i "s/database=elmenex_test;/database=$TEST_DB;/" "$out/ElmeNex.Tests.dll.config"
-[ -n "$TEST_PORT" ] && sed -i "s#127.0.0.1:8091/#127.0.0.1:$TEST_PORT/#g" "$out/ElmeNex.Tests.dll.config"
 if [ -z "$DISPLAY" ]; then
     Xvfb :97 >/dev/null 2>&1 &
     xvfb=$!

@@ -37,7 +37,7 @@ public static class FormUtil
     {
         string missing = "";
         ep.Clear();
-        foreach (Control label in AllControls(f))
+        foreach (Control label in new System.Collections.Generic.List<Control>(AllControls(f)))
         {
             if (!(label is Label) || label.Tag == null || label.Tag.ToString() == "") continue;
             Control[] found = f.Controls.Find(label.Tag.ToString(), true);

@@ -43,7 +43,7 @@ namespace CentralServer
 
         private static byte[] Invoke(string service, XmlElement body)
         {
-            Type proxy = typeof(ElmeNex.FrmMenu).Assembly.GetType(ProxyName(service));
+            Type proxy = ProxyType(service);
             Type handlerType = Type.GetType("CentralServer.Handlers." + service);
             MethodInfo method = proxy == null ? null : proxy.GetMethod(body.LocalName);
             if (method == null || handlerType == null || handlerType.GetMethod(body.LocalName) == null)
@@ -75,13 +75,13 @@ namespace CentralServer
             return Envelope(delegate(XmlWriter writer) { pair[1].Serialize(writer, output.ToArray()); });
         }
 
-        private static string ProxyName(string service)
+        private static Type ProxyType(string service)
         {
             foreach (Type t in typeof(ElmeNex.FrmMenu).Assembly.GetTypes())
             {
-                if (t.Name == service + "Service" && t.IsSubclassOf(typeof(SoapHttpClientProtocol))) return t.FullName;
+                if (t.Name == service + "Service" && t.IsSubclassOf(typeof(SoapHttpClientProtocol))) return t;
             }
-            return "";
+            return null;
         }
 
         private static XmlSerializer[] Serializers(MethodInfo method)
@@ -135,6 +135,7 @@ namespace CentralServer
                 writer.WriteStartElement("soap", "Fault", EnvelopeNs);
                 writer.WriteElementString("faultcode", "soap:Server");
                 writer.WriteElementString("faultstring", message);
+                writer.WriteElementString("detail", "");
                 writer.WriteEndElement();
             });
         }

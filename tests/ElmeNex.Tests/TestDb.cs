@@ -44,7 +44,7 @@ namespace ElmeNex.Tests
             return Globals.dataLayer.GetSingleValueBySQL(sql);
         }
 
-        public virtual void Dispose()
+        public void Dispose()
         {
             Globals.dataLayer.Close();
         }

@@ -3,7 +3,7 @@ using System.Text;
 using System.Security.Cryptography;
 using System.IO;
 
-class FENVATIAEncryption
+class RCOEncryption
 {
 
     public static void EncryptTextToFile(string Data, string FileName) 

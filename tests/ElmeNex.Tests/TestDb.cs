@@ -12,10 +12,16 @@ namespace ElmeNex.Tests
     public class TestDb : IDisposable
     {
         public static readonly string Root = FindRoot();
-        public readonly string ConnString = ConfigurationManager.AppSettings["connstring"];
+        public readonly string ConnString;
+
+        static TestDb()
+        {
+            ElmeNex.Program.KeepAppSettings();
+        }
 
         public TestDb()
         {
+            ConnString = ConfigurationManager.AppSettings["connstring"];
             MySqlConnectionStringBuilder builder = new MySqlConnectionStringBuilder(ConnString);
             Create(builder.Database, Path.Combine(Root, "db", "elmenex.sql"));
             Globals.dataLayer = new DataLayer();

@@ -3,7 +3,7 @@ using System;
 
 namespace CentralServer.Handlers
 {
-    public class UtilityWS
+    public partial class UtilityWS
     {
         private readonly Db db;
 

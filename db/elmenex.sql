@@ -296,6 +296,9 @@ CREATE TABLE `dto_conf_refusal_log` (
   `refusalReason` varchar(255),
   `refusalRem` varchar(255),
   `updatedBy` varchar(255),
+  `refusalDt` datetime,
+  `createdDt` datetime,
+  `updatedDt` datetime,
   PRIMARY KEY (`ccfNo`, `facilityNo`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
@@ -836,6 +839,7 @@ CREATE TABLE `ref_dtk_product` (
   `recStatus` varchar(255),
   `updatedBy` varchar(255),
   `updatedDt` datetime,
+  `productType` varchar(255),
   PRIMARY KEY (`productId`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
@@ -1065,3 +1069,8 @@ INSERT INTO `ref_param` (`paramCd`, `paramVal`, `paramDesc`) VALUES
   ('pfrcValidUntil', '15', 'Days a remote collection permit stays valid'),
   ('remoteCollDuration', '15', 'Days of a remote collection'),
   ('OFFLINE', 'N', 'Work without the central server allowed (Y/N)');
+
+-- part 8 (CDTL)
+-- The analytical challenge cases of a venue (the specimens sent to it for challenge).
+CREATE VIEW `dto_challenged_test` AS
+  SELECT `ccfNo`, `cfNo`, `facilityNo`, `analyticalChallengeVenue` FROM `dto_initial_screening` WHERE `analyticalChallengeVenue` IS NOT NULL;

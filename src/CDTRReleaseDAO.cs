@@ -135,7 +135,7 @@ public class CDTRReleaseDAO
                 dr["Specimen Rejected by CDTL"] = Convert.ToChar(wsdto.cfmRejectedforConfirmatory);
                 dr["Specimen Date/Time Accepted/Rejected"] = DateUtil.ConvertDateTimeMinToDbNull(wsdto.cfmSpecimenReceiptDt);
                 dr["CDTL Remarks"] = wsdto.cfmSpecimenReceiptRem;
-                dr["Confirmatory Test Done"] = wsdto.cfmTestDt;
+                dr["Confirmatory Test Done"] = DateUtil.ConvertDateTimeMinToDbNull(wsdto.cfmTestDt);
                 dr["Confirmatory Result"] = wsdto.testResultDesc;
                 dr["Confirmatory Test Report Released"] = DateUtil.ConvertDateTimeMinToDbNull(wsdto.cdtrPickedUpDt);
                 dr["Released To"] = wsdto.cdtrPickedUpBy;

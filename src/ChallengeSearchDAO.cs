@@ -6,7 +6,7 @@ class ChallengeSearchDAO
     public string GetSQLString(int tag)
     {
         string sql = "";
-        string commonSQL = "SELECT codeval, codedesc FROM ref_code WHERE (disableFlg='N' or disableFlg is null) order by codeDesc";
+        string commonSQL = "SELECT codeval, codedesc FROM ref_code WHERE (disableFlg='N' or disableFlg is null)";
 
         switch (tag)
         {
@@ -17,12 +17,12 @@ class ChallengeSearchDAO
 
             // SQL FOR STATUS //
             case 2:
-                sql = commonSQL + " and codeval IN ('" + Constants.REFCODE_TRANSTAT_FOR_CHALLENGE + "','" + Constants.REFCODE_TRANSTAT_CHALLENGEDONE + "')";
+                sql = commonSQL + " and codeval IN ('" + Constants.REFCODE_TRANSTAT_FOR_CHALLENGE + "','" + Constants.REFCODE_TRANSTAT_CHALLENGEDONE + "') order by codeDesc";
                 break;
 
             // SQL FOR RESULT //
             case 3:
-                sql = commonSQL + " and code = '" + Constants.REFCODE_TEST_RESULT + "'";
+                sql = commonSQL + " and code = '" + Constants.REFCODE_TEST_RESULT + "' order by codeDesc";
                 break;
         }
 

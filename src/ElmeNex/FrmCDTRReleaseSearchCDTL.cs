@@ -35,7 +35,7 @@ namespace ElmeNex
 			// result are listed; AddFilter must append conditions starting with " and".
 			return SQLQuery 
 				+ " left join ref_facility dtl on (a.facilityNo = dtl.facilityNo) " 
-				+ " where a.facilityNo = b.facilityNo and b.tranStat = '" + Constants.REFCODE_TRANSTAT_CONFIRMATORY_DONE + "' and a.cfmTestResult is not null"
+				+ " where a.facilityNo = b.facilityNo and a.cfNo = b.cfNo and b.tranStat = '" + Constants.REFCODE_TRANSTAT_CONFIRMATORY_DONE + "' and a.cfmTestResult is not null"
 				+ AddFilter()
 				+ " group by a.ccfNo";
 		}

@@ -8,17 +8,12 @@ namespace ElmeNex
     public class FrmClientSearch : Form { }
     public class FrmClientRegistration : Form { public FrmClientRegistration(string clientId) { } }
     public class FrmInitialScreeningSearch : Form { }
-    public class FrmConfirmatorySearch : Form { }
     public class FrmDTKInventoryList : Form { public bool IsDtkAvailable { get { return false; } } }
     public class frmDTOR03 : Form { public frmDTOR03(string facilityNo) { } }
     public class frmDTOR04 : Form { public string CcfNo { set { } } }
     public class frmDTOR01 : Form { public frmDTOR01(string facilityNo, string userId) { } }
     public class frmDTOR11 : Form { }
     public class frmDTOR14 : Form { }
-    public class FrmChallengeSearch : Form { }
-    public class FrmCDTRReleaseReceivedSearch : Form { }
-    public class FrmCDTRReceiveSearchSDTL : FrmCDTRReleaseReceivedSearch { }
-    public class FrmCDTRReleaseSearchCDTL : FrmCDTRReleaseReceivedSearch { }
     public class FrmRCOClientRegistration : Form { public FrmRCOClientRegistration(string clientId) { } }
     public class FrmRCOUploadAgencySubject : Form { }
     public class FrmRCOReviewUpdateSubjects : Form { }
@@ -26,7 +21,6 @@ namespace ElmeNex
     public class FrmRCOUploadData : Form { }
     public class FrmRCOCreateDB : Form { }
     public class FrmClientStatusView : Form { }
-    public class FrmCDTLClientStatusView : Form { }
     public class FrmDtoCfmSpecimenRejected : Form { }
     public class FrmConfigurableSettings : Form { }
     public class FrmViewApprovedIr : Form { }
@@ -59,7 +53,6 @@ namespace ElmeNex
 {
     public class FrmSpecimenCollSearch : Form { }
     public class FrmSpecimenReleaseSearch : Form { }
-    public class FrmSpecimenReceiptSearch : Form { }
     public class FrmClientConsentForm : Form { public FrmClientConsentForm(string clientId) { } }
     public class OfflineActivation { public bool ValidateOffLineActivation() { throw new NotImplementedException(); } }
 }

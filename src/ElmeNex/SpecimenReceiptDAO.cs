@@ -359,11 +359,12 @@ namespace ElmeNex
                 
                 DataRow dr = dtDtoInitialScreening.Rows[0];
 
+                FormUtil.PopulateDBFromFormObject(frm, dr);
+
                 //validates to handle more than 7 characters
                 int length = dr["cfmSpecimenReceivedFromCourier"].ToString().Length;
                 length = (length < 7 ? length : 7);
 
-                FormUtil.PopulateDBFromFormObject(frm, dr);
                 dr["confirmatoryTestDone"] = 'N';
                 dr["specimenReceivedByCDTL"] = 'Y';
                 dr["updatedBy"] = Globals.USERID;

@@ -40,3 +40,17 @@ INSERT INTO `ref_code` (`code`, `codeVal`, `codeDesc`, `disableFlg`) VALUES
   ('invTranType', 'IPO', 'Pull Out', 'N'),
   ('testPurpose', 'DLN', 'Driver''s License (Non-Professional)', 'N'),
   ('testPurpose', 'DLP', 'Driver''s License (Professional)', 'N');
+
+-- part 8 (CDTL)
+-- What the confirmatory lab's screens read: the reasons of a failure to confirm, the
+-- confirmatory test methods and the designations of the lab's signatories.
+INSERT INTO `ref_code` (`code`, `codeVal`, `codeDesc`, `disableFlg`) VALUES
+  ('testCancelReason', 'SPINS', 'Specimen insufficient for confirmatory test', 'N'),
+  ('testCancelReason', 'SPSEAL', 'Specimen seal broken or tampered', 'N'),
+  ('testCancelReason', 'NOREAG', 'No reagent/gas available', 'N'),
+  ('testCancelReason', 'EQOUT', 'Equipment out of order', 'N'),
+  ('testMethod', 'GCMS', 'Gas Chromatography-Mass Spectrometry (GC/MS)', 'N'),
+  ('testMethod', 'LCMS', 'Liquid Chromatography-Mass Spectrometry (LC/MS)', 'N'),
+  ('empDesignation', 'CHEM', 'Chemist', 'N'),
+  ('empDesignation', 'CCHEM', 'Chief Chemist', 'N'),
+  ('empDesignation', 'LABHD', 'Laboratory Head', 'N');

@@ -1,0 +1,327 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Windows.Forms;
+using MySql.Data.MySqlClient;
+using Xunit;
+
+namespace ElmeNex.Tests
+{
+    /// <summary>
+    /// The CDTL jobs: a specimen the SDTL F0001 sent to the lab F0002 (put on the central
+    /// database, as the SDTL's release leaves it) is received, confirmed, its CDTR released by the
+    /// lab and received by the SDTL, and the lab's client status shows it.
+    /// </summary>
+    public class ConfirmatoryTests : IClassFixture<Central>
+    {
+        private readonly Central central;
+
+        public ConfirmatoryTests(Central central)
+        {
+            this.central = central;
+            LogIn("F0002", "CLB", "clbstaff", "E0004");
+            LocalReferences();
+        }
+
+        [Fact]
+        public void SpecimenReceiptListsTheReleasedSpecimenAndAcceptsItIntoTheLocalTables()
+        {
+            SendSpecimen("CCF-R1");
+            using (FrmSpecimenReceiptSearch search = new FrmSpecimenReceiptSearch())
+            {
+                search.Show();
+                Find<Button>(search, "btnSearch").PerformClick();
+                Assert.Contains("CCF-R1", Column(Find<DataGridView>(search, "dgSearchResult"), "ccfNo"));
+            }
+
+            using (Dialogs dialogs = new Dialogs(DialogResult.Yes))
+            using (FrmSpecimenReceiptDtl receipt = new FrmSpecimenReceiptDtl("CCF-R1", "CCF-R1", "F0001", true))
+            {
+                receipt.Show();
+                Assert.Equal("Juan Cruz", Find<TextBox>(receipt, "txtCfmSpecimenReceivedFrom").Text);
+                Find<Button>(receipt, "btnSave").PerformClick();
+                Assert.Contains("The specimen was received.", dialogs.Messages);
+            }
+
+            Assert.Equal("Y", Local("select specimenReceivedByCdtl from dto_initial_screening where ccfNo = 'CCF-R1'"));
+            Assert.Equal("LBC", Local("select cfmSpecimenReceivedFromCourier from dto_initial_screening where ccfNo = 'CCF-R1'"));
+            Assert.Equal("FCT", Local("select tranStat from elmenex_dtl where cfNo = 'CCF-R1'"));
+            Assert.Equal("Y", central.CentralScalar("select specimenReceivedByCdtl from dto_initial_screening where ccfNo = 'CCF-R1'"));
+        }
+
+        [Fact]
+        public void ARejectionNeedsAReasonAndIsSentToCentralOnly()
+        {
+            SendSpecimen("CCF-R2");
+            using (Dialogs dialogs = new Dialogs(DialogResult.Yes))
+            using (FrmSpecimenReceiptDtl receipt = new FrmSpecimenReceiptDtl("CCF-R2", "CCF-R2", "F0001", true))
+            {
+                receipt.Show();
+                Find<CheckBox>(receipt, "chkCfmRejectedforConfirmatory").Checked = true;
+                Find<Button>(receipt, "btnSave").PerformClick();
+                Assert.Equal("Please state the reason for rejecting the specimen.", dialogs.Messages[0]);
+                Assert.Null(central.CentralScalar("select cfmRejectedforConfirmatory from dto_initial_screening where ccfNo = 'CCF-R2'"));
+
+                Find<CheckBox>(receipt, "chkCfmQtyNotSufficient").Checked = true;
+                Find<Button>(receipt, "btnSave").PerformClick();
+                Assert.Contains("The specimen was rejected.", dialogs.Messages);
+            }
+
+            Assert.Equal("Y", central.CentralScalar("select cfmRejectedforConfirmatory from dto_initial_screening where ccfNo = 'CCF-R2'"));
+            Assert.Equal(0L, Local("select count(*) from dto_initial_screening where ccfNo = 'CCF-R2'"));
+        }
+
+        [Fact]
+        public void TheReceiptSearchWithNoCriteriaListsNoLocalSpecimen()
+        {
+            Local("insert into dto_initial_screening (ccfNo, cfNo, facilityNo, confirmatoryLab, specimenReceivedByCdtl) values ('CCF-R3', 'CCF-R3', 'F0001', 'F0002', 'N')");
+            using (FrmSpecimenReceiptSearch search = new FrmSpecimenReceiptSearch())
+            {
+                search.Show();
+                Assert.Contains("CCF-R3", Column(Find<DataGridView>(search, "dgSearchResult"), "ccfNo"));
+                Find<CheckBox>(search, "chkSdtl").Checked = false;
+                Find<CheckBox>(search, "chkSent").Checked = false;
+                Find<Button>(search, "btnSearch").PerformClick();
+                Assert.Empty(Column(Find<DataGridView>(search, "dgSearchResult"), "ccfNo"));
+            }
+        }
+
+        [Fact]
+        public void TheChemistConfirmsTheSpecimenAndTheDrugResultsGiveItsResult()
+        {
+            ReceiveSpecimen("CCF-C1");
+            using (FrmConfirmatorySearch search = new FrmConfirmatorySearch())
+            {
+                search.Show();
+                Assert.Contains("CCF-C1", Column(Find<DataGridView>(search, "dgResult"), "CCF No"));
+            }
+
+            LogIn("F0002", "CLB", "clbowner", "E0003");
+            using (Dialogs dialogs = new Dialogs(DialogResult.Yes))
+            using (FrmConfirmatoryDetails details = new FrmConfirmatoryDetails("CCF-C1", "CCF-C1", "F0001"))
+            {
+                details.Show();
+                Find<ComboBox>(details, "cmbCfmTestMethod").SelectedValue = "GCMS";
+                Find<Button>(details, "btnSave").PerformClick();
+                Assert.Empty(dialogs.Messages);
+                Assert.Null(Local("select cfmTestDt from dto_initial_screening where ccfNo = 'CCF-C1'"));
+            }
+
+            LogIn("F0002", "CLB", "clbstaff", "E0004");
+            using (Dialogs dialogs = new Dialogs(DialogResult.Yes))
+            using (FrmConfirmatoryDetails details = new FrmConfirmatoryDetails("CCF-C1", "CCF-C1", "F0001"))
+            {
+                details.Show();
+                Assert.Equal("Reyes, Ana B", Find<TextBox>(details, "txtChemName").Text);
+                Find<ComboBox>(details, "cmbCfmTestMethod").SelectedValue = "GCMS";
+                Find<Button>(details, "btnSave").PerformClick();
+            }
+            Assert.Equal("CTD", Local("select tranStat from elmenex_dtl where cfNo = 'CCF-C1'"));
+            Assert.Equal("clbstaff", central.CentralScalar("select cfmChemist from dto_initial_screening where ccfNo = 'CCF-C1'"));
+            Assert.Equal("CTD", central.CentralScalar("select tranStat from elmenex_dtl where cfNo = 'CCF-C1'"));
+
+            using (FrmConfTestDetails test = new FrmConfTestDetails("CCF-C1", "CCF-C1", "F0001", "MET"))
+            {
+                test.Show();
+                Find<ComboBox>(test, "cmbTestResult").SelectedValue = "POS";
+                Find<Button>(test, "btnSave").PerformClick();
+            }
+            Assert.Equal("POS", Local("select cfmTestResult from dto_initial_screening where ccfNo = 'CCF-C1'"));
+            Assert.Equal("POS", central.CentralScalar("select testResult from dto_test_result where ccfNo = 'CCF-C1' and testStage = 'CFM' and testType = 'MET'"));
+        }
+
+        [Fact]
+        public void AFailureToConfirmLogsTheRefusalAndGivesTheSpecimenBack()
+        {
+            ReceiveSpecimen("CCF-C2");
+            using (Dialogs dialogs = new Dialogs(DialogResult.Yes))
+            using (FrmConfirmatoryDetails details = new FrmConfirmatoryDetails("CCF-C2", "CCF-C2", "F0001"))
+            {
+                details.Show();
+                Find<ComboBox>(details, "cmbCfmFailureToConfirmReason").SelectedValue = "NOREAG";
+                Find<Button>(details, "btnSave").PerformClick();
+            }
+
+            Assert.Equal("RBC", Local("select tranStat from elmenex_dtl where cfNo = 'CCF-C2'"));
+            Assert.Equal("NOREAG", Local("select refusalReason from dto_conf_refusal_log where ccfNo = 'CCF-C2'"));
+            Assert.Null(Local("select confirmatoryLab from dto_initial_screening where ccfNo = 'CCF-C2'"));
+            Assert.Equal(0L, Local("select count(*) from dto_test_result where ccfNo = 'CCF-C2' and testStage = 'CFM'"));
+            Assert.Equal("RBC", central.CentralScalar("select tranStat from elmenex_dtl where cfNo = 'CCF-C2'"));
+            Assert.Equal("NOREAG", central.CentralScalar("select refusalReason from dto_conf_refusal_log where ccfNo = 'CCF-C2'"));
+            Assert.Equal(0L, central.CentralScalar("select count(*) from dto_test_result where ccfNo = 'CCF-C2' and testStage = 'CFM'"));
+        }
+
+        [Fact]
+        public void TheChallengeSearchListsOnlyTheChallengeStatusesAndResults()
+        {
+            ChallengeSearchDAO dao = new ChallengeSearchDAO();
+            Assert.Equal(2, Globals.dataLayer.CreateDataTable(dao.GetSQLString(2)).Rows.Count);
+            Assert.Equal(3, Globals.dataLayer.CreateDataTable(dao.GetSQLString(3)).Rows.Count);
+
+            Local("insert into elmenex_dtl (cfNo, facilityNo, ccfNo, tranStat) values ('CCF-H1', 'F0001', 'CCF-H1', 'FCH')");
+            Local("insert into dto_initial_screening (ccfNo, cfNo, facilityNo, analyticalChallengeVenue) values ('CCF-H1', 'CCF-H1', 'F0001', 'F0002')");
+            using (FrmChallengeSearch search = new FrmChallengeSearch())
+            {
+                search.Show();
+                Assert.Contains("CCF-H1", Column(Find<DataGridView>(search, "dgResult"), "CCF No"));
+                Assert.Equal(2, Find<ComboBox>(search, "cmbFacility").Items.Count);
+            }
+        }
+
+        [Fact]
+        public void TheLabReleasesTheCDTRAndTheSDTLReceivesIt()
+        {
+            ReceiveSpecimen("CCF-D1");
+            Local("update dto_initial_screening set cfmTestDt = now(), cfmTestResult = 'POS' where ccfNo = 'CCF-D1'");
+            Local("update elmenex_dtl set tranStat = 'CTD' where cfNo = 'CCF-D1'");
+            central.CentralScalar("update dto_initial_screening set specimenReceivedByCdtl = 'Y', cfmRejectedforConfirmatory = 'N', cfmSpecimenReceiptDt = now(), cfmTestDt = now(), cfmTestResult = 'POS' where ccfNo = 'CCF-D1'");
+
+            using (FrmCDTRReleaseSearchCDTL search = new FrmCDTRReleaseSearchCDTL())
+            {
+                search.Show();
+                Find<Button>(search, "btnSearch").PerformClick();
+                Assert.Contains("CCF-D1", Column(Find<DataGridView>(search, "dgResult"), "CCF No"));
+            }
+            using (Dialogs dialogs = new Dialogs(DialogResult.Yes))
+            using (FrmCDTRReleaseDetailsCDTL release = new FrmCDTRReleaseDetailsCDTL("CCF-D1", "CCF-D1", "F0001", false))
+            {
+                release.Show();
+                Find<TextBox>(release, "txtCdtrPickedUpBy").Text = "Pedro Santos";
+                Find<Button>(release, "btnSave").PerformClick();
+                Assert.Contains("The CDTR was saved.", dialogs.Messages);
+            }
+            Assert.Equal("Pedro Santos", Local("select cdtrPickedUpBy from dto_initial_screening where ccfNo = 'CCF-D1'"));
+            Assert.Equal("E0004", Local("select cdtrReleasedBy from dto_initial_screening where ccfNo = 'CCF-D1'"));
+            Assert.Equal("Pedro Santos", central.CentralScalar("select cdtrPickedUpBy from dto_initial_screening where ccfNo = 'CCF-D1'"));
+
+            DataLayer lab = Globals.dataLayer;
+            try
+            {
+                UseSdtlDatabase();
+                using (FrmCDTRReceiveSearchSDTL search = new FrmCDTRReceiveSearchSDTL())
+                {
+                    search.Show();
+                    Find<Button>(search, "btnSearch").PerformClick();
+                    Assert.Contains("CCF-D1", Column(Find<DataGridView>(search, "dgResult"), "CCF No"));
+                }
+                using (Dialogs dialogs = new Dialogs(DialogResult.Yes))
+                using (FrmCDTRReceiveDetailsSDTL receipt = new FrmCDTRReceiveDetailsSDTL("CCF-D1", "CCF-D1", "F0001", true))
+                {
+                    receipt.Show();
+                    Assert.Equal("Pedro Santos", Find<TextBox>(receipt, "txtCdtrPickedUpBy").Text);
+                    Find<Button>(receipt, "btnSave").PerformClick();
+                }
+                Assert.NotNull(Local("select cdtrArrivedDt from dto_initial_screening where ccfNo = 'CCF-D1'"));
+                Assert.Equal("POS", Local("select cfmTestResult from dto_initial_screening where ccfNo = 'CCF-D1'"));
+                Assert.NotNull(central.CentralScalar("select cdtrArrivedDt from dto_initial_screening where ccfNo = 'CCF-D1'"));
+            }
+            finally
+            {
+                Globals.dataLayer = lab;
+                LogIn("F0002", "CLB", "clbstaff", "E0004");
+            }
+        }
+
+        [Fact]
+        public void TheClientStatusShowsTheStepsOfTheLabsSpecimens()
+        {
+            ReceiveSpecimen("CCF-S1");
+            Local("update dto_initial_screening set cfmTestDt = now(), cfmTestResult = 'POS', cdtrPickedUpDt = now(), cdtrPickedUpBy = 'Pedro Santos' where ccfNo = 'CCF-S1'");
+            Local("update elmenex_dtl set tranStat = 'CTD' where cfNo = 'CCF-S1'");
+            using (FrmCDTLClientStatusView status = new FrmCDTLClientStatusView())
+            {
+                status.Show();
+                DataGridView grid = Find<DataGridView>(status, "dgStatus");
+                DataRow row = ((DataTable)grid.DataSource).Select("[CCF No] = 'CCF-S1'")[0];
+                Assert.Equal("Confirmatory Test Done", row["Status"]);
+                Assert.Equal("POSITIVE", row["Confirmatory Result"]);
+                Assert.Equal("Pedro Santos", row["CDTR Released To"]);
+                Assert.Equal("Juan Dela Cruz", row["Client"]);
+            }
+        }
+
+        #region data
+
+        /// <summary>The session of a logged-in user of a facility, as the login leaves it.</summary>
+        private static void LogIn(string facilityNo, string facilityType, string userId, string empNo)
+        {
+            Globals.FACILITYNO = facilityNo;
+            Globals.FACILITYTYPE = facilityType;
+            Globals.USERID = userId;
+            Globals.EMPNO = empNo;
+            Globals.USERNAME = userId;
+        }
+
+        /// <summary>A specimen the SDTL F0001 released to the lab F0002, on the central database.</summary>
+        private void SendSpecimen(string ccfNo)
+        {
+            central.CentralScalar(Specimen(ccfNo) + "; update dto_initial_screening set specimenReceivedByCdtl = 'N' where ccfNo = '" + ccfNo + "'");
+        }
+
+        /// <summary>A specimen the lab received: its rows in the local database and on central.</summary>
+        private void ReceiveSpecimen(string ccfNo)
+        {
+            SendSpecimen(ccfNo);
+            Local(Specimen(ccfNo) + "; update dto_initial_screening set specimenReceivedByCdtl = 'Y', cfmSpecimenReceiptDt = now(), cfmRejectedforConfirmatory = 'N' where ccfNo = '" + ccfNo + "'");
+        }
+
+        /// <summary>The reference rows the login and the synchronization leave in the local database: the codes, and the lab's signatories.</summary>
+        private void LocalReferences()
+        {
+            Local("insert ignore into ref_code (code, codeVal, codeDesc, disableFlg) select code, codeVal, codeDesc, disableFlg from " + central.CentralDb + ".ref_code;" +
+                "insert ignore into ref_facility (facilityNo, facilityName, shortBranchCd) values ('F0001', 'Manila Drug Testing Center', 'MDTC'), ('F0002', 'Metro Confirmatory Laboratory', 'MCL');" +
+                "insert ignore into ref_employee (empNo, empLName, empFName, empMName) values ('E0004', 'Reyes', 'Ana', 'B'), ('E0005', 'Lim', 'Carlo', 'D'), ('E0006', 'Tan', 'Rosa', 'E');" +
+                "insert ignore into sna_users (userId, empNo, userLname, userFname, userMname) values ('clbstaff', 'E0004', 'Reyes', 'Ana', 'B'), ('clbchief', 'E0005', 'Lim', 'Carlo', 'D'), ('clbhead', 'E0006', 'Tan', 'Rosa', 'E');" +
+                "insert ignore into acr_employee (appNo, empNo, empDesignation, empStatus) values ('A0002', 'E0004', 'CHEM', 'A'), ('A0002', 'E0005', 'CCHEM', 'A'), ('A0002', 'E0006', 'LABHD', 'A')");
+        }
+
+        private static string Specimen(string ccfNo)
+        {
+            return "insert ignore into ref_facility (facilityNo, facilityName, shortBranchCd) values ('F0001', 'Manila Drug Testing Center', 'MDTC'), ('F0002', 'Metro Confirmatory Laboratory', 'MCL');" +
+                "insert ignore into ref_courier (courierCd, courierName) values ('LBC', 'LBC Express');" +
+                "insert into elmenex (clientId, clientFname, clientLname, lastTran) values ('CL-" + ccfNo + "', 'Juan', 'Dela Cruz', 'Pending for Confirmatory');" +
+                "insert into elmenex_dtl (cfNo, facilityNo, ccfNo, clientId, clientFname, clientLname, tranStat) values ('" + ccfNo + "', 'F0001', '" + ccfNo + "', 'CL-" + ccfNo + "', 'Juan', 'Dela Cruz', 'FCT');" +
+                "insert into dto_specimen_coll (cfNo, ccfNo, facilityNo, specimenCd) values ('" + ccfNo + "', '" + ccfNo + "', 'F0001', 'SP-" + ccfNo + "');" +
+                "insert into dto_initial_screening (ccfNo, cfNo, facilityNo, specimenCd, specimenCollDt, testDt, testResult, sentToConfirmatoryLab, sentToConfirmatoryLabDt, confirmatoryLab, " +
+                "specimenRelDt, specimenRelTo, specimenRelToCourier) values ('" + ccfNo + "', '" + ccfNo + "', 'F0001', 'SP-" + ccfNo + "', now(), now(), 'POS', 'Y', now(), 'F0002', now(), 'Juan Cruz', 'LBC');" +
+                "insert into dto_test_result (ccfNo, facilityNo, testStage, testType, testResult) values ('" + ccfNo + "', 'F0001', 'INI', 'MET', 'POS'), ('" + ccfNo + "', 'F0001', 'CFM', 'MET', null)";
+        }
+
+        /// <summary>Makes the SDTL's own database (with its row of the specimen) the program's.</summary>
+        private void UseSdtlDatabase()
+        {
+            MySqlConnectionStringBuilder builder = new MySqlConnectionStringBuilder(central.ConnString);
+            builder.Database = builder.Database + "_sdtl";
+            central.Create(builder.Database, Path.Combine(TestDb.Root, "db", "elmenex.sql"));
+            Globals.dataLayer = new DataLayer();
+            Globals.dataLayer.SetConnectionString(builder.ConnectionString);
+            LocalReferences();
+            Local(Specimen("CCF-D1"));
+            LogIn("F0001", "SCR", "scrstaff", "E0002");
+        }
+
+        private static object Local(string sql)
+        {
+            Globals.dataLayer.Open();
+            object value = Globals.dataLayer.GetSingleValueBySQL(sql);
+            return value == DBNull.Value ? null : value;
+        }
+
+        private static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        private static System.Collections.Generic.List<string> Column(DataGridView grid, string column)
+        {
+            System.Collections.Generic.List<string> values = new System.Collections.Generic.List<string>();
+            foreach (DataGridViewRow row in grid.Rows)
+            {
+                values.Add(row.Cells[column].Value.ToString());
+            }
+            return values;
+        }
+
+        #endregion
+    }
+}

@@ -12,9 +12,9 @@ namespace ElmeNex
     public class FrmConfirmatoryDetails : System.Windows.Forms.Form
     {
         // Employee designations (ref_code codeVal of acr_employee.empDesignation) of the signatories.
-        public const string EMPDESIGNATION_CHEMIST = "CHEM";
-        public const string EMPDESIGNATION_CHIEFCHEMIST = "CCHEM";
-        public const string EMPDESIGNATION_LABHEAD = "LABHD";
+        public const string EMPDESIGNATION_CHEMIST = "CHM";
+        public const string EMPDESIGNATION_CHIEFCHEMIST = "CCH";
+        public const string EMPDESIGNATION_LABHEAD = "LBH";
 
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.GroupBox grpSpecimen;

@@ -41,9 +41,9 @@ INSERT INTO `ref_code` (`code`, `codeVal`, `codeDesc`, `disableFlg`) VALUES
   ('testPurpose', 'DLN', 'Driver''s License (Non-Professional)', 'N'),
   ('testPurpose', 'DLP', 'Driver''s License (Professional)', 'N');
 
--- part 8 (CDTL)
--- What the confirmatory lab's screens read: the reasons of a failure to confirm, the
--- confirmatory test methods and the designations of the lab's signatories.
+-- part 8 (CDTL): what the confirmatory lab's screens read: the reasons of a failure to confirm,
+-- the confirmatory test methods, and the lab's chief chemist and laboratory head, who sign the
+-- confirmatory record with the chemist (clbstaff).
 INSERT INTO `ref_code` (`code`, `codeVal`, `codeDesc`, `disableFlg`) VALUES
   ('testCancelReason', 'SPINS', 'Specimen insufficient for confirmatory test', 'N'),
   ('testCancelReason', 'SPSEAL', 'Specimen seal broken or tampered', 'N'),
@@ -51,6 +51,17 @@ INSERT INTO `ref_code` (`code`, `codeVal`, `codeDesc`, `disableFlg`) VALUES
   ('testCancelReason', 'EQOUT', 'Equipment out of order', 'N'),
   ('testMethod', 'GCMS', 'Gas Chromatography-Mass Spectrometry (GC/MS)', 'N'),
   ('testMethod', 'LCMS', 'Liquid Chromatography-Mass Spectrometry (LC/MS)', 'N'),
-  ('empDesignation', 'CHEM', 'Chemist', 'N'),
-  ('empDesignation', 'CCHEM', 'Chief Chemist', 'N'),
-  ('empDesignation', 'LABHD', 'Laboratory Head', 'N');
+  ('empDesignation', 'CCH', 'CHIEF CHEMIST', 'N'),
+  ('empDesignation', 'LBH', 'LABORATORY HEAD', 'N');
+
+INSERT INTO `ref_employee` (`empNo`, `empFname`, `empMname`, `empLname`, `empGender`, `empStatus`, `activeDt`) VALUES
+  ('E0005', 'Jose', 'Santos', 'Lim', 'M', 'A', '2026-02-01'),
+  ('E0006', 'Rosa', 'Dizon', 'Tan', 'F', 'A', '2026-02-01');
+
+INSERT INTO `acr_employee` (`appNo`, `empNo`, `empDesignation`, `empStatus`, `activeDt`, `userId`) VALUES
+  ('A0002', 'E0005', 'CCH', 'A', '2026-02-01', 'clbchief'),
+  ('A0002', 'E0006', 'LBH', 'A', '2026-02-01', 'clbhead');
+
+INSERT INTO `sna_users` (`userId`, `userPasswd`, `empNo`, `enabled`, `facilityNo`, `facilityName`, `userFname`, `userMname`, `userLname`, `activeDt`) VALUES
+  ('clbchief', 'clbchief1', 'E0005', 'Y', 'F0002', 'Metro Confirmatory Laboratory', 'Jose', 'Santos', 'Lim', '2026-02-01'),
+  ('clbhead', 'clbhead1', 'E0006', 'Y', 'F0002', 'Metro Confirmatory Laboratory', 'Rosa', 'Dizon', 'Tan', '2026-02-01');

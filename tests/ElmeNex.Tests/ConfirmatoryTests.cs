@@ -44,7 +44,7 @@ namespace ElmeNex.Tests
             }
 
             Assert.Equal("Y", Local("select specimenReceivedByCdtl from dto_initial_screening where ccfNo = 'CCF-R1'"));
-            Assert.Equal("LBC", Local("select cfmSpecimenReceivedFromCourier from dto_initial_screening where ccfNo = 'CCF-R1'"));
+            Assert.Equal("CR01", Local("select cfmSpecimenReceivedFromCourier from dto_initial_screening where ccfNo = 'CCF-R1'"));
             Assert.Equal("FCT", Local("select tranStat from elmenex_dtl where cfNo = 'CCF-R1'"));
             Assert.Equal("Y", central.CentralScalar("select specimenReceivedByCdtl from dto_initial_screening where ccfNo = 'CCF-R1'"));
         }
@@ -112,12 +112,13 @@ namespace ElmeNex.Tests
             using (FrmConfirmatoryDetails details = new FrmConfirmatoryDetails("CCF-C1", "CCF-C1", "F0001"))
             {
                 details.Show();
-                Assert.Equal("Reyes, Ana B", Find<TextBox>(details, "txtChemName").Text);
+                Assert.Equal("Bautista, Carlos Mendoza", Find<TextBox>(details, "txtChemName").Text);
                 Find<ComboBox>(details, "cmbCfmTestMethod").SelectedValue = "GCMS";
                 Find<Button>(details, "btnSave").PerformClick();
             }
             Assert.Equal("CTD", Local("select tranStat from elmenex_dtl where cfNo = 'CCF-C1'"));
             Assert.Equal("clbstaff", central.CentralScalar("select cfmChemist from dto_initial_screening where ccfNo = 'CCF-C1'"));
+            Assert.Equal("clbhead", central.CentralScalar("select cfmLabHead from dto_initial_screening where ccfNo = 'CCF-C1'"));
             Assert.Equal("CTD", central.CentralScalar("select tranStat from elmenex_dtl where cfNo = 'CCF-C1'"));
 
             using (FrmConfTestDetails test = new FrmConfTestDetails("CCF-C1", "CCF-C1", "F0001", "MET"))
@@ -270,20 +271,20 @@ namespace ElmeNex.Tests
         {
             Local("insert ignore into ref_code (code, codeVal, codeDesc, disableFlg) select code, codeVal, codeDesc, disableFlg from " + central.CentralDb + ".ref_code;" +
                 "insert ignore into ref_facility (facilityNo, facilityName, shortBranchCd) values ('F0001', 'Manila Drug Testing Center', 'MDTC'), ('F0002', 'Metro Confirmatory Laboratory', 'MCL');" +
-                "insert ignore into ref_employee (empNo, empLName, empFName, empMName) values ('E0004', 'Reyes', 'Ana', 'B'), ('E0005', 'Lim', 'Carlo', 'D'), ('E0006', 'Tan', 'Rosa', 'E');" +
-                "insert ignore into sna_users (userId, empNo, userLname, userFname, userMname) values ('clbstaff', 'E0004', 'Reyes', 'Ana', 'B'), ('clbchief', 'E0005', 'Lim', 'Carlo', 'D'), ('clbhead', 'E0006', 'Tan', 'Rosa', 'E');" +
-                "insert ignore into acr_employee (appNo, empNo, empDesignation, empStatus) values ('A0002', 'E0004', 'CHEM', 'A'), ('A0002', 'E0005', 'CCHEM', 'A'), ('A0002', 'E0006', 'LABHD', 'A')");
+                "insert ignore into ref_employee (empNo, empLName, empFName, empMName) values ('E0004', 'Bautista', 'Carlos', 'Mendoza'), ('E0005', 'Lim', 'Jose', 'Santos'), ('E0006', 'Tan', 'Rosa', 'Dizon');" +
+                "insert ignore into sna_users (userId, empNo, userLname, userFname, userMname) values ('clbstaff', 'E0004', 'Bautista', 'Carlos', 'Mendoza'), ('clbchief', 'E0005', 'Lim', 'Jose', 'Santos'), ('clbhead', 'E0006', 'Tan', 'Rosa', 'Dizon');" +
+                "insert ignore into acr_employee (appNo, empNo, empDesignation, empStatus) values ('A0002', 'E0004', 'CHM', 'A'), ('A0002', 'E0005', 'CCH', 'A'), ('A0002', 'E0006', 'LBH', 'A')");
         }
 
         private static string Specimen(string ccfNo)
         {
             return "insert ignore into ref_facility (facilityNo, facilityName, shortBranchCd) values ('F0001', 'Manila Drug Testing Center', 'MDTC'), ('F0002', 'Metro Confirmatory Laboratory', 'MCL');" +
-                "insert ignore into ref_courier (courierCd, courierName) values ('LBC', 'LBC Express');" +
+                "insert ignore into ref_courier (courierCd, courierName) values ('CR01', 'METRO SPECIMEN COURIER');" +
                 "insert into elmenex (clientId, clientFname, clientLname, lastTran) values ('CL-" + ccfNo + "', 'Juan', 'Dela Cruz', 'Pending for Confirmatory');" +
                 "insert into elmenex_dtl (cfNo, facilityNo, ccfNo, clientId, clientFname, clientLname, tranStat) values ('" + ccfNo + "', 'F0001', '" + ccfNo + "', 'CL-" + ccfNo + "', 'Juan', 'Dela Cruz', 'FCT');" +
                 "insert into dto_specimen_coll (cfNo, ccfNo, facilityNo, specimenCd) values ('" + ccfNo + "', '" + ccfNo + "', 'F0001', 'SP-" + ccfNo + "');" +
                 "insert into dto_initial_screening (ccfNo, cfNo, facilityNo, specimenCd, specimenCollDt, testDt, testResult, sentToConfirmatoryLab, sentToConfirmatoryLabDt, confirmatoryLab, " +
-                "specimenRelDt, specimenRelTo, specimenRelToCourier) values ('" + ccfNo + "', '" + ccfNo + "', 'F0001', 'SP-" + ccfNo + "', now(), now(), 'POS', 'Y', now(), 'F0002', now(), 'Juan Cruz', 'LBC');" +
+                "specimenRelDt, specimenRelTo, specimenRelToCourier) values ('" + ccfNo + "', '" + ccfNo + "', 'F0001', 'SP-" + ccfNo + "', now(), now(), 'POS', 'Y', now(), 'F0002', now(), 'Juan Cruz', 'CR01');" +
                 "insert into dto_test_result (ccfNo, facilityNo, testStage, testType, testResult) values ('" + ccfNo + "', 'F0001', 'INI', 'MET', 'POS'), ('" + ccfNo + "', 'F0001', 'CFM', 'MET', null)";
         }
 

@@ -8,8 +8,6 @@ using System.Timers;
 using System.Windows.Forms;
 using ElmeNex;
 using ElmeNex.dao;
-using ElmeNex.ws;
-using ElmeNex.dto;
 
 namespace ElmeNex
 {
@@ -338,7 +336,7 @@ namespace ElmeNex
 
 						UserName = dtLogin.Rows[0]["UserID"].ToString() ;
 						UserPass = dtLogin.Rows[0]["UserPasswd"].ToString() ;
-						Globals.USERNAME = dtLogin.Rows[0][5].ToString() + " " + dtLogin.Rows[0][6].ToString() + " " + dtLogin.Rows[0][7].ToString();
+						Globals.USERNAME = dtLogin.Rows[0][6].ToString() + " " + dtLogin.Rows[0][7].ToString() + " " + dtLogin.Rows[0][8].ToString();
 
 						Globals.EMPDESIGNATION = dtLogin.Rows[0]["empDesignation"].ToString() == "" ? "OWNER / O.I.C." : dtLogin.Rows[0]["empDesignation"].ToString();
 						Globals.EMPDESIGNATIONDESC = dtLogin.Rows[0]["codeDesc"].ToString() == "" ? "OWNER / O.I.C." : dtLogin.Rows[0]["codeDesc"].ToString();

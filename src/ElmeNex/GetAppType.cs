@@ -11,7 +11,7 @@ namespace ElmeNex
         {
             byte val = 0;
             String appName1, appName2;
-            appName1 = Application.ExecutablePath.ToString().Substring(Application.ExecutablePath.ToString().LastIndexOf("\\") + 1).ToString().ToUpper();
+            appName1 = Application.ExecutablePath.ToString().Substring(Application.ExecutablePath.ToString().LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1).ToString().ToUpper();
             appName2 = Assembly.GetExecutingAssembly().GetName().Name.ToString() + ".exe".ToUpper();
             if (appName1 == appName2.ToUpper())
             {

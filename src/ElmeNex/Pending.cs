@@ -32,29 +32,6 @@ namespace ElmeNex
     public class FrmViewApprovedIr : Form { }
 }
 
-namespace ElmeNex.Synchronizer
-{
-    public class RefSynchronizer { public void Synchronize() { throw new NotImplementedException(); } }
-}
-
-namespace ElmeNex.dao
-{
-    public class StartUpDAO
-    {
-        public StartUpDAO(string userName, string password, string accreNo) { throw new NotImplementedException(); }
-        public ElmeNex.FacilityWS.wsRefFacility RefFacility;
-        public ElmeNex.FacilityWS.FacilityWSService WSFacility;
-        public void DownloadStartupData() { throw new NotImplementedException(); }
-    }
-    public class UserProfileDAO
-    {
-        public UserProfileDAO(string userName, string password, string accreNo, bool notExisting, string facilityNo) { throw new NotImplementedException(); }
-        public object WSRefFacility;
-        public void SaveOrUpdateLocalProfile(string userName) { throw new NotImplementedException(); }
-    }
-}
-namespace ElmeNex.ws { class PendingWs { } }
-namespace ElmeNex.dto { class PendingDto { } }
 namespace ElmeNex
 {
     public class FrmSpecimenCollSearch : Form { }

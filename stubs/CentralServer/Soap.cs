@@ -95,7 +95,8 @@ namespace CentralServer
                     XmlReflectionImporter importer = new XmlReflectionImporter();
                     XmlMembersMapping request = importer.ImportMembersMapping(method.Name, soap.RequestNamespace, Members(method, false), true);
                     XmlMembersMapping response = importer.ImportMembersMapping(method.Name + "Response", soap.ResponseNamespace, Members(method, true), true);
-                    serializers[key] = XmlSerializer.FromMappings(new XmlMapping[] { request, response });
+                    // One mapping per call: Mono fails on two mappings that share a type (a string in and out).
+                    serializers[key] = new XmlSerializer[] { XmlSerializer.FromMappings(new XmlMapping[] { request })[0], XmlSerializer.FromMappings(new XmlMapping[] { response })[0] };
                 }
                 return serializers[key];
             }

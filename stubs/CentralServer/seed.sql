@@ -40,3 +40,59 @@ INSERT INTO `ref_code` (`code`, `codeVal`, `codeDesc`, `disableFlg`) VALUES
   ('invTranType', 'IPO', 'Pull Out', 'N'),
   ('testPurpose', 'DLN', 'Driver''s License (Non-Professional)', 'N'),
   ('testPurpose', 'DLP', 'Driver''s License (Professional)', 'N');
+
+-- part 4 (login): the screening facility (SCR) and the confirmatory laboratory (CLB), each with
+-- an owner and a staff user, and the reference rows a first start downloads.
+INSERT INTO `ref_code` (`code`, `codeVal`, `codeDesc`, `disableFlg`) VALUES
+  ('empDesignation', 'OIC', 'OWNER / O.I.C.', 'N'),
+  ('empDesignation', 'ANL', 'ANALYST', 'N'),
+  ('empDesignation', 'CHM', 'CHEMIST', 'N');
+
+INSERT INTO `ref_region` (`regioncd`, `regionname`, `disableflg`) VALUES
+  ('NCR', 'NATIONAL CAPITAL REGION', 'N'),
+  ('R04A', 'REGION IV-A (CALABARZON)', 'N');
+
+INSERT INTO `ref_province` (`provcd`, `provname`, `regionCd`, `disableflg`) VALUES
+  ('MM1', 'METRO MANILA 1ST DISTRICT', 'NCR', 'N'),
+  ('MM2', 'METRO MANILA 2ND DISTRICT', 'NCR', 'N'),
+  ('CAV', 'CAVITE', 'R04A', 'N');
+
+INSERT INTO `ref_municipality` (`municipalitycd`, `municipalityname`, `provCd`, `zipCode`, `disableflg`) VALUES
+  ('MNL', 'CITY OF MANILA', 'MM1', '1000', 'N'),
+  ('QZN', 'QUEZON CITY', 'MM2', '1100', 'N'),
+  ('BCR', 'BACOOR CITY', 'CAV', '4102', 'N');
+
+INSERT INTO `ref_country` (`countryCd`, `countryName`, `disableFlg`) VALUES
+  ('PH', 'PHILIPPINES', 'N'),
+  ('JP', 'JAPAN', 'N'),
+  ('US', 'UNITED STATES OF AMERICA', 'N');
+
+INSERT IGNORE INTO `ref_courier` (`courierCd`, `courierName`, `courierAdr`, `contactNo`, `disableFlg`) VALUES
+  ('CR01', 'METRO SPECIMEN COURIER', 'Ermita, Manila', '02-8123-4567', 'N'),
+  ('CR02', 'ISLAND EXPRESS LOGISTICS', 'Cubao, Quezon City', '02-8765-4321', 'N');
+
+INSERT INTO `ref_facility` (`facilityNo`, `facilityName`, `facilityType`, `service`, `shortBranchCd`, `appNo`, `accreNo`, `accreStatus`, `issueDt`, `validFrDt`, `validToDt`, `userId`, `ownerFname`, `ownerMname`, `ownerLname`, `adr`, `adrRegionCd`, `adrProvCd`, `adrCityCd`, `telNo`, `startupStat`) VALUES
+  ('F0001', 'Manila Drug Testing Center', 'D', 'SCR', 'MDTC', 'A0001', 'SCR-2026-0001', 'APPR', '2026-01-15', '2026-01-15', '2028-01-14', 'scrowner', 'Maria', 'Luna', 'Reyes', '1200 Taft Avenue, Ermita, Manila', 'NCR', 'MM1', 'MNL', '02-8521-0001', 0),
+  ('F0002', 'Metro Confirmatory Laboratory', 'D', 'CLB', 'MCL', 'A0002', 'CLB-2026-0002', 'APPR', '2026-02-01', '2026-02-01', '2028-01-31', 'clbowner', 'Ana', 'Cruz', 'Villanueva', '45 Aurora Boulevard, Cubao, Quezon City', 'NCR', 'MM2', 'QZN', '02-8912-0002', 0);
+
+INSERT INTO `acr_application` (`appNo`, `facilityNo`, `facilityName`, `facilityType`, `service`, `accreNo`, `accreStatus`, `appStatus`, `appDt`, `issueDt`, `validFrDt`, `validToDt`, `ownerFname`, `ownerMname`, `ownerLname`, `adr`, `adrRegionCd`, `adrProvCd`, `adrCityCd`) VALUES
+  ('A0001', 'F0001', 'Manila Drug Testing Center', 'D', 'SCR', 'SCR-2026-0001', 'APPR', 'APPR', '2025-12-01', '2026-01-15', '2026-01-15', '2028-01-14', 'Maria', 'Luna', 'Reyes', '1200 Taft Avenue, Ermita, Manila', 'NCR', 'MM1', 'MNL'),
+  ('A0002', 'F0002', 'Metro Confirmatory Laboratory', 'D', 'CLB', 'CLB-2026-0002', 'APPR', 'APPR', '2025-12-10', '2026-02-01', '2026-02-01', '2028-01-31', 'Ana', 'Cruz', 'Villanueva', '45 Aurora Boulevard, Cubao, Quezon City', 'NCR', 'MM2', 'QZN');
+
+INSERT INTO `ref_employee` (`empNo`, `empFname`, `empMname`, `empLname`, `empGender`, `empStatus`, `activeDt`) VALUES
+  ('E0001', 'Maria', 'Luna', 'Reyes', 'F', 'A', '2026-01-15'),
+  ('E0002', 'Pedro', 'Garcia', 'Ramos', 'M', 'A', '2026-01-15'),
+  ('E0003', 'Ana', 'Cruz', 'Villanueva', 'F', 'A', '2026-02-01'),
+  ('E0004', 'Carlos', 'Mendoza', 'Bautista', 'M', 'A', '2026-02-01');
+
+INSERT INTO `acr_employee` (`appNo`, `empNo`, `empDesignation`, `empStatus`, `activeDt`, `userId`) VALUES
+  ('A0001', 'E0001', 'OIC', 'A', '2026-01-15', 'scrowner'),
+  ('A0001', 'E0002', 'ANL', 'A', '2026-01-15', 'scrstaff'),
+  ('A0002', 'E0003', 'OIC', 'A', '2026-02-01', 'clbowner'),
+  ('A0002', 'E0004', 'CHM', 'A', '2026-02-01', 'clbstaff');
+
+INSERT INTO `sna_users` (`userId`, `userPasswd`, `empNo`, `enabled`, `facilityNo`, `facilityName`, `userFname`, `userMname`, `userLname`, `activeDt`) VALUES
+  ('scrowner', 'scrowner1', 'E0001', 'Y', 'F0001', 'Manila Drug Testing Center', 'Maria', 'Luna', 'Reyes', '2026-01-15'),
+  ('scrstaff', 'scrstaff1', 'E0002', 'Y', 'F0001', 'Manila Drug Testing Center', 'Pedro', 'Garcia', 'Ramos', '2026-01-15'),
+  ('clbowner', 'clbowner1', 'E0003', 'Y', 'F0002', 'Metro Confirmatory Laboratory', 'Ana', 'Cruz', 'Villanueva', '2026-02-01'),
+  ('clbstaff', 'clbstaff1', 'E0004', 'Y', 'F0002', 'Metro Confirmatory Laboratory', 'Carlos', 'Mendoza', 'Bautista', '2026-02-01');

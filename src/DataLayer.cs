@@ -464,13 +464,13 @@ strBuilder = sb.ToString();
         foreach (DataColumn col in pcolPK)
         {
             //ADD PK COLUMN NAMES TO WHERE LISTING
-            intStartIndex = pstrSQL.IndexOf(col.ColumnName) - 1;
-            // Net start is the name's position plus its length minus one, so the "?" search begins
+            intStartIndex = pstrSQL.IndexOf("`" + col.ColumnName + "`");
+            // Net start is the quoted name's position plus its length, so the "@" search begins
             // at the last character of the name, e.g. name at 20 with length 4 gives 23.
             intStartIndex = intStartIndex + col.ColumnName.Length;
 
             //FIND THE PLACE HOLDER
-            intEndIndex = pstrSQL.IndexOf("?",intStartIndex);
+            intEndIndex = pstrSQL.IndexOf("@",intStartIndex);
 
             // The placeholder runs up to the next comma. When the key is the last SET column no
             // comma follows, so it runs up to " W" of the WHERE instead.
@@ -486,7 +486,7 @@ strBuilder = sb.ToString();
             strRetValue = strRetValue + "`" + col.ColumnName + "` = " + strPlaceHolder.Trim();
 
             // Names are compared instead of positions, so " AND " is left out only after the last
-            // key column; with two keys, e.g. `a` = ?p1 AND `b` = ?p2.
+            // key column; with two keys, e.g. `a` = @p1 AND `b` = @p2.
             strRetValue = strRetValue + ((pcolPK[pcolPK.Length-1].ColumnName == col.ColumnName)? "" : " AND ");
 
         }
@@ -510,11 +510,11 @@ strBuilder = sb.ToString();
         foreach (DataColumn col in pcolPK)
         {
             //ADD PK COLUMN NAMES TO WHERE LISTING
-            intStartIndex = pstrSQL.IndexOf(col.ColumnName) - 1;
+            intStartIndex = pstrSQL.IndexOf("`" + col.ColumnName + "`");
             intStartIndex = intStartIndex + col.ColumnName.Length;
 
             //FIND THE PLACE HOLDER
-            intEndIndex = pstrSQL.IndexOf("?", intStartIndex);
+            intEndIndex = pstrSQL.IndexOf("@", intStartIndex);
 
              // A missing ")" makes IndexOf return -1, giving a negative length that throws.
              strPlaceHolder = pstrSQL.Substring(intEndIndex, pstrSQL.IndexOf(")", intEndIndex) - intEndIndex);

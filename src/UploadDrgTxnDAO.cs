@@ -114,7 +114,7 @@ using ElmeNex.InitialScreeningWS;
                }
 
 
-               DataTable dtElmeNexId = Globals.dataLayer.CreateDataTable("select * from elmenex_id where onlineTag='N' and clientId=' " + clientid + "'");
+               DataTable dtElmeNexId = Globals.dataLayer.CreateDataTable("select * from elmenex_id where onlineTag='N' and clientId='" + clientid + "'");
                ClientRegistrationWSService.wsElmeNexId[] wsElmeNexIdList = null;
 
                if (dtElmeNexId != null && dtElmeNexId.Rows.Count >= 0)
@@ -131,7 +131,7 @@ using ElmeNex.InitialScreeningWS;
                        wsElmeNexId.updatedBy = dtElmeNexId.Rows[i]["updatedBy"].ToString();
                        wsElmeNexId.createdDtXML = System.Xml.XmlConvert.ToString(Convert.ToDateTime(drElmeNex["createdDt"].ToString()));
                        wsElmeNexId.updatedDtXML = System.Xml.XmlConvert.ToString(Convert.ToDateTime(drElmeNex["updatedDt"].ToString()));
-                        wsElmeNexId.issuerName = drElmeNex["issuerName"].ToString();
+                        wsElmeNexId.issuerName = dtElmeNexId.Rows[i]["issuerName"].ToString();
                         wsElmeNexId.onlineTag = Convert.ToChar('Y');
 
                         wsElmeNexIdList[i] = wsElmeNexId;
@@ -759,7 +759,7 @@ using ElmeNex.InitialScreeningWS;
             return identifiedId;
         }
 
-        private wsDtoInitialScreening ConstructWSDtoInitialScreening(DataRow drDtoInitialScreening)
+        internal wsDtoInitialScreening ConstructWSDtoInitialScreening(DataRow drDtoInitialScreening)
         {
             wsDtoInitialScreening wsDtoInitialScreening = new wsDtoInitialScreening();
 
@@ -968,7 +968,7 @@ using ElmeNex.InitialScreeningWS;
             return wsElmeNexIdList;
         }
 
-        private wsDtoSpecimenColl ConstructWSDtoSpecimenColl(DataRow drDtoSpecimenColl)
+        internal wsDtoSpecimenColl ConstructWSDtoSpecimenColl(DataRow drDtoSpecimenColl)
         {
             wsDtoSpecimenColl wsDtoSpecimenColl = new wsDtoSpecimenColl();
 
@@ -1096,7 +1096,7 @@ using ElmeNex.InitialScreeningWS;
             return wsDtoTestResultList;
         }
 
-        private wsDtoDrugType[] ConstructWSDtoDrugTypeList(DataTable dtDtoDrugType)
+        internal wsDtoDrugType[] ConstructWSDtoDrugTypeList(DataTable dtDtoDrugType)
         {
             wsDtoDrugType[] wsDtoDrugTypeList = new wsDtoDrugType[dtDtoDrugType.Rows.Count];
 

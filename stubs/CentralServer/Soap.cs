@@ -93,6 +93,8 @@ namespace CentralServer
                 {
                     SoapDocumentMethodAttribute soap = (SoapDocumentMethodAttribute)Attribute.GetCustomAttribute(method, typeof(SoapDocumentMethodAttribute));
                     XmlReflectionImporter importer = new XmlReflectionImporter();
+                    // The records a method gives back as plain objects are among the types the proxy includes.
+                    importer.IncludeTypes(method.DeclaringType);
                     XmlMembersMapping request = importer.ImportMembersMapping(method.Name, soap.RequestNamespace, Members(method, false), true);
                     XmlMembersMapping response = importer.ImportMembersMapping(method.Name + "Response", soap.ResponseNamespace, Members(method, true), true);
                     serializers[key] = XmlSerializer.FromMappings(new XmlMapping[] { request, response });

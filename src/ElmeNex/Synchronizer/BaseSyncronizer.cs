@@ -21,14 +21,16 @@ namespace ElmeNex.Synchronizer
             DataTable table = Globals.dataLayer.CreateDataTable(ref ida, selectSql, "sync");
             adapters[table] = ida;
             if (table.Rows.Count > 0) return table.Rows[0];
-            DataRow row = table.NewRow();
-            table.Rows.Add(row);
-            return row;
+            return table.NewRow();
         }
 
-        /// <summary>Writes the row got from InitializeDataRow back to its table.</summary>
+        /// <summary>
+        /// Writes the row got from InitializeDataRow back to its table; a new row joins the table
+        /// here, once its key is filled.
+        /// </summary>
         protected void ExecuteUpdate(DataRow row)
         {
+            if (row.RowState == DataRowState.Detached) row.Table.Rows.Add(row);
             Globals.dataLayer.Update(adapters[row.Table], row.Table);
         }
 

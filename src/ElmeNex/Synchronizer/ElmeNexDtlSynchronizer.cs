@@ -122,8 +122,8 @@ namespace ElmeNex.Synchronizer
                     sqlSyntaxValues += "adrRegCd = '" + elmeNexDtl.adrRegCd.ToString().Replace("\\", "\\\\").Replace("'", "\\'") + "', ";
                     sqlSyntaxValues += "adrStreet = " + (string.IsNullOrEmpty(elmeNexDtl.adrStreet) ? "NULL" : ("'" + elmeNexDtl.adrStreet.Replace("\\", "\\\\").Replace("'", "\\'") + "'")) + ", ";
                     sqlSyntaxValues += "adrZipCd = " + (string.IsNullOrEmpty(elmeNexDtl.adrZipCd) ? "NULL" : ("'" + elmeNexDtl.adrZipCd.Replace("\\", "\\\\").Replace("'", "\\'") + "'")) + ", ";
-                    sqlSyntaxValues += "cfAlcoholic24Hrs = '" + StringUtil.ConvertUShortToString(elmeNexDtl.cfAlcoholic24hrs).Replace("'", "\\'") + "', ";
-                    sqlSyntaxValues += "cfMeds30Days = '" + StringUtil.ConvertUShortToString(elmeNexDtl.cfMeds30days).Replace("'", "\\'") + "', ";
+                    sqlSyntaxValues += "cfAlcoholic24Hrs = " + (elmeNexDtl.cfAlcoholic24hrs == 0 ? "NULL" : "'" + StringUtil.ConvertUShortToString(elmeNexDtl.cfAlcoholic24hrs).Replace("'", "\\'") + "'") + ", ";
+                    sqlSyntaxValues += "cfMeds30Days = " + (elmeNexDtl.cfMeds30days == 0 ? "NULL" : "'" + StringUtil.ConvertUShortToString(elmeNexDtl.cfMeds30days).Replace("'", "\\'") + "'") + ", ";
                     sqlSyntaxValues += "cfDt = '" + DateUtil.setToMySqlDateFormat(Convert.ToDateTime(elmeNexDtl.cfDt)) + "', ";
                     sqlSyntaxValues += "clientBDt = '" + DateUtil.setToMySqlDateFormat(Convert.ToDateTime(elmeNexDtl.clientBdt)) + "', ";
                     sqlSyntaxValues += "clientEmailAd = " + (string.IsNullOrEmpty(elmeNexDtl.clientEmailAd) ? "NULL" : "'" + elmeNexDtl.clientEmailAd.Replace("\\", "\\\\").Replace("'", "\\'") + "'") + ", ";
@@ -148,7 +148,7 @@ namespace ElmeNex.Synchronizer
                     sqlSyntaxValues += "mobileNo = " + (string.IsNullOrEmpty(elmeNexDtl.mobileNo) ? "NULL" : "'" + elmeNexDtl.mobileNo.Replace("\\", "\\\\").Replace("'", "\\'") + "'") + ", ";
                     sqlSyntaxValues += "orNo = " + (string.IsNullOrEmpty(elmeNexDtl.orNo) ? "NULL" : "'" + elmeNexDtl.orNo.Replace("\\", "\\\\").Replace("'", "\\'") + "'") + ", ";
                     sqlSyntaxValues += "orDt = " + (Convert.IsDBNull(DateUtil.ConvertDateTimeMinToDbNull(elmeNexDtl.orDt)) ? "NULL" : "'" + (DateUtil.setToMySqlDateTimeFormat(Convert.ToDateTime(elmeNexDtl.orDt))) + "'") + ", ";
-                    sqlSyntaxValues += "orAmt = " + (Convert.IsDBNull(elmeNexDtl.orAmt) ? "NULL" : (Convert.ToDecimal(elmeNexDtl.orAmt)).ToString()) + ", ";
+                    sqlSyntaxValues += "orAmt = " + (!elmeNexDtl.orAmtSpecified ? "NULL" : (Convert.ToDecimal(elmeNexDtl.orAmt)).ToString()) + ", ";
                     sqlSyntaxValues += "ccfNo = " + (string.IsNullOrEmpty(elmeNexDtl.ccfNo) ? "NULL" : "'" + elmeNexDtl.ccfNo.Replace("\\", "\\\\").Replace("'", "\\'") + "'") + ", ";
                     sqlSyntaxValues += "clientPhoto = " + (elmeNexDtl.clientPhoto == null ? "NULL" : "0x" + Converter.ConvertByteToHexString(elmeNexDtl.clientPhoto)) + ", ";
                     sqlSyntaxValues += "transtat = " + (string.IsNullOrEmpty(elmeNexDtl.tranStat) ? "NULL" : ("'" + elmeNexDtl.tranStat.Replace("\\", "\\\\").Replace("'", "\\'") + "'")) + ", ";
@@ -156,13 +156,13 @@ namespace ElmeNex.Synchronizer
                     sqlSyntaxValues += "testResult = " + (string.IsNullOrEmpty(elmeNexDtl.testResult) ? "NULL" : "'" + elmeNexDtl.testResult.Replace("\\", "\\\\").Replace("'", "\\'") + "'") + ", ";
                     sqlSyntaxValues += "testStage = " + (string.IsNullOrEmpty(elmeNexDtl.testStage) ? "NULL" : "'" + elmeNexDtl.testStage.Replace("\\", "\\\\").Replace("'", "\\'") + "'") + ", ";
                     sqlSyntaxValues += "medsTaken = " + (string.IsNullOrEmpty(elmeNexDtl.medsTaken) ? "NULL" : "'" + elmeNexDtl.medsTaken.Replace("\\", "\\\\").Replace("'", "\\'") + "'") + ", ";
-                    sqlSyntaxValues += "onlineTag = '" + StringUtil.ConvertUShortToString(elmeNexDtl.onlineTag).Replace("'", "\\'") + "', ";
+                    sqlSyntaxValues += "onlineTag = " + (elmeNexDtl.onlineTag == 0 ? "NULL" : "'" + StringUtil.ConvertUShortToString(elmeNexDtl.onlineTag).Replace("'", "\\'") + "'") + ", ";
                     sqlSyntaxValues += "uploadedBy = " + (string.IsNullOrEmpty(elmeNexDtl.uploadedBy) ? "NULL" : "'" + elmeNexDtl.uploadedBy.Replace("\\", "\\\\").Replace("'", "\\'") + "'") + ", ";
                     sqlSyntaxValues += "uploadedDt = " + (Convert.IsDBNull(DateUtil.ConvertDateTimeMinToDbNull(elmeNexDtl.uploadedDt)) ? "NULL" : "'" + (DateUtil.setToMySqlDateTimeFormat(Convert.ToDateTime(elmeNexDtl.uploadedDt))) + "'") + ", ";
                     sqlSyntaxValues += "downloadedBy = '" + EscapeSql(Globals.USERID) + "', ";
                     sqlSyntaxValues += "downloadedDt = " + (Convert.IsDBNull(DateUtil.ConvertDateTimeMinToDbNull(elmeNexDtl.downloadedDt)) ? "NULL" : "'" + (DateUtil.setToMySqlDateTimeFormat(Convert.ToDateTime(elmeNexDtl.downloadedDt))) + "'") + ", ";
                     sqlSyntaxValues += "statDt = " + (Convert.IsDBNull(DateUtil.ConvertDateTimeMinToDbNull(elmeNexDtl.statDt)) ? "NULL" : "'" + (DateUtil.setToMySqlDateTimeFormat(Convert.ToDateTime(elmeNexDtl.statDt))) + "'") + ", ";
-                    sqlSyntaxValues += "permitNo = " + (Convert.IsDBNull(elmeNexDtl.permitNo) ? "NULL" : Convert.ToInt32(elmeNexDtl.permitNo).ToString());
+                    sqlSyntaxValues += "permitNo = " + (!elmeNexDtl.permitNoSpecified ? "NULL" : Convert.ToInt32(elmeNexDtl.permitNo).ToString());
 
                     sqlSyntax += (res == 0 ? sqlValues + ", " : "") + sqlSyntaxValues + (res == 1 ? " WHERE " + sqlValues.Replace(",", " AND") : "");
 

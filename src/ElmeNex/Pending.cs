@@ -57,13 +57,11 @@ namespace ElmeNex.ws { class PendingWs { } }
 namespace ElmeNex.dto { class PendingDto { } }
 namespace ElmeNex
 {
-    public class FrmSpecimenCollSearch : Form { }
     public class FrmSpecimenReleaseSearch : Form { }
     public class FrmSpecimenReceiptSearch : Form { }
     public class FrmClientConsentForm : Form { public FrmClientConsentForm(string clientId) { } }
     public class OfflineActivation { public bool ValidateOffLineActivation() { throw new NotImplementedException(); } }
 }
-public class SpecimenCollectionDAO { public string SaveToWS_from_Specimen(System.Data.DataRow row, string cfNo, string facilityNo) { throw new NotImplementedException(); } }
 public static class WebServiceUtil
 {
     public static ElmeNex.RemoteCollectionWS.wsDtoRemoteCollPermit[] RemoteCollectionWS(string facilityNo) { throw new NotImplementedException(); }

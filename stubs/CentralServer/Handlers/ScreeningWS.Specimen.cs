@@ -23,6 +23,18 @@ namespace CentralServer.Handlers
             return list.ToArray();
         }
 
+        /// <summary>
+        /// Keeps a specimen collection and its drugs to be tested; the client detail takes the CCF
+        /// number and waits for initial screening.
+        /// </summary>
+        public void insertSpecimenCollection1(wsDtoSpecimenColl specimenColl, wsDtoDrugType[] drugTypes)
+        {
+            db.Save("dto_specimen_coll", specimenColl);
+            foreach (wsDtoDrugType drugType in drugTypes ?? new wsDtoDrugType[0]) db.Save("dto_drug_type", drugType);
+            db.Execute("update elmenex_dtl set ccfNo = @p0, tranStat = 'FIS', statDt = now() where cfNo = @p1 and facilityNo = @p2",
+                specimenColl.id.ccfNo, specimenColl.id.cfNo, specimenColl.id.facilityNo);
+        }
+
         public void saveOrUpdateDtoInitialScreening(wsDtoInitialScreening dtoInitialScreening)
         {
             db.Save("dto_initial_screening", dtoInitialScreening);

@@ -30,7 +30,7 @@ public class MTGCComboBox : ComboBox
     private string columnWidth = "";
 
     public ControlloAssociato BindedControl { get; set; }
-    public new TipiBordi BorderStyle { get; set; }
+    public TipiBordi BorderStyle { get; set; }
     public CaricamentoCombo LoadingType { get; set; }
     public Color ArrowBoxColor { get; set; }
     public Color ArrowColor { get; set; }

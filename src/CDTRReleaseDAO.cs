@@ -66,7 +66,7 @@ public class CDTRReleaseDAO
                 dr["cdtrPickedUpDt"] = frm.CdtrPickedUpDt;
                 Globals.dataLayer.Update(cda, dt);
                 new DtoInitialScreeningSynchronizer().UpdateDtoInitialScreeningWS(dr);
-                this.UpdateElmeNexDtl(Constants.REFCODE_TRANSTAT_CONFIRMATORY_DONE, frm.CcfNo, frm.FacilityNo, DateUtil.GetServerDateTime().ToString());
+                this.UpdateElmeNexDtl(Constants.REFCODE_TRANSTAT_CONFIRMATORY_DONE, frm.CfNo, frm.FacilityNo, DateUtil.GetServerDateTime().ToString());
                 dbTransaction.Commit();
             }
         }

@@ -37,7 +37,7 @@ namespace ElmeNex
 
             FrmCDTRReleaseReceivedDetails frmViewDetails = new FrmCDTRReceiveDetailsSDTL(
                 row.Cells["CCF No"].Value.ToString(),
-                row.Cells["CCF No"].Value.ToString(),
+                GetSelectedCfNo(),
                 row.Cells["facilityNo"].Value.ToString(),
                 Convert.ToBoolean(row.Cells["fromWS"].Value)
             );

@@ -488,6 +488,26 @@ namespace ElmeNex
 		}
 		#endregion
 
+		/// <summary>
+		/// The CF number of the selected row's specimen, from this facility's own record of it:
+		/// the list shows the CCF number only.
+		/// </summary>
+		protected string GetSelectedCfNo()
+		{
+			DataGridViewRow row = dgResult.SelectedRows[0];
+			Globals.dataLayer.Open();
+			try
+			{
+				return Convert.ToString(Globals.dataLayer.CreateCommandText("select cfNo from dto_initial_screening where ccfNo = @ccfNo and facilityNo = @facilityNo",
+					new MySql.Data.MySqlClient.MySqlParameter("@ccfNo", row.Cells["CCF No"].Value.ToString()),
+					new MySql.Data.MySqlClient.MySqlParameter("@facilityNo", row.Cells["facilityNo"].Value.ToString())).ExecuteScalar());
+			}
+			finally
+			{
+				Globals.dataLayer.Close();
+			}
+		}
+
 		private void btnView_Click(object sender, EventArgs e)
 		{
 			// View acts only after a search has run and a row is selected. MultiSelect is off, so

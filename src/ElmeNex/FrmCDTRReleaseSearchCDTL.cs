@@ -49,7 +49,7 @@ namespace ElmeNex
 
 			FrmCDTRReleaseReceivedDetails frmViewDetails = new FrmCDTRReleaseDetailsCDTL(
 				row.Cells["CCF No"].Value.ToString(),
-				row.Cells["CCF No"].Value.ToString(),
+				GetSelectedCfNo(),
 				row.Cells["facilityNo"].Value.ToString(),
 				System.Convert.ToBoolean(row.Cells["fromWS"].Value)
 			);

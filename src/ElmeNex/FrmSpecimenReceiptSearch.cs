@@ -139,7 +139,7 @@ namespace ElmeNex
         {
             ScreeningWSService sws = new ScreeningWSService();
 
-            string qry = "select a.*, true 'fromWS' from dto_initial_screening a inner join elmenex_dtl b on (a.ccfNo = b.cfNo and a.facilityNo =b.facilityNo) "
+            string qry = "select a.*, true 'fromWS' from dto_initial_screening a inner join elmenex_dtl b on (a.cfNo = b.cfNo and a.facilityNo =b.facilityNo) "
                 + " where b.transtat = '" + Constants.REFCODE_TRANSTAT_FOR_CONFIRMATORY_TEST + "' and a.confirmatoryLab = '" + Globals.FACILITYNO + "'"
                 + " and (a.cfmRejectedforConfirmatory = 'N' or a.cfmRejectedforConfirmatory is NULL)"
                 + " and (a.confirmatoryTestDone = 'N' or a.confirmatoryTestDone is NULL)"

@@ -26,35 +26,40 @@ namespace ElmeNex.Tests
         [Fact]
         public void SpecimenReceiptListsTheReleasedSpecimenAndAcceptsItIntoTheLocalTables()
         {
-            SendSpecimen("CCF-R1");
-            using (FrmSpecimenReceiptSearch search = new FrmSpecimenReceiptSearch())
-            {
-                search.Show();
-                Find<Button>(search, "btnSearch").PerformClick();
-                Assert.Contains("CCF-R1", Column(Find<DataGridView>(search, "dgSearchResult"), "ccfNo"));
-            }
-
+            SendSpecimen("R1");
             using (Dialogs dialogs = new Dialogs(DialogResult.Yes))
-            using (FrmSpecimenReceiptDtl receipt = new FrmSpecimenReceiptDtl("CCF-R1", "CCF-R1", "F0001", true))
             {
-                receipt.Show();
-                Assert.Equal("Juan Cruz", Find<TextBox>(receipt, "txtCfmSpecimenReceivedFrom").Text);
-                Find<Button>(receipt, "btnSave").PerformClick();
-                Assert.Contains("The specimen was received.", dialogs.Messages);
+                using (FrmSpecimenReceiptSearch search = new FrmSpecimenReceiptSearch())
+                {
+                    search.Show();
+                    Find<Button>(search, "btnSearch").PerformClick();
+                    DataGridView grid = Find<DataGridView>(search, "dgSearchResult");
+                    grid.ClearSelection();
+                    grid.Rows[Column(grid, "ccfNo").IndexOf("CCF-R1")].Selected = true;
+                    Find<Button>(search, "btnViewDtl").PerformClick();
+                }
+                using (FrmSpecimenReceiptDtl receipt = Opened<FrmSpecimenReceiptDtl>())
+                {
+                    Assert.Equal("CF-R1", receipt.CfNo);
+                    Assert.Equal("Juan Cruz", Find<TextBox>(receipt, "txtCfmSpecimenReceivedFrom").Text);
+                    Find<Button>(receipt, "btnSave").PerformClick();
+                    Assert.Contains("The specimen was received.", dialogs.Messages);
+                }
             }
 
             Assert.Equal("Y", Local("select specimenReceivedByCdtl from dto_initial_screening where ccfNo = 'CCF-R1'"));
             Assert.Equal("CR01", Local("select cfmSpecimenReceivedFromCourier from dto_initial_screening where ccfNo = 'CCF-R1'"));
-            Assert.Equal("FCT", Local("select tranStat from elmenex_dtl where cfNo = 'CCF-R1'"));
+            Assert.Equal("FCT", Local("select tranStat from elmenex_dtl where cfNo = 'CF-R1'"));
+            Assert.Equal(2L, Local("select count(*) from dto_test_result where ccfNo = 'CCF-R1'"));
             Assert.Equal("Y", central.CentralScalar("select specimenReceivedByCdtl from dto_initial_screening where ccfNo = 'CCF-R1'"));
         }
 
         [Fact]
         public void ARejectionNeedsAReasonAndIsSentToCentralOnly()
         {
-            SendSpecimen("CCF-R2");
+            SendSpecimen("R2");
             using (Dialogs dialogs = new Dialogs(DialogResult.Yes))
-            using (FrmSpecimenReceiptDtl receipt = new FrmSpecimenReceiptDtl("CCF-R2", "CCF-R2", "F0001", true))
+            using (FrmSpecimenReceiptDtl receipt = new FrmSpecimenReceiptDtl("CCF-R2", "CF-R2", "F0001", true))
             {
                 receipt.Show();
                 Find<CheckBox>(receipt, "chkCfmRejectedforConfirmatory").Checked = true;
@@ -74,7 +79,7 @@ namespace ElmeNex.Tests
         [Fact]
         public void TheReceiptSearchWithNoCriteriaListsNoLocalSpecimen()
         {
-            Local("insert into dto_initial_screening (ccfNo, cfNo, facilityNo, confirmatoryLab, specimenReceivedByCdtl) values ('CCF-R3', 'CCF-R3', 'F0001', 'F0002', 'N')");
+            Local("insert into dto_initial_screening (ccfNo, cfNo, facilityNo, confirmatoryLab, specimenReceivedByCdtl) values ('CCF-R3', 'CF-R3', 'F0001', 'F0002', 'N')");
             using (FrmSpecimenReceiptSearch search = new FrmSpecimenReceiptSearch())
             {
                 search.Show();
@@ -89,7 +94,7 @@ namespace ElmeNex.Tests
         [Fact]
         public void TheChemistConfirmsTheSpecimenAndTheDrugResultsGiveItsResult()
         {
-            ReceiveSpecimen("CCF-C1");
+            ReceiveSpecimen("C1");
             using (FrmConfirmatorySearch search = new FrmConfirmatorySearch())
             {
                 search.Show();
@@ -98,7 +103,7 @@ namespace ElmeNex.Tests
 
             LogIn("F0002", "CLB", "clbowner", "E0003");
             using (Dialogs dialogs = new Dialogs(DialogResult.Yes))
-            using (FrmConfirmatoryDetails details = new FrmConfirmatoryDetails("CCF-C1", "CCF-C1", "F0001"))
+            using (FrmConfirmatoryDetails details = new FrmConfirmatoryDetails("CF-C1", "CCF-C1", "F0001"))
             {
                 details.Show();
                 Find<ComboBox>(details, "cmbCfmTestMethod").SelectedValue = "GCMS";
@@ -109,19 +114,19 @@ namespace ElmeNex.Tests
 
             LogIn("F0002", "CLB", "clbstaff", "E0004");
             using (Dialogs dialogs = new Dialogs(DialogResult.Yes))
-            using (FrmConfirmatoryDetails details = new FrmConfirmatoryDetails("CCF-C1", "CCF-C1", "F0001"))
+            using (FrmConfirmatoryDetails details = new FrmConfirmatoryDetails("CF-C1", "CCF-C1", "F0001"))
             {
                 details.Show();
                 Assert.Equal("Bautista, Carlos Mendoza", Find<TextBox>(details, "txtChemName").Text);
                 Find<ComboBox>(details, "cmbCfmTestMethod").SelectedValue = "GCMS";
                 Find<Button>(details, "btnSave").PerformClick();
             }
-            Assert.Equal("CTD", Local("select tranStat from elmenex_dtl where cfNo = 'CCF-C1'"));
+            Assert.Equal("CTD", Local("select tranStat from elmenex_dtl where cfNo = 'CF-C1'"));
             Assert.Equal("clbstaff", central.CentralScalar("select cfmChemist from dto_initial_screening where ccfNo = 'CCF-C1'"));
             Assert.Equal("clbhead", central.CentralScalar("select cfmLabHead from dto_initial_screening where ccfNo = 'CCF-C1'"));
-            Assert.Equal("CTD", central.CentralScalar("select tranStat from elmenex_dtl where cfNo = 'CCF-C1'"));
+            Assert.Equal("CTD", central.CentralScalar("select tranStat from elmenex_dtl where cfNo = 'CF-C1'"));
 
-            using (FrmConfTestDetails test = new FrmConfTestDetails("CCF-C1", "CCF-C1", "F0001", "MET"))
+            using (FrmConfTestDetails test = new FrmConfTestDetails("CF-C1", "CCF-C1", "F0001", "MET"))
             {
                 test.Show();
                 Find<ComboBox>(test, "cmbTestResult").SelectedValue = "POS";
@@ -129,25 +134,26 @@ namespace ElmeNex.Tests
             }
             Assert.Equal("POS", Local("select cfmTestResult from dto_initial_screening where ccfNo = 'CCF-C1'"));
             Assert.Equal("POS", central.CentralScalar("select testResult from dto_test_result where ccfNo = 'CCF-C1' and testStage = 'CFM' and testType = 'MET'"));
+            Assert.Equal("POS", central.CentralScalar("select cfmTestResult from dto_initial_screening where ccfNo = 'CCF-C1'"));
         }
 
         [Fact]
         public void AFailureToConfirmLogsTheRefusalAndGivesTheSpecimenBack()
         {
-            ReceiveSpecimen("CCF-C2");
+            ReceiveSpecimen("C2");
             using (Dialogs dialogs = new Dialogs(DialogResult.Yes))
-            using (FrmConfirmatoryDetails details = new FrmConfirmatoryDetails("CCF-C2", "CCF-C2", "F0001"))
+            using (FrmConfirmatoryDetails details = new FrmConfirmatoryDetails("CF-C2", "CCF-C2", "F0001"))
             {
                 details.Show();
                 Find<ComboBox>(details, "cmbCfmFailureToConfirmReason").SelectedValue = "NOREAG";
                 Find<Button>(details, "btnSave").PerformClick();
             }
 
-            Assert.Equal("RBC", Local("select tranStat from elmenex_dtl where cfNo = 'CCF-C2'"));
+            Assert.Equal("RBC", Local("select tranStat from elmenex_dtl where cfNo = 'CF-C2'"));
             Assert.Equal("NOREAG", Local("select refusalReason from dto_conf_refusal_log where ccfNo = 'CCF-C2'"));
             Assert.Null(Local("select confirmatoryLab from dto_initial_screening where ccfNo = 'CCF-C2'"));
             Assert.Equal(0L, Local("select count(*) from dto_test_result where ccfNo = 'CCF-C2' and testStage = 'CFM'"));
-            Assert.Equal("RBC", central.CentralScalar("select tranStat from elmenex_dtl where cfNo = 'CCF-C2'"));
+            Assert.Equal("RBC", central.CentralScalar("select tranStat from elmenex_dtl where cfNo = 'CF-C2'"));
             Assert.Equal("NOREAG", central.CentralScalar("select refusalReason from dto_conf_refusal_log where ccfNo = 'CCF-C2'"));
             Assert.Equal(0L, central.CentralScalar("select count(*) from dto_test_result where ccfNo = 'CCF-C2' and testStage = 'CFM'"));
         }
@@ -159,8 +165,8 @@ namespace ElmeNex.Tests
             Assert.Equal(2, Globals.dataLayer.CreateDataTable(dao.GetSQLString(2)).Rows.Count);
             Assert.Equal(3, Globals.dataLayer.CreateDataTable(dao.GetSQLString(3)).Rows.Count);
 
-            Local("insert into elmenex_dtl (cfNo, facilityNo, ccfNo, tranStat) values ('CCF-H1', 'F0001', 'CCF-H1', 'FCH')");
-            Local("insert into dto_initial_screening (ccfNo, cfNo, facilityNo, analyticalChallengeVenue) values ('CCF-H1', 'CCF-H1', 'F0001', 'F0002')");
+            Local("insert into elmenex_dtl (cfNo, facilityNo, ccfNo, tranStat) values ('CF-H1', 'F0001', 'CCF-H1', 'FCH')");
+            Local("insert into dto_initial_screening (ccfNo, cfNo, facilityNo, analyticalChallengeVenue) values ('CCF-H1', 'CF-H1', 'F0001', 'F0002')");
             using (FrmChallengeSearch search = new FrmChallengeSearch())
             {
                 search.Show();
@@ -172,24 +178,20 @@ namespace ElmeNex.Tests
         [Fact]
         public void TheLabReleasesTheCDTRAndTheSDTLReceivesIt()
         {
-            ReceiveSpecimen("CCF-D1");
+            ReceiveSpecimen("D1");
             Local("update dto_initial_screening set cfmTestDt = now(), cfmTestResult = 'POS' where ccfNo = 'CCF-D1'");
-            Local("update elmenex_dtl set tranStat = 'CTD' where cfNo = 'CCF-D1'");
+            Local("update elmenex_dtl set tranStat = 'CTD' where cfNo = 'CF-D1'");
             central.CentralScalar("update dto_initial_screening set specimenReceivedByCdtl = 'Y', cfmRejectedforConfirmatory = 'N', cfmSpecimenReceiptDt = now(), cfmTestDt = now(), cfmTestResult = 'POS' where ccfNo = 'CCF-D1'");
 
-            using (FrmCDTRReleaseSearchCDTL search = new FrmCDTRReleaseSearchCDTL())
-            {
-                search.Show();
-                Find<Button>(search, "btnSearch").PerformClick();
-                Assert.Contains("CCF-D1", Column(Find<DataGridView>(search, "dgResult"), "CCF No"));
-            }
             using (Dialogs dialogs = new Dialogs(DialogResult.Yes))
-            using (FrmCDTRReleaseDetailsCDTL release = new FrmCDTRReleaseDetailsCDTL("CCF-D1", "CCF-D1", "F0001", false))
             {
-                release.Show();
-                Find<TextBox>(release, "txtCdtrPickedUpBy").Text = "Pedro Santos";
-                Find<Button>(release, "btnSave").PerformClick();
-                Assert.Contains("The CDTR was saved.", dialogs.Messages);
+                ViewCdtr(new FrmCDTRReleaseSearchCDTL());
+                using (FrmCDTRReleaseReceivedDetails release = Opened<FrmCDTRReleaseDetailsCDTL>())
+                {
+                    Find<TextBox>(release, "txtCdtrPickedUpBy").Text = "Pedro Santos";
+                    Find<Button>(release, "btnSave").PerformClick();
+                    Assert.Contains("The CDTR was saved.", dialogs.Messages);
+                }
             }
             Assert.Equal("Pedro Santos", Local("select cdtrPickedUpBy from dto_initial_screening where ccfNo = 'CCF-D1'"));
             Assert.Equal("E0004", Local("select cdtrReleasedBy from dto_initial_screening where ccfNo = 'CCF-D1'"));
@@ -198,23 +200,21 @@ namespace ElmeNex.Tests
             DataLayer lab = Globals.dataLayer;
             try
             {
-                UseSdtlDatabase();
-                using (FrmCDTRReceiveSearchSDTL search = new FrmCDTRReceiveSearchSDTL())
-                {
-                    search.Show();
-                    Find<Button>(search, "btnSearch").PerformClick();
-                    Assert.Contains("CCF-D1", Column(Find<DataGridView>(search, "dgResult"), "CCF No"));
-                }
+                UseSdtlDatabase("D1");
                 using (Dialogs dialogs = new Dialogs(DialogResult.Yes))
-                using (FrmCDTRReceiveDetailsSDTL receipt = new FrmCDTRReceiveDetailsSDTL("CCF-D1", "CCF-D1", "F0001", true))
                 {
-                    receipt.Show();
-                    Assert.Equal("Pedro Santos", Find<TextBox>(receipt, "txtCdtrPickedUpBy").Text);
-                    Find<Button>(receipt, "btnSave").PerformClick();
+                    ViewCdtr(new FrmCDTRReceiveSearchSDTL());
+                    using (FrmCDTRReleaseReceivedDetails receipt = Opened<FrmCDTRReceiveDetailsSDTL>())
+                    {
+                        Assert.Equal("Pedro Santos", Find<TextBox>(receipt, "txtCdtrPickedUpBy").Text);
+                        Find<Button>(receipt, "btnSave").PerformClick();
+                        Assert.Contains("The CDTR was saved.", dialogs.Messages);
+                    }
                 }
                 Assert.NotNull(Local("select cdtrArrivedDt from dto_initial_screening where ccfNo = 'CCF-D1'"));
                 Assert.Equal("POS", Local("select cfmTestResult from dto_initial_screening where ccfNo = 'CCF-D1'"));
                 Assert.NotNull(central.CentralScalar("select cdtrArrivedDt from dto_initial_screening where ccfNo = 'CCF-D1'"));
+                Assert.Equal("POS", central.CentralScalar("select cfmTestResult from dto_initial_screening where ccfNo = 'CCF-D1'"));
             }
             finally
             {
@@ -226,9 +226,9 @@ namespace ElmeNex.Tests
         [Fact]
         public void TheClientStatusShowsTheStepsOfTheLabsSpecimens()
         {
-            ReceiveSpecimen("CCF-S1");
+            ReceiveSpecimen("S1");
             Local("update dto_initial_screening set cfmTestDt = now(), cfmTestResult = 'POS', cdtrPickedUpDt = now(), cdtrPickedUpBy = 'Pedro Santos' where ccfNo = 'CCF-S1'");
-            Local("update elmenex_dtl set tranStat = 'CTD' where cfNo = 'CCF-S1'");
+            Local("update elmenex_dtl set tranStat = 'CTD' where cfNo = 'CF-S1'");
             using (FrmCDTLClientStatusView status = new FrmCDTLClientStatusView())
             {
                 status.Show();
@@ -253,17 +253,17 @@ namespace ElmeNex.Tests
             Globals.USERNAME = userId;
         }
 
-        /// <summary>A specimen the SDTL F0001 released to the lab F0002, on the central database.</summary>
-        private void SendSpecimen(string ccfNo)
+        /// <summary>The specimen CCF-id (client transaction CF-id) the SDTL F0001 released to the lab F0002, on the central database.</summary>
+        private void SendSpecimen(string id)
         {
-            central.CentralScalar(Specimen(ccfNo) + "; update dto_initial_screening set specimenReceivedByCdtl = 'N' where ccfNo = '" + ccfNo + "'");
+            central.CentralScalar(Specimen(id) + "; update dto_initial_screening set specimenReceivedByCdtl = 'N' where ccfNo = 'CCF-" + id + "'");
         }
 
         /// <summary>A specimen the lab received: its rows in the local database and on central.</summary>
-        private void ReceiveSpecimen(string ccfNo)
+        private void ReceiveSpecimen(string id)
         {
-            SendSpecimen(ccfNo);
-            Local(Specimen(ccfNo) + "; update dto_initial_screening set specimenReceivedByCdtl = 'Y', cfmSpecimenReceiptDt = now(), cfmRejectedforConfirmatory = 'N' where ccfNo = '" + ccfNo + "'");
+            SendSpecimen(id);
+            Local(Specimen(id) + "; update dto_initial_screening set specimenReceivedByCdtl = 'Y', cfmSpecimenReceiptDt = now(), cfmRejectedforConfirmatory = 'N' where ccfNo = 'CCF-" + id + "'");
         }
 
         /// <summary>The reference rows the login and the synchronization leave in the local database: the codes, and the lab's signatories.</summary>
@@ -276,20 +276,20 @@ namespace ElmeNex.Tests
                 "insert ignore into acr_employee (appNo, empNo, empDesignation, empStatus) values ('A0002', 'E0004', 'CHM', 'A'), ('A0002', 'E0005', 'CCH', 'A'), ('A0002', 'E0006', 'LBH', 'A')");
         }
 
-        private static string Specimen(string ccfNo)
+        private static string Specimen(string id)
         {
-            return "insert ignore into ref_facility (facilityNo, facilityName, shortBranchCd) values ('F0001', 'Manila Drug Testing Center', 'MDTC'), ('F0002', 'Metro Confirmatory Laboratory', 'MCL');" +
+            return ("insert ignore into ref_facility (facilityNo, facilityName, shortBranchCd) values ('F0001', 'Manila Drug Testing Center', 'MDTC'), ('F0002', 'Metro Confirmatory Laboratory', 'MCL');" +
                 "insert ignore into ref_courier (courierCd, courierName) values ('CR01', 'METRO SPECIMEN COURIER');" +
-                "insert into elmenex (clientId, clientFname, clientLname, lastTran) values ('CL-" + ccfNo + "', 'Juan', 'Dela Cruz', 'Pending for Confirmatory');" +
-                "insert into elmenex_dtl (cfNo, facilityNo, ccfNo, clientId, clientFname, clientLname, tranStat) values ('" + ccfNo + "', 'F0001', '" + ccfNo + "', 'CL-" + ccfNo + "', 'Juan', 'Dela Cruz', 'FCT');" +
-                "insert into dto_specimen_coll (cfNo, ccfNo, facilityNo, specimenCd) values ('" + ccfNo + "', '" + ccfNo + "', 'F0001', 'SP-" + ccfNo + "');" +
+                "insert into elmenex (clientId, clientFname, clientLname, lastTran) values ('CL-#', 'Juan', 'Dela Cruz', 'Pending for Confirmatory');" +
+                "insert into elmenex_dtl (cfNo, facilityNo, ccfNo, clientId, clientFname, clientLname, tranStat) values ('CF-#', 'F0001', 'CCF-#', 'CL-#', 'Juan', 'Dela Cruz', 'FCT');" +
+                "insert into dto_specimen_coll (cfNo, ccfNo, facilityNo, specimenCd) values ('CF-#', 'CCF-#', 'F0001', 'SP-#');" +
                 "insert into dto_initial_screening (ccfNo, cfNo, facilityNo, specimenCd, specimenCollDt, testDt, testResult, sentToConfirmatoryLab, sentToConfirmatoryLabDt, confirmatoryLab, " +
-                "specimenRelDt, specimenRelTo, specimenRelToCourier) values ('" + ccfNo + "', '" + ccfNo + "', 'F0001', 'SP-" + ccfNo + "', now(), now(), 'POS', 'Y', now(), 'F0002', now(), 'Juan Cruz', 'CR01');" +
-                "insert into dto_test_result (ccfNo, facilityNo, testStage, testType, testResult) values ('" + ccfNo + "', 'F0001', 'INI', 'MET', 'POS'), ('" + ccfNo + "', 'F0001', 'CFM', 'MET', null)";
+                "specimenRelDt, specimenRelTo, specimenRelToCourier) values ('CCF-#', 'CF-#', 'F0001', 'SP-#', now(), now(), 'POS', 'Y', now(), 'F0002', now(), 'Juan Cruz', 'CR01');" +
+                "insert into dto_test_result (ccfNo, facilityNo, testStage, testType, testResult) values ('CCF-#', 'F0001', 'INI', 'MET', 'POS'), ('CCF-#', 'F0001', 'CFM', 'MET', null)").Replace("#", id);
         }
 
         /// <summary>Makes the SDTL's own database (with its row of the specimen) the program's.</summary>
-        private void UseSdtlDatabase()
+        private void UseSdtlDatabase(string id)
         {
             MySqlConnectionStringBuilder builder = new MySqlConnectionStringBuilder(central.ConnString);
             builder.Database = builder.Database + "_sdtl";
@@ -297,8 +297,29 @@ namespace ElmeNex.Tests
             Globals.dataLayer = new DataLayer();
             Globals.dataLayer.SetConnectionString(builder.ConnectionString);
             LocalReferences();
-            Local(Specimen("CCF-D1"));
+            Local(Specimen(id));
             LogIn("F0001", "SCR", "scrstaff", "E0002");
+        }
+
+        /// <summary>Searches a CDTR search screen and views the first CDTR it lists.</summary>
+        private static void ViewCdtr(FrmCDTRReleaseReceivedSearch search)
+        {
+            search.Show();
+            Find<Button>(search, "btnSearch").PerformClick();
+            DataGridView grid = Find<DataGridView>(search, "dgResult");
+            grid.ClearSelection();
+            grid.Rows[Column(grid, "CCF No").IndexOf("CCF-D1")].Selected = true;
+            Find<Button>(search, "btnView").PerformClick();
+        }
+
+        /// <summary>The window of that type a screen opened.</summary>
+        private static T Opened<T>() where T : Form
+        {
+            foreach (Form f in Application.OpenForms)
+            {
+                if (f is T) return (T)f;
+            }
+            throw new InvalidOperationException(typeof(T).Name + " is not open");
         }
 
         private static object Local(string sql)

@@ -8,11 +8,11 @@ dotnet build "$here/tests/ElmeNex.Tests/ElmeNex.Tests.csproj" -nologo -v q
 out="$here/tests/ElmeNex.Tests/bin/Debug/net48"
 [ -n "$TEST_DB" ] && sed -i "s/database=elmenex_test;/database=$TEST_DB;/" "$out/ElmeNex.Tests.dll.config"
 if [ -z "$DISPLAY" ]; then
-    Xvfb :97 >/dev/null 2>&1 &
+    Xvfb -displayfd 3 3>/tmp/xvfb-display.$$ >/dev/null 2>&1 &
     xvfb=$!
-    trap 'kill $xvfb' EXIT
-    export DISPLAY=:97
-    sleep 1
+    trap 'kill $xvfb; rm -f /tmp/xvfb-display.$$' EXIT
+    for i in $(seq 1 50); do [ -s /tmp/xvfb-display.$$ ] && break; sleep 0.1; done
+    export DISPLAY=:$(cat /tmp/xvfb-display.$$)
 fi
 export TZ=Asia/Manila MONO_IOMAP=all
 mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" "$out/ElmeNex.Tests.dll" -parallel none -noshadow "$@"

@@ -7,7 +7,9 @@ here=$(cd "$(dirname "$0")" && pwd)
 name=ElmeNex; [ "$1" = "rco" ] && name=RCO
 "$here/db/setup.sh"
 if [ "$name" = "RCO" ]; then
-    dotnet build "$here/src/ElmeNex.csproj" -nologo -v q -p:AssemblyName=RCO -p:OutDir="$here/src/bin/rco/" -p:IntermediateOutputPath=obj/rco/ >/dev/null
+    # Restored under its own name: restore sees the stand-in projects under the global name too.
+    dotnet restore "$here/src/ElmeNex.csproj" -v q >/dev/null
+    dotnet build "$here/src/ElmeNex.csproj" -nologo -v q --no-restore -p:AssemblyName=RCO -p:OutDir="$here/src/bin/rco/" -p:IntermediateOutputPath=obj/rco/ >/dev/null
     out="$here/src/bin/rco"
 else
     dotnet build "$here/src/ElmeNex.csproj" -nologo -v q >/dev/null

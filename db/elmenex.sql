@@ -626,6 +626,7 @@ CREATE TABLE `elmenex` (
   `updatedDt` datetime,
   `uploadedBy` varchar(255),
   `uploadedDt` datetime,
+  KEY `LFBGndx` (`clientLname`, `clientFname`, `clientBdt`, `clientGender`),
   PRIMARY KEY (`clientId`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
@@ -1065,3 +1066,40 @@ INSERT INTO `ref_param` (`paramCd`, `paramVal`, `paramDesc`) VALUES
   ('pfrcValidUntil', '15', 'Days a remote collection permit stays valid'),
   ('remoteCollDuration', '15', 'Days of a remote collection'),
   ('OFFLINE', 'N', 'Work without the central server allowed (Y/N)');
+
+-- part 5 (client verification, registration, consent)
+-- Purposes of test of the consent form, each with its usual requesting agency (ref_agency).
+CREATE TABLE `ref_purpose` (
+  `purposeCd` varchar(50) NOT NULL,
+  `purposeDesc` varchar(255),
+  `agencyCd` varchar(50),
+  PRIMARY KEY (`purposeCd`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+INSERT INTO `ref_purpose` (`purposeCd`, `purposeDesc`, `agencyCd`) VALUES
+  ('DLN', 'Driver''s License (Non-Professional)', 'LTO'),
+  ('DLP', 'Driver''s License (Professional)', 'LTO'),
+  ('FAL', 'Firearms License', 'PNP'),
+  ('PEM', 'Pre-Employment', NULL),
+  ('STU', 'School Requirement', NULL);
+
+-- Last sequence number of each control number series (sp_genCtrlNo2): the client IDs and the
+-- consent form numbers of the facility.
+CREATE TABLE `ctrl_no` (
+  `paramVal` varchar(35) NOT NULL,
+  `ref` varchar(30) NOT NULL,
+  `seqNo` int NOT NULL,
+  PRIMARY KEY (`paramVal`, `ref`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- The next number of the series v_paramVal: v_ref followed by the 6-digit sequence number.
+DELIMITER $$
+CREATE PROCEDURE `sp_genCtrlNo2`(IN v_paramVal VARCHAR(35), OUT v_ctrlNo VARCHAR(25), OUT v_seqNo INT, OUT v_error INT, IN v_ref VARCHAR(30))
+BEGIN
+  INSERT INTO `ctrl_no` (`paramVal`, `ref`, `seqNo`) VALUES (v_paramVal, v_ref, 1)
+    ON DUPLICATE KEY UPDATE `seqNo` = `seqNo` + 1;
+  SELECT `seqNo` INTO v_seqNo FROM `ctrl_no` WHERE `paramVal` = v_paramVal AND `ref` = v_ref;
+  SET v_ctrlNo = CONCAT(v_ref, LPAD(v_seqNo, 6, '0'));
+  SET v_error = 0;
+END$$
+DELIMITER ;

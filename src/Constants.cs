@@ -6,6 +6,7 @@ using System.Collections.Generic;
 /// </summary>
 public static class Constants
 {
+    public const int ADD = 1;
     public const int EDIT = 2;
 
     public static class log

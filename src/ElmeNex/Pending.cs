@@ -5,8 +5,6 @@ using System.Windows.Forms;
 
 namespace ElmeNex
 {
-    public class FrmClientSearch : Form { }
-    public class FrmClientRegistration : Form { public FrmClientRegistration(string clientId) { } }
     public class FrmInitialScreeningSearch : Form { }
     public class FrmConfirmatorySearch : Form { }
     public class FrmDTKInventoryList : Form { public bool IsDtkAvailable { get { return false; } } }
@@ -60,7 +58,6 @@ namespace ElmeNex
     public class FrmSpecimenCollSearch : Form { }
     public class FrmSpecimenReleaseSearch : Form { }
     public class FrmSpecimenReceiptSearch : Form { }
-    public class FrmClientConsentForm : Form { public FrmClientConsentForm(string clientId) { } }
     public class OfflineActivation { public bool ValidateOffLineActivation() { throw new NotImplementedException(); } }
 }
 public class SpecimenCollectionDAO { public string SaveToWS_from_Specimen(System.Data.DataRow row, string cfNo, string facilityNo) { throw new NotImplementedException(); } }

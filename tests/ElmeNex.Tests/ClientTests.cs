@@ -25,10 +25,7 @@ namespace ElmeNex.Tests
                 if (!Constants.LAST_TRANS.ContainsKey(labels[i, 0])) Constants.LAST_TRANS.Add(labels[i, 0], labels[i, 1]);
             }
             // The reference data a first start downloads from the central server.
-            foreach (string table in new string[] { "ref_code", "ref_agency", "ref_country", "ref_region", "ref_province", "ref_municipality" })
-            {
-                Local("insert ignore into " + table + " select * from " + central.CentralDb + "." + table);
-            }
+            new ElmeNex.Synchronizer.RefSynchronizer().Synchronize();
         }
 
         /// <summary>Runs SQL on the local database, which the screens leave closed.</summary>
@@ -140,7 +137,7 @@ namespace ElmeNex.Tests
                 Find<ComboBox>(registration, "cmbCivilStat").SelectedValue = "SGL";
                 Find<Control>(registration, "txtAdrStreet").Text = "7 MABINI ST.";
                 Find<ComboBox>(registration, "cmbAdrRegCd").SelectedValue = "NCR";
-                Find<ComboBox>(registration, "cmbAdrProvCd").SelectedValue = "MM";
+                Find<ComboBox>(registration, "cmbAdrProvCd").SelectedValue = "MM2";
                 Find<ComboBox>(registration, "cmbAdrCityCd").SelectedValue = "QZN";
                 Find<Control>(registration, "txtMotherMaidenLname").Text = "SORIANO";
                 Find<Control>(registration, "txtMotherMaidenFname").Text = "CARMEN";
@@ -150,11 +147,12 @@ namespace ElmeNex.Tests
                 Assert.Matches("^Client [0-9]{2}DF0001000001 is registered for consent, consent form no. F0001-[0-9]{2}-000001.$", Assert.Single(dialogs.Messages));
             }
             string clientId = Local("select clientId from elmenex where clientLname = 'MAGSAYSAY'").ToString();
-            Assert.Equal("7 MABINI ST., QUEZON CITY, METRO MANILA", Local("select adr from elmenex where clientId = '" + clientId + "'"));
+            Assert.Equal("7 MABINI ST., QUEZON CITY, METRO MANILA 2ND DISTRICT", Local("select adr from elmenex where clientId = '" + clientId + "'"));
             Assert.Equal("D99-00-000001", Local("select idNo from elmenex_id where clientId = '" + clientId + "' and idType = 'DRL'"));
             Assert.Equal("FCF Y Y", Local("select concat(tranStat, ' ', verificationResult, ' ', onlineTag) from elmenex_dtl where clientId = '" + clientId + "' and facilityNo = 'F0001'"));
             Assert.Equal("Client Registered:For Consent", central.CentralScalar("select lastTran from elmenex where clientId = '" + clientId + "'"));
             Assert.Equal("FCF", central.CentralScalar("select tranStat from elmenex_dtl where clientId = '" + clientId + "'"));
+            Assert.Equal("D99-00-000001", central.CentralScalar("select idNo from elmenex_id where clientId = '" + clientId + "' and idType = 'DRL'"));
         }
 
         [Fact]

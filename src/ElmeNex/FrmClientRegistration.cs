@@ -320,10 +320,12 @@ namespace ElmeNex
             this.dtpClientBdt.Location = new System.Drawing.Point(12, 68);
             this.dtpClientBdt.Name = "dtpClientBdt";
             this.dtpClientBdt.Size = new System.Drawing.Size(175, 20);
+            this.dtpClientBdt.Value = System.DateTime.Today;
             this.dtpOrDt.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtpOrDt.Location = new System.Drawing.Point(200, 283);
             this.dtpOrDt.Name = "dtpOrDt";
             this.dtpOrDt.Size = new System.Drawing.Size(175, 20);
+            this.dtpOrDt.Value = System.DateTime.Today;
             this.numOrAmt.DecimalPlaces = 2;
             this.numOrAmt.Location = new System.Drawing.Point(388, 283);
             this.numOrAmt.Maximum = new decimal(new int[] { 100000, 0, 0, 0 });

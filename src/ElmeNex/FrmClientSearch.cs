@@ -131,6 +131,7 @@ namespace ElmeNex
                 {
                     if (dgResult.Columns.Contains(hidden)) dgResult.Columns[hidden].Visible = false;
                 }
+                dgResult.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
                 btnRegisterNew.Enabled = true;
                 btnRegister.Enabled = dt != null && dt.Rows.Count > 0;
                 lblVerified.Text = clientSearchDAO.FromWS ? "Searched in the central client registry." : "Searched in the local client registry only.";
@@ -305,7 +306,7 @@ namespace ElmeNex
             // 
             this.dgResult.AllowUserToAddRows = false;
             this.dgResult.AllowUserToDeleteRows = false;
-            this.dgResult.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.DisplayedCells;
+            this.dgResult.DefaultCellStyle.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
             this.dgResult.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgResult.Location = new System.Drawing.Point(12, 250);
             this.dgResult.MultiSelect = false;

@@ -52,14 +52,12 @@ namespace ElmeNex
                 frmClientConsentForm.RequestingAgencyDataGridView.Rows[frmClientConsentForm.BindingContext[frmClientConsentForm.CCFDataSet, frmClientConsentForm.CCFDataSet.Tables[0].TableName + ".dtoagencyrel"].Position].Cells["agency"].Value = "Other - " + txtAgencyName.Text;
             }
 
-            this.Visible = false;
-            this.Dispose();
+            this.Close();
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            this.Visible = false;
-            this.Dispose();
+            this.Close();
         }
 
         private void FrmOtherReqAgency_Load(object sender, EventArgs e)

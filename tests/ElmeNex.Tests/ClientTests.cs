@@ -181,7 +181,7 @@ namespace ElmeNex.Tests
         }
 
         [Fact]
-        public void TheConsentSavesTwoPurposesAndAnAgencyAndMovesTheClientToSpecimenCollection()
+        public void TheConsentSavesTwoPurposesWithTheirAgenciesAndMovesTheClientToSpecimenCollection()
         {
             string clientId = RegisteredClient("26DF0001900001", "F0001-26-900001");
             using (Dialogs dialogs = new Dialogs())
@@ -202,16 +202,28 @@ namespace ElmeNex.Tests
                     Click(consent, "btnAddAgency");
                 }
                 Assert.Equal("Land Transportation Office", consent.RequestingAgencyDataGridView.Rows[0].Cells["agency"].Value);
+                consent.PurposeOfTestDataGridView.Rows[1].Selected = true;
+                using (OnShown<FrmRequestingAgency>(agencies =>
+                {
+                    using (OnShown<FrmOtherReqAgency>(other => { Find<Control>(other, "txtAgencyName").Text = "ACME CORPORATION"; Click(other, "btnOK"); }))
+                    {
+                        Tick(agencies, "dgRequestingAgency", code => code == "OTH");
+                    }
+                }))
+                {
+                    Click(consent, "btnAddAgency");
+                }
                 Click(consent, "btnSave");
                 Assert.Contains("The consent is saved", Assert.Single(dialogs.Messages));
             }
             Assert.Equal("DLN,PEM", Local("select group_concat(testPurpose order by testPurpose) from dto_test_purpose where cfNo = 'F0001-26-900001'"));
-            Assert.Equal("DLN LTO Land Transportation Office", Local("select concat(testPurpose, ' ', agencyCd, ' ', agency) from dto_agency where cfNo = 'F0001-26-900001'"));
+            Assert.Equal("DLN LTO Land Transportation Office,PEM OTH Other - ACME CORPORATION",
+                Local("select group_concat(concat(testPurpose, ' ', agencyCd, ' ', agency) order by testPurpose) from dto_agency where cfNo = 'F0001-26-900001'"));
             Assert.Equal("FSP Y PARACETAMOL", Local("select concat(tranStat, ' ', cfMeds30days, ' ', medsTaken) from elmenex_dtl where cfNo = 'F0001-26-900001'"));
             Assert.Equal("Pending for Specimen Collection", Local("select lastTran from elmenex where clientId = '" + clientId + "'"));
             Assert.Equal("FSP", central.CentralScalar("select tranStat from elmenex_dtl where cfNo = 'F0001-26-900001'"));
             Assert.Equal("DLN,PEM", central.CentralScalar("select group_concat(testPurpose order by testPurpose) from dto_test_purpose where cfNo = 'F0001-26-900001'"));
-            Assert.Equal("LTO", central.CentralScalar("select agencyCd from dto_agency where cfNo = 'F0001-26-900001'"));
+            Assert.Equal("LTO,OTH", central.CentralScalar("select group_concat(agencyCd order by agencyCd) from dto_agency where cfNo = 'F0001-26-900001'"));
         }
 
         [Fact]

@@ -156,6 +156,24 @@ namespace ElmeNex.Tests
         }
 
         [Fact]
+        public void AClientFoundOnlyOnTheCentralRegistryIsRegisteredAgainWithItsDataAndIds()
+        {
+            using (Dialogs dialogs = new Dialogs())
+            using (FrmClientRegistration registration = new FrmClientRegistration("24DF0001000003"))
+            {
+                registration.Show();
+                Assert.Equal("REYES", Find<Control>(registration, "txtClientLname").Text);
+                Assert.Equal("QZN", Find<ComboBox>(registration, "cmbAdrCityCd").SelectedValue);
+                Assert.Equal("MNL", Find<ComboBox>(registration, "cmbBirthPlaceCityCd").SelectedValue);
+                Click(registration, "btnSave");
+                Assert.Contains("Client 24DF0001000003 is registered for consent", Assert.Single(dialogs.Messages));
+            }
+            Assert.Equal("BAUTISTA ROSA Client Registered:For Consent", Local("select concat(motherMaidenLname, ' ', motherMaidenFname, ' ', lastTran) from elmenex where clientId = '24DF0001000003'"));
+            Assert.Equal("0111-2222333-4", Local("select idNo from elmenex_id where clientId = '24DF0001000003' and idType = 'UMD'"));
+            Assert.Equal("FCF", Local("select tranStat from elmenex_dtl where clientId = '24DF0001000003'"));
+        }
+
+        [Fact]
         public void ARegistrationWithEmptyRequiredFieldsNamesThemAndWritesNothing()
         {
             using (Dialogs dialogs = new Dialogs())

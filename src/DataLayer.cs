@@ -351,6 +351,28 @@ strBuilder = sb.ToString();
         return dtbl; 
     }
 
+    /// <summary>
+    /// The rows of a SELECT whose values are bound as parameters (@name).
+    /// </summary>
+    public DataTable CreateDataTable(string pstrSQL, params MySqlParameter[] parms)
+    {
+        DataTable dtbl = new DataTable();
+        new MySqlDataAdapter(CreateCommandText(pstrSQL, parms)).Fill(dtbl);
+        return dtbl;
+    }
+
+    /// <summary>
+    /// As the overload above with strSQLTableUpdate, for a SELECT whose values are bound as
+    /// parameters: strSQLTableUpdate only names the columns written back (e.g. "... where 1 = 0").
+    /// </summary>
+    public DataTable CreateDataTable(ref IDbDataAdapter ida, string pStrSQL, string myTableName, string strSQLTableUpdate, params MySqlParameter[] parms)
+    {
+        CreateDataTable(ref ida, strSQLTableUpdate, myTableName);
+        DataTable dtbl = new DataTable(myTableName);
+        new MySqlDataAdapter(CreateCommandText(pStrSQL, parms)).Fill(dtbl);
+        return dtbl;
+    }
+
     //Create dataset 
     public DataSet CreateDataSet(string pstrSQL) 
     {

@@ -280,8 +280,11 @@ namespace ElmeNex.Tests
         {
             return ("insert ignore into ref_facility (facilityNo, facilityName, shortBranchCd) values ('F0001', 'Manila Drug Testing Center', 'MDTC'), ('F0002', 'Metro Confirmatory Laboratory', 'MCL');" +
                 "insert ignore into ref_courier (courierCd, courierName) values ('CR01', 'METRO SPECIMEN COURIER');" +
-                "insert into elmenex (clientId, clientFname, clientLname, lastTran) values ('CL-#', 'Juan', 'Dela Cruz', 'Pending for Confirmatory');" +
-                "insert into elmenex_dtl (cfNo, facilityNo, ccfNo, clientId, clientFname, clientLname, tranStat) values ('CF-#', 'F0001', 'CCF-#', 'CL-#', 'Juan', 'Dela Cruz', 'FCT');" +
+                "insert into elmenex (clientId, clientFname, clientLname, clientGender, clientBdt, lastTran, onlineTag, createdBy, createdDt, updatedBy, updatedDt) " +
+                "values ('CL-#', 'Juan', 'Dela Cruz', 'M', '1990-01-02', 'Pending for Confirmatory', 'Y', 'scrstaff', now(), 'scrstaff', now());" +
+                "insert into elmenex_dtl (cfNo, facilityNo, ccfNo, clientId, clientFname, clientLname, clientGender, adr, adrCityCd, adrProvCd, adrRegCd, birthPlaceCountry, " +
+                "cfDt, clientBdt, tranStat, onlineTag, createdBy, createdDt, updatedBy, updatedDt) values ('CF-#', 'F0001', 'CCF-#', 'CL-#', 'Juan', 'Dela Cruz', 'M', " +
+                "'12 Rizal St., Manila', 'MNL', 'MM1', 'NCR', 'PH', now(), '1990-01-02', 'FCT', 'Y', 'scrstaff', now(), 'scrstaff', now());" +
                 "insert into dto_specimen_coll (cfNo, ccfNo, facilityNo, specimenCd) values ('CF-#', 'CCF-#', 'F0001', 'SP-#');" +
                 "insert into dto_initial_screening (ccfNo, cfNo, facilityNo, specimenCd, specimenCollDt, testDt, testResult, sentToConfirmatoryLab, sentToConfirmatoryLabDt, confirmatoryLab, " +
                 "specimenRelDt, specimenRelTo, specimenRelToCourier) values ('CCF-#', 'CF-#', 'F0001', 'SP-#', now(), now(), 'POS', 'Y', now(), 'F0002', now(), 'Juan Cruz', 'CR01');" +

@@ -474,7 +474,7 @@ CREATE TABLE `dto_remote_coll_permit` (
   `applNo` varchar(50) NOT NULL,
   `applStat` varchar(255),
   `applStatRem` varchar(255),
-  `applSubmitted` char(1),
+  `applSubmitted` varchar(5),
   `approvalDt` datetime,
   `approvalRem` varchar(255),
   `approvedBy` varchar(255),
@@ -492,15 +492,15 @@ CREATE TABLE `dto_remote_coll_permit` (
   `permitDt` datetime,
   `permitFeeDtPaid` datetime,
   `permitFeeDtReceived` datetime,
-  `permitFeePaid` char(1),
-  `permitFeeReceived` char(1),
+  `permitFeePaid` varchar(5),
+  `permitFeeReceived` varchar(5),
   `permitNo` int,
   `remoteCollDt` datetime,
   `remoteCollReason` varchar(255),
   `reqdDocsDtReceived` datetime,
   `reqdDocsDtSubmitted` datetime,
-  `reqdDocsReceived` char(1),
-  `reqdDocsSubmitted` char(1),
+  `reqdDocsReceived` varchar(5),
+  `reqdDocsSubmitted` varchar(5),
   `updatedBy` varchar(255),
   `updatedDt` datetime,
   PRIMARY KEY (`applNo`)
@@ -1065,3 +1065,78 @@ INSERT INTO `ref_param` (`paramCd`, `paramVal`, `paramDesc`) VALUES
   ('pfrcValidUntil', '15', 'Days a remote collection permit stays valid'),
   ('remoteCollDuration', '15', 'Days of a remote collection'),
   ('OFFLINE', 'N', 'Work without the central server allowed (Y/N)');
+
+-- part 9 (remote collection, RCO)
+-- Subjects registered on the RCO laptop under a permit (and, on the DTO PC, the uploaded ones
+-- until batch client verification moves them): the shapes of elmenex, elmenex_dtl and
+-- elmenex_id, the detail with the verification marks. The _tmp_copy tables hold the subjects of
+-- one permit for the extract file.
+CREATE TABLE `elmenex_tmp` LIKE `elmenex`;
+CREATE TABLE `elmenex_dtl_tmp` LIKE `elmenex_dtl`;
+ALTER TABLE `elmenex_dtl_tmp`
+  ADD `clientIdTmp` varchar(50),
+  ADD `ccfNoTmp` varchar(255),
+  ADD `tmpExist` char(1) DEFAULT 'N',
+  ADD `isExist` char(1) DEFAULT 'N';
+CREATE TABLE `elmenex_id_tmp` LIKE `elmenex_id`;
+CREATE TABLE `elmenex_tmp_copy` LIKE `elmenex_tmp`;
+CREATE TABLE `elmenex_dtl_tmp_copy` LIKE `elmenex_dtl_tmp`;
+CREATE TABLE `elmenex_id_tmp_copy` LIKE `elmenex_id_tmp`;
+
+-- Last sequence number of each RCO control number (kind, facility, permit internal no).
+CREATE TABLE `rco_ctrl_no` (
+  `paramVal` varchar(35) NOT NULL,
+  `ref` varchar(30) NOT NULL,
+  `internalNo` varchar(33) NOT NULL,
+  `seqNo` int NOT NULL,
+  PRIMARY KEY (`paramVal`, `ref`, `internalNo`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+DELIMITER $$
+-- The next RCO control number of a kind (v_paramVal, its prefix) for a facility (v_ref) and a
+-- permit (v_internalNo): e.g. RC F0001-123-00001.
+CREATE PROCEDURE `sp_RCOgenCtrlNo2`(IN v_paramVal VARCHAR(35), OUT v_ctrlNo VARCHAR(33), OUT v_seqNo INT, OUT v_error INT,
+                                    IN v_ref VARCHAR(30), IN v_internalNo VARCHAR(33))
+BEGIN
+  INSERT INTO rco_ctrl_no (paramVal, ref, internalNo, seqNo) VALUES (v_paramVal, v_ref, v_internalNo, 1)
+    ON DUPLICATE KEY UPDATE seqNo = seqNo + 1;
+  SELECT seqNo INTO v_seqNo FROM rco_ctrl_no WHERE paramVal = v_paramVal AND ref = v_ref AND internalNo = v_internalNo;
+  SET v_ctrlNo = CONCAT(v_paramVal, v_ref, '-', v_internalNo, '-', LPAD(v_seqNo, 5, '0'));
+  SET v_error = 0;
+END$$
+
+-- Fills the _tmp_copy tables with the subjects of one permit.
+CREATE PROCEDURE `sp_FENVATIAClientTmpCopy`(IN v_paramVal VARCHAR(10))
+BEGIN
+  DELETE FROM elmenex_tmp_copy;
+  DELETE FROM elmenex_dtl_tmp_copy;
+  DELETE FROM elmenex_id_tmp_copy;
+  INSERT INTO elmenex_dtl_tmp_copy SELECT * FROM elmenex_dtl_tmp WHERE permitNo = v_paramVal;
+  INSERT INTO elmenex_tmp_copy SELECT * FROM elmenex_tmp WHERE clientId IN (SELECT clientId FROM elmenex_dtl_tmp_copy);
+  INSERT INTO elmenex_id_tmp_copy SELECT * FROM elmenex_id_tmp WHERE clientId IN (SELECT clientId FROM elmenex_dtl_tmp_copy);
+END$$
+
+-- Moves an uploaded subject of a permit into the registry tables: as a new client under its own
+-- id (v_recStat 'N'), or under the registry's client id v_clientId ('O'). The uploaded rows are
+-- then marked verified and keep the old id in clientIdTmp.
+CREATE PROCEDURE `moveVerifiedRCOData`(IN v_permitNo VARCHAR(20), IN v_tmpClientId VARCHAR(50), IN v_clientId VARCHAR(50), IN v_recStat CHAR(1))
+BEGIN
+  DECLARE v_id VARCHAR(50) DEFAULT IF(v_recStat = 'O', v_clientId, v_tmpClientId);
+  CREATE TEMPORARY TABLE rco_move SELECT * FROM elmenex_tmp WHERE clientId = v_tmpClientId;
+  UPDATE rco_move SET clientId = v_id, onlineTag = 'N';
+  INSERT IGNORE INTO elmenex SELECT * FROM rco_move;
+  DROP TEMPORARY TABLE rco_move;
+  CREATE TEMPORARY TABLE rco_move SELECT * FROM elmenex_id_tmp WHERE clientId = v_tmpClientId;
+  UPDATE rco_move SET clientId = v_id, onlineTag = 'N';
+  INSERT IGNORE INTO elmenex_id SELECT * FROM rco_move;
+  DROP TEMPORARY TABLE rco_move;
+  CREATE TEMPORARY TABLE rco_move SELECT * FROM elmenex_dtl_tmp WHERE clientId = v_tmpClientId AND permitNo = v_permitNo;
+  ALTER TABLE rco_move DROP COLUMN clientIdTmp, DROP COLUMN ccfNoTmp, DROP COLUMN tmpExist, DROP COLUMN isExist;
+  UPDATE rco_move SET clientId = v_id, onlineTag = 'N', verificationResult = 'Y', verificationDt = NOW();
+  INSERT INTO elmenex_dtl SELECT * FROM rco_move;
+  DROP TEMPORARY TABLE rco_move;
+  UPDATE elmenex_dtl_tmp SET clientIdTmp = clientId, clientId = v_id, verificationResult = 'Y', verificationDt = NOW(),
+         isExist = IF(v_recStat = 'O', 'Y', 'N')
+   WHERE clientId = v_tmpClientId AND permitNo = v_permitNo;
+END$$
+DELIMITER ;

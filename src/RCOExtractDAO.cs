@@ -5,6 +5,8 @@ using System.Windows.Forms;
 using System.Collections;
 using System.Diagnostics;
 using System.IO;
+using System.Configuration;
+using MySql.Data.MySqlClient;
 
 public class RCOExtractDAO
 {
@@ -96,6 +98,7 @@ public class RCOExtractDAO
         {
             String @out;
             String arg;
+            String input = null;
             // isRestore selects the mysql client for loading a dump and mysqldump for producing
             // one.
             string exePath = isRestore ? "mysql" : "mysqldump";
@@ -103,22 +106,31 @@ public class RCOExtractDAO
             try
             {
                 ProcessStartInfo precessInfo = new ProcessStartInfo();
+                // The database, its user and host are those of the program's connection string.
+                MySqlConnectionStringBuilder conn = new MySqlConnectionStringBuilder(ConfigurationSettings.AppSettings["connstring"]);
 
                 if (isRestore)
                 {
-                    arg = string.Format("-u {0} -p{1} {2} < {3}", "root", ".", "test", strTbl);
+                    // The dump file is fed to mysql's standard input below.
+                    input = File.ReadAllText(strTbl);
+                    arg = string.Format("-u {0} -p{1} -h{2} -P{3} {4}", conn.UserID, conn.Password, conn.Server, conn.Port, conn.Database);
                 }
                 else
                 {
-                    arg = string.Format("-u {0} -p{1} -h{2} {3} {4}", "root", ".", "localhost", "test", strTbl);
+                    arg = string.Format("-u {0} -p{1} -h{2} -P{3} --hex-blob {4} {5}", conn.UserID, conn.Password, conn.Server, conn.Port, conn.Database, strTbl);
                 }
 
-                precessInfo.FileName = "C:\\xampp\\mysql\\bin\\" + exePath;
-                precessInfo.RedirectStandardInput = false;
+                precessInfo.FileName = exePath;
+                precessInfo.RedirectStandardInput = isRestore;
                 precessInfo.RedirectStandardOutput = true;
                 precessInfo.Arguments = arg;
                 precessInfo.UseShellExecute = false;
                 Process p = System.Diagnostics.Process.Start(precessInfo);
+                if (isRestore)
+                {
+                    p.StandardInput.Write(input);
+                    p.StandardInput.Close();
+                }
                 // Standard output is read to the end before WaitForExit. If the pipe buffer fills
                 // while the child process is still writing, waiting first could block both
                 // processes.
@@ -212,7 +224,7 @@ public class RCOExtractDAO
             if (criteriaList[("applDt")] != null)
             {
                 conStr += conStr == string.Empty ? " WHERE " : " AND ";
-                conStr = conStr + "applDt = '" + EscapeSql(criteriaList[("applDt")]) + "'";
+                conStr = conStr + "applDateSubmitted = '" + EscapeSql(criteriaList[("applDt")]) + "'";
             }
 
             if (criteriaList[("agencyName")] != null)

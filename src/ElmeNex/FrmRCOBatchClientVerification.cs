@@ -257,7 +257,7 @@ namespace ElmeNex
                     try
                     {
                         Globals.dataLayer.ExecCommandText("update elmenex_tmp set lastTran='" + EscapeSql(cfnoTrnStat) + "' where clientId='" + EscapeSql(dr["clientId"].ToString()) + "'");
-                        Globals.dataLayer.ExecCommandText("update elmenex_dtl_tmp set tranStat='" + EscapeSql(cfnoTrnStat) + "' where clientId='" + EscapeSql(dr["clientId"].ToString()) + "' and cfno='" + EscapeSql(dr["ccfNo"].ToString()) + "'");    
+                        Globals.dataLayer.ExecCommandText("update elmenex_dtl_tmp set tranStat='" + EscapeSql(cfnoTrnStat) + "' where clientId='" + EscapeSql(dr["clientId"].ToString()) + "' and cfno='" + EscapeSql(dr["cfNo"].ToString()) + "'");    
                         dbTran.Commit();
                     }
                     catch (Exception ex)

@@ -496,19 +496,20 @@ namespace ElmeNex
                 FileStream fs = new FileStream(ofd.FileName, FileMode.Open, FileAccess.Read);
                 System.IO.StreamReader sr = new System.IO.StreamReader(fs);
 
-                // The decrypted text is one record of '|'-separated fields read by position,
-                // indexes 0 to 40, so the file must carry at least 41 fields in this order. A '|'
-                // inside any value shifts every later field.
-                string[] a = RCOEncryption.Decrypt(sr.ReadToEnd()).Split(new char[] { '|' });
-
-                wsDtoRemoteCollPermit wsDTO = new wsDtoRemoteCollPermit();
-
-                wsDTO.applNo = a[0].ToString();
-                
-                PermitRemoteCollDAO pfrcDAO = new PermitRemoteCollDAO();
-
                 try
                 {
+                    // The decrypted text is one record of '|'-separated fields read by position,
+                    // indexes 0 to 40, so the file must carry at least 41 fields in this order. A
+                    // '|' inside any value shifts every later field. A file that is not such a
+                    // record is reported below.
+                    string[] a = RCOEncryption.Decrypt(sr.ReadToEnd()).Split(new char[] { '|' });
+
+                    wsDtoRemoteCollPermit wsDTO = new wsDtoRemoteCollPermit();
+
+                    wsDTO.applNo = a[0].ToString();
+
+                    PermitRemoteCollDAO pfrcDAO = new PermitRemoteCollDAO();
+
                     pfrcDAO.OpenPFRCDataTable();
 
                     // A file whose application number is already stored is skipped with no

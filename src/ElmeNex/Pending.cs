@@ -19,12 +19,6 @@ namespace ElmeNex
     public class FrmCDTRReleaseReceivedSearch : Form { }
     public class FrmCDTRReceiveSearchSDTL : FrmCDTRReleaseReceivedSearch { }
     public class FrmCDTRReleaseSearchCDTL : FrmCDTRReleaseReceivedSearch { }
-    public class FrmRCOClientRegistration : Form { public FrmRCOClientRegistration(string clientId) { } }
-    public class FrmRCOUploadAgencySubject : Form { }
-    public class FrmRCOReviewUpdateSubjects : Form { }
-    public class FrmRCOExtractData : Form { }
-    public class FrmRCOUploadData : Form { }
-    public class FrmRCOCreateDB : Form { }
     public class FrmClientStatusView : Form { }
     public class FrmCDTLClientStatusView : Form { }
     public class FrmDtoCfmSpecimenRejected : Form { }
@@ -61,11 +55,5 @@ namespace ElmeNex
     public class FrmSpecimenReleaseSearch : Form { }
     public class FrmSpecimenReceiptSearch : Form { }
     public class FrmClientConsentForm : Form { public FrmClientConsentForm(string clientId) { } }
-    public class OfflineActivation { public bool ValidateOffLineActivation() { throw new NotImplementedException(); } }
 }
 public class SpecimenCollectionDAO { public string SaveToWS_from_Specimen(System.Data.DataRow row, string cfNo, string facilityNo) { throw new NotImplementedException(); } }
-public static class WebServiceUtil
-{
-    public static ElmeNex.RemoteCollectionWS.wsDtoRemoteCollPermit[] RemoteCollectionWS(string facilityNo) { throw new NotImplementedException(); }
-    public static void UpdatePFRC(string facilityNo, string userId, string[] applNos) { throw new NotImplementedException(); }
-}

@@ -298,9 +298,20 @@ namespace ElmeNex
                     ClientRegistrationWSService.ClientRegistrationWSService service =
                         new ClientRegistrationWSService.ClientRegistrationWSService();
 
-                    DataTable dtId = Globals.dataLayer.CreateDataTable("select * from elmenex_id_tmp where OnlineTag='N' and clientId=' " + StringUtil.ReplaceEscapeChars(pClientid) + "'");
+                    DataTable dtId = Globals.dataLayer.CreateDataTable("select * from elmenex_id_tmp where OnlineTag='N' and clientId='" + StringUtil.ReplaceEscapeChars(pClientid) + "'");
 
                     ClientRegistrationWSService.wsElmeNexId[] wsDtoId = new ClientRegistrationWSService.wsElmeNexId[dtId.Rows.Count];
+                    for (int i = 0; i < dtId.Rows.Count; i++)
+                    {
+                        wsDtoId[i] = new ClientRegistrationWSService.wsElmeNexId();
+                        wsDtoId[i].id = new ClientRegistrationWSService.wsElmeNexIdId();
+                        wsDtoId[i].id.clientId = dtId.Rows[i]["clientId"].ToString();
+                        wsDtoId[i].id.idType = dtId.Rows[i]["idType"].ToString();
+                        wsDtoId[i].idNo = dtId.Rows[i]["idNo"].ToString();
+                        wsDtoId[i].createdBy = dtId.Rows[i]["createdBy"].ToString();
+                        wsDtoId[i].updatedBy = dtId.Rows[i]["updatedBy"].ToString();
+                        wsDtoId[i].onlineTag = Convert.ToChar('Y');
+                    }
 
                     try
                     {

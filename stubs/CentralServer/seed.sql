@@ -40,3 +40,18 @@ INSERT INTO `ref_code` (`code`, `codeVal`, `codeDesc`, `disableFlg`) VALUES
   ('invTranType', 'IPO', 'Pull Out', 'N'),
   ('testPurpose', 'DLN', 'Driver''s License (Non-Professional)', 'N'),
   ('testPurpose', 'DLP', 'Driver''s License (Professional)', 'N');
+
+-- part 9 (remote collection, RCO)
+-- Application statuses of the remote collection permits, and an approved permit of the SCR
+-- facility whose collection started yesterday.
+INSERT INTO `ref_code` (`code`, `codeVal`, `codeDesc`, `disableFlg`) VALUES
+  ('applStat', 'APV', 'Approved', 'N'),
+  ('applStat', 'DIS', 'Disapproved', 'N');
+INSERT INTO `dto_remote_coll_permit` (`applNo`, `facilityNo`, `agencyCd`, `agencyName`, `adr`, `adrSt`, `adrZipCd`, `applDt`,
+  `applDateSubmitted`, `applStat`, `approvedBy`, `approvalDt`, `permitNo`, `internalNo`, `permitDt`, `noOfClients`,
+  `remoteCollDt`, `remoteCollReason`, `applSubmitted`, `permitFeePaid`, `reqdDocsSubmitted`, `emailAddress`,
+  `createdBy`, `createdDt`, `updatedBy`, `updatedDt`) VALUES
+  ('RC-2026-0001', 'F0001', 'AG01', 'Pasig City Hall', '1 Caruncho Ave., Pasig City', 'Caruncho Ave.', '1600',
+   CURDATE() - INTERVAL 10 DAY, CURDATE() - INTERVAL 10 DAY, 'APV', 'admin', CURDATE() - INTERVAL 3 DAY, 1001, 101,
+   CURDATE() - INTERVAL 3 DAY, 2, CURDATE() - INTERVAL 1 DAY, 'Annual drug test of employees', 'Y', 'Y', 'Y',
+   'hr@pasig.example', 'admin', CURDATE() - INTERVAL 10 DAY, 'admin', CURDATE() - INTERVAL 3 DAY);

@@ -98,7 +98,6 @@ public class RCOExtractDAO
         {
             String @out;
             String arg;
-            String input = null;
             // isRestore selects the mysql client for loading a dump and mysqldump for producing
             // one.
             string exePath = isRestore ? "mysql" : "mysqldump";
@@ -111,9 +110,8 @@ public class RCOExtractDAO
 
                 if (isRestore)
                 {
-                    // The dump file is fed to mysql's standard input below.
-                    input = File.ReadAllText(strTbl);
-                    arg = string.Format("-u {0} -p{1} -h{2} -P{3} {4}", conn.UserID, conn.Password, conn.Server, conn.Port, conn.Database);
+                    // mysql reads the dump file itself (source); no shell is there to redirect it.
+                    arg = string.Format("-u {0} -p{1} -h{2} -P{3} {4} -e \"source {5}\"", conn.UserID, conn.Password, conn.Server, conn.Port, conn.Database, strTbl);
                 }
                 else
                 {
@@ -121,16 +119,12 @@ public class RCOExtractDAO
                 }
 
                 precessInfo.FileName = exePath;
-                precessInfo.RedirectStandardInput = isRestore;
+                precessInfo.RedirectStandardInput = false;
                 precessInfo.RedirectStandardOutput = true;
+                precessInfo.StandardOutputEncoding = Encoding.UTF8;
                 precessInfo.Arguments = arg;
                 precessInfo.UseShellExecute = false;
                 Process p = System.Diagnostics.Process.Start(precessInfo);
-                if (isRestore)
-                {
-                    p.StandardInput.Write(input);
-                    p.StandardInput.Close();
-                }
                 // Standard output is read to the end before WaitForExit. If the pipe buffer fills
                 // while the child process is still writing, waiting first could block both
                 // processes.

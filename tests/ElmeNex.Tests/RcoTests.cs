@@ -1,0 +1,222 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace ElmeNex.Tests
+{
+    /// <summary>
+    /// Remote collection: the DTO PC downloads a permit and writes its file, the RCO laptop takes
+    /// it in, registers subjects and extracts them, the DTO PC uploads and verifies them.
+    /// </summary>
+    public class RcoTests : IClassFixture<Central>
+    {
+        private readonly Central central;
+
+        public RcoTests(Central central)
+        {
+            this.central = central;
+            Globals.dataLayer.Open();
+            Globals.USERID = "scrstaff";
+            Globals.FACILITYNO = "F0001";
+            Globals.PFRC_PERMIT_NO = 0;
+            Globals.INTERNAL_NO = null;
+            foreach (string table in new string[] { "dto_remote_coll_permit", "elmenex_tmp", "elmenex_dtl_tmp", "elmenex_id_tmp", "elmenex", "elmenex_dtl", "elmenex_id", "ref_code" })
+                Sql("delete from " + table);
+            Sql("insert into ref_code (code, codeVal, codeDesc) values ('applStat', 'APV', 'Approved'), ('gender', 'M', 'MALE'), ('gender', 'F', 'FEMALE')");
+        }
+
+        [Fact]
+        public void ADownloadedPermitGoesThroughItsFileToTheRcoLaptopWhereItIsSelected()
+        {
+            string file = Path.GetTempFileName();
+            File.Delete(file);
+            using (Dialogs dialogs = new Dialogs(DialogResult.Yes))
+            {
+                using (FrmRCORetrievedApprovedPFRC retrieved = new FrmRCORetrievedApprovedPFRC())
+                using (new WhenShown(file))
+                {
+                    retrieved.Show();
+                    Assert.Equal("scrstaff", central.CentralScalar("select downloadedBy from dto_remote_coll_permit where applNo = 'RC-2026-0001'"));
+                    Click(retrieved, "btnGenerateFile");
+                }
+                Assert.True(File.Exists(file));
+                Assert.DoesNotContain("Pasig", File.ReadAllText(file));
+
+                Sql("delete from dto_remote_coll_permit");
+                using (FrmRCOEnterUploadApprovedPFRC upload = new FrmRCOEnterUploadApprovedPFRC())
+                using (new WhenShown(file))
+                {
+                    upload.Show();
+                    Click(upload, "btnUploadFile");
+                    Assert.Equal("Upload of PFRC is successful", dialogs.Messages[0]);
+                    Click(upload, "btnSelect");
+                }
+            }
+            Assert.Equal(1001, Globals.PFRC_PERMIT_NO);
+            Assert.Equal("101", Globals.INTERNAL_NO);
+            Assert.Equal("Pasig City Hall", Globals.AGENCY_NAME);
+            Assert.Equal("1 Caruncho Ave., Pasig City|89", Sql("select concat(adr, '|', permitFeePaid) from dto_remote_coll_permit where applNo = 'RC-2026-0001'"));
+        }
+
+        [Fact]
+        public void AnExpiredPermitCannotBeSelectedAndAFileOfAnotherFormatIsRefused()
+        {
+            Sql("insert into dto_remote_coll_permit (applNo, facilityNo, agencyName, applStat, permitNo, internalNo, remoteCollDt) " +
+                           "values ('RC-OLD', 'F0001', 'Old Agency', 'APV', 900, 90, curdate() - interval 20 day)");
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "RC-NEW|F0001|an address not encrypted");
+            using (Dialogs dialogs = new Dialogs(DialogResult.Yes))
+            using (FrmRCOEnterUploadApprovedPFRC upload = new FrmRCOEnterUploadApprovedPFRC())
+            using (new WhenShown(file))
+            {
+                upload.Show();
+                Click(upload, "btnSelect");
+                Assert.StartsWith("This permit has already expired.", dialogs.Messages[0]);
+                Assert.Equal(0, Globals.PFRC_PERMIT_NO);
+
+                Click(upload, "btnUploadFile");
+                Assert.Equal(2, dialogs.Messages.Count);
+                Assert.Equal(1L, Sql("select count(*) from dto_remote_coll_permit"));
+            }
+            using (Dialogs dialogs = new Dialogs())
+            using (FrmRCOUploadData uploadData = new FrmRCOUploadData())
+            using (new WhenShown(file))
+            {
+                uploadData.Show();
+                Click(uploadData, "btnBrowse");
+                Assert.Equal("The file is not an RCO data file.", dialogs.Messages[0]);
+                Assert.False(uploadData.Controls.Find("btnUpload", true)[0].Enabled);
+            }
+        }
+
+        [Fact]
+        public void TheExtractOfAPermitsSubjectsRestoresTheSameRowsOnTheDtoPc()
+        {
+            SelectPermit();
+            RegisterSubject("DELA CRUZ", "JUAN", new DateTime(1990, 5, 1), "M");
+            RegisterSubject("PEÑA", "MARIA", new DateTime(1985, 12, 24), "F");
+            string rows = "select group_concat(concat_ws('|', a.clientId, a.clientLname, a.clientBdt, b.cfNo, b.permitNo, b.tranStat, b.verificationResult) order by a.clientId) " +
+                          "from elmenex_tmp a join elmenex_dtl_tmp b on a.clientId = b.clientId";
+            object registered = Sql(rows);
+            Assert.Contains("RCF0001-101-00002|PEÑA|1985-12-24", registered.ToString());
+
+            string file = Path.GetTempFileName();
+            File.Delete(file);
+            using (Dialogs dialogs = new Dialogs())
+            {
+                using (FrmRCOExtractData extract = new FrmRCOExtractData())
+                using (new WhenShown(file))
+                {
+                    extract.Show();
+                    Click(extract, "btnExtract");
+                    Assert.StartsWith("2 client(s) of permit 1001 extracted", dialogs.Messages[0]);
+                }
+
+                foreach (string table in new string[] { "elmenex_tmp", "elmenex_dtl_tmp", "elmenex_id_tmp", "elmenex_tmp_copy" })
+                    Sql("delete from " + table);
+                using (FrmRCOUploadData upload = new FrmRCOUploadData())
+                using (new WhenShown(file))
+                {
+                    upload.Show();
+                    Click(upload, "btnBrowse");
+                    Assert.Contains("Permit No: 1001", upload.Controls.Find("lblHeader", true)[0].Text);
+                    Click(upload, "btnUpload");
+                    Assert.Equal("2 client(s) uploaded. Verify them in Batch Client Verification.", dialogs.Messages[1]);
+                }
+            }
+            Assert.Equal(registered, Sql(rows));
+        }
+
+        private object Sql(string sql)
+        {
+            Globals.dataLayer.Open();
+            return central.Scalar(sql);
+        }
+
+        private void SelectPermit()
+        {
+            Sql("insert into dto_remote_coll_permit (applNo, facilityNo, agencyName, applStat, permitNo, internalNo, remoteCollDt) " +
+                           "values ('RC-2026-0001', 'F0001', 'Pasig City Hall', 'APV', 1001, 101, curdate())");
+            Globals.PFRC_PERMIT_NO = 1001;
+            Globals.INTERNAL_NO = "101";
+            Globals.AGENCY_NAME = "Pasig City Hall";
+        }
+
+        private static string RegisterSubject(string lastName, string firstName, DateTime birthDate, string gender)
+        {
+            DataTable subject = new DataTable();
+            subject.Columns.Add("clientLname");
+            subject.Columns.Add("clientFname");
+            subject.Columns.Add("clientBdt", typeof(DateTime));
+            subject.Columns.Add("clientGender");
+            RCOClientRegistrationDAO dao = new RCOClientRegistrationDAO();
+            dao.LoadDataSet(null);
+            return dao.Save(subject.Rows.Add(lastName, firstName, birthDate, gender));
+        }
+
+        private static void Click(Form form, string button)
+        {
+            foreach (DataGridView grid in form.Controls.Find("dgResult", true))
+                if (grid.Rows.Count > 0 && grid.SelectedRows.Count == 0) grid.Rows[0].Selected = true;
+            ((Button)form.Controls.Find(button, true)[0]).PerformClick();
+        }
+
+        /// <summary>
+        /// Answers the file dialogs a code path opens with the given file name, or runs an action
+        /// on each form of a type that the path shows modally.
+        /// </summary>
+        private class WhenShown : IDisposable
+        {
+            private readonly Timer timer = new Timer();
+            private readonly List<Form> done = new List<Form>();
+
+            public WhenShown(string fileName) : this(f => f.GetType().Name == "DialogForm", f =>
+            {
+                object dialog = Field(f, "owner");
+                ((ComboBox)Field(dialog, "fileNameComboBox")).Text = fileName;
+                ((Button)Field(dialog, "openSaveButton")).PerformClick();
+            })
+            {
+            }
+
+            public WhenShown(Func<Form, bool> match, Action<Form> action)
+            {
+                timer.Interval = 100;
+                timer.Tick += delegate
+                {
+                    foreach (Form f in new List<Form>(OpenForms()))
+                    {
+                        if (!f.Visible || done.Contains(f) || !match(f)) continue;
+                        done.Add(f);
+                        action(f);
+                    }
+                };
+                timer.Start();
+            }
+
+            private static IEnumerable<Form> OpenForms()
+            {
+                foreach (Form f in Application.OpenForms) yield return f;
+            }
+
+            private static object Field(object target, string name)
+            {
+                for (Type t = target.GetType(); t != null; t = t.BaseType)
+                {
+                    FieldInfo field = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (field != null) return field.GetValue(target);
+                }
+                return null;
+            }
+
+            public void Dispose()
+            {
+                timer.Dispose();
+            }
+        }
+    }
+}

@@ -132,7 +132,9 @@ namespace ElmeNex
             if (dtelmeNexDtl.Rows.Count > 0)
             {
                 dgResult.DataSource = dtelmeNexDtl;
-                dgResult.Columns["Photo"].AutoSizeMode = DataGridViewAutoSizeColumnMode.NotSet;
+                // Mono's grid makes no column of a blob (the photo), so there may be none to size.
+                if (dgResult.Columns["Photo"] != null)
+                    dgResult.Columns["Photo"].AutoSizeMode = DataGridViewAutoSizeColumnMode.NotSet;
             }
             else
             {
@@ -274,6 +276,9 @@ namespace ElmeNex
             else
             {
                 moveRecord(dr["permitNo"].ToString(), dr["clientId"].ToString(), "", "N");
+                // The new client (with its IDs) goes to the central registry, where it is found
+                // from now on.
+                new RCOClientConsentFormDAO().populatedto_client(dr["clientId"].ToString());
             }
 
         }

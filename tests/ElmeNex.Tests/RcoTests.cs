@@ -24,7 +24,7 @@ namespace ElmeNex.Tests
             Globals.FACILITYNO = "F0001";
             Globals.PFRC_PERMIT_NO = 0;
             Globals.INTERNAL_NO = null;
-            foreach (string table in new string[] { "dto_remote_coll_permit", "elmenex_tmp", "elmenex_dtl_tmp", "elmenex_id_tmp", "elmenex", "elmenex_dtl", "elmenex_id", "ref_code" })
+            foreach (string table in new string[] { "dto_remote_coll_permit", "elmenex_tmp", "elmenex_dtl_tmp", "elmenex_id_tmp", "elmenex", "elmenex_dtl", "elmenex_id", "ref_code", "rco_ctrl_no" })
                 Sql("delete from " + table);
             Sql("insert into ref_code (code, codeVal, codeDesc) values ('applStat', 'APV', 'Approved'), ('gender', 'M', 'MALE'), ('gender', 'F', 'FEMALE')");
         }
@@ -129,6 +129,63 @@ namespace ElmeNex.Tests
                 }
             }
             Assert.Equal(registered, Sql(rows));
+        }
+
+        [Fact]
+        public void ASubjectRegisteredOnTheLaptopGetsItsConsentUnderThePermit()
+        {
+            SelectPermit();
+            Sql("insert into ref_agency (agencyCd, agencyName) values ('LTO', 'Land Transportation Office')");
+            using (Dialogs dialogs = new Dialogs())
+            using (FrmRCOClientRegistration registration = new FrmRCOClientRegistration(null))
+            using (new WhenShown(f => f is FrmRCOClientConsentForm, f =>
+            {
+                ((ComboBox)f.Controls.Find("cmbPurpose", true)[0]).SelectedValue = "DLN";
+                Click(f, "btnAddPurpose");
+                Click(f, "btnSave");
+            }))
+            {
+                registration.Show();
+                registration.Controls.Find("txtclientLname", true)[0].Text = "DELA CRUZ";
+                registration.Controls.Find("txtclientFname", true)[0].Text = "JUAN";
+                ((DateTimePicker)registration.Controls.Find("dtpclientBdt", true)[0]).Value = new DateTime(1990, 5, 1);
+                ((ComboBox)registration.Controls.Find("cmbclientGender", true)[0]).SelectedValue = "M";
+                Click(registration, "btnSave");
+                Assert.Equal("Client saved. Client ID: RCF0001-101-00001", dialogs.Messages[0]);
+            }
+            Assert.Equal("RFF0001-101-00001|1990-05-01 00:00:00|1001|FSP|For Specimen Collection", Sql("select concat_ws('|', b.cfNo, b.clientBdt, b.permitNo, b.tranStat, a.lastTran) " +
+                "from elmenex_tmp a join elmenex_dtl_tmp b on a.clientId = b.clientId where a.clientId = 'RCF0001-101-00001'"));
+            Assert.Equal("DLN|LTO", Sql("select concat(a.testPurpose, '|', b.agencyCd) from dto_test_purpose a join dto_agency b on a.cfNo = b.cfNo and a.testPurpose = b.testPurpose " +
+                "where a.cfNo = 'RFF0001-101-00001'"));
+        }
+
+        [Fact]
+        public void BatchVerificationMovesANewSubjectAndMatchesTheRegisteredOnes()
+        {
+            SelectPermit();
+            string newId = RegisterSubject("DELA CRUZ", "JUAN", new DateTime(1990, 5, 1), "M");
+            RegisterSubject("REYES", "ANA", new DateTime(1980, 1, 2), "F");
+            RegisterSubject("CRUZ", "PEDRO", new DateTime(1975, 3, 4), "M");
+            Sql("insert into elmenex_id_tmp (clientId, idType, idNo, onlineTag) values ('" + newId + "', 'PPT', 'P1234567', 'N')");
+            central.CentralScalar("delete from elmenex_dtl where clientId in ('C-1', 'C-2')");
+            central.CentralScalar("replace into elmenex (clientId, clientLname, clientFname, clientBdt, clientGender) values " +
+                                  "('C-1', 'REYES', 'ANA', '1980-01-02', 'F'), ('C-2', 'CRUZ', 'PEDRO', '1975-03-04', 'M')");
+            central.CentralScalar("insert into elmenex_dtl (cfNo, facilityNo, clientId, cfDt, tranStat) values " +
+                                  "('CF-1', 'F0001', 'C-1', '2025-01-01', 'ISD'), ('CF-2', 'F0001', 'C-2', '2025-01-01', 'FSP')");
+
+            using (Dialogs dialogs = new Dialogs())
+            using (FrmRCOBatchClientVerification batch = new FrmRCOBatchClientVerification())
+            {
+                batch.Show();
+                Click(batch, "btnVerify");
+                Assert.Single(((DataTable)((DataGridView)batch.Controls.Find("dgResult", true)[0]).DataSource).Rows);
+            }
+            Assert.Equal("C-1,RCF0001-101-00001", Sql("select group_concat(clientId order by clientId) from elmenex_dtl"));
+            Assert.Equal("RFF0001-101-00002", Sql("select cfNo from elmenex_dtl where clientId = 'C-1'"));
+            Assert.Equal("FSP|FSP|N", Sql("select concat_ws('|', a.lastTran, b.tranStat, b.verificationResult) from elmenex_tmp a join elmenex_dtl_tmp b on a.clientId = b.clientId " +
+                                          "where a.clientLname = 'CRUZ'"));
+            Assert.Equal("DELA CRUZ|P1234567", central.CentralScalar("select concat(a.clientLname, '|', b.idNo) from elmenex a join elmenex_id b on a.clientId = b.clientId " +
+                                                                    "where a.clientId = '" + newId + "'"));
         }
 
         private object Sql(string sql)

@@ -208,7 +208,7 @@ namespace ElmeNex
         {
             grid.AllowUserToAddRows = false;
             grid.AllowUserToDeleteRows = false;
-            grid.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            grid.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             grid.Location = new System.Drawing.Point(12, 46);
             grid.MultiSelect = false;
             grid.Name = name;

@@ -208,7 +208,6 @@ namespace ElmeNex
         {
             grid.AllowUserToAddRows = false;
             grid.AllowUserToDeleteRows = false;
-            grid.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             grid.Location = new System.Drawing.Point(12, 46);
             grid.MultiSelect = false;
             grid.Name = name;
@@ -244,10 +243,12 @@ namespace ElmeNex
             foreach (DataGridViewColumn col in dgPurposeOfTest.Columns)
                 col.Visible = col.Name == "purposeDesc";
             dgPurposeOfTest.Columns["purposeDesc"].HeaderText = "Purpose of Test";
+            dgPurposeOfTest.Columns["purposeDesc"].Width = 480;
             dgRequestingAgency.DataSource = new DataView(ccfDataSet.Tables[1]);
             foreach (DataGridViewColumn col in dgRequestingAgency.Columns)
                 col.Visible = col.Name == "agency";
             dgRequestingAgency.Columns["agency"].HeaderText = "Requesting Agency";
+            dgRequestingAgency.Columns["agency"].Width = 480;
 
             RefreshLists();
         }

@@ -12,12 +12,6 @@ namespace ElmeNex
     public class frmDTOR01 : Form { public frmDTOR01(string facilityNo, string userId) { } }
     public class frmDTOR11 : Form { }
     public class frmDTOR14 : Form { }
-    public class FrmRCOClientRegistration : Form { public FrmRCOClientRegistration(string clientId) { } }
-    public class FrmRCOUploadAgencySubject : Form { }
-    public class FrmRCOReviewUpdateSubjects : Form { }
-    public class FrmRCOExtractData : Form { }
-    public class FrmRCOUploadData : Form { }
-    public class FrmRCOCreateDB : Form { }
     public class FrmClientStatusView : Form { }
     public class FrmDtoCfmSpecimenRejected : Form { }
     public class FrmConfigurableSettings : Form { }
@@ -27,10 +21,4 @@ namespace ElmeNex
 namespace ElmeNex
 {
     public class FrmSpecimenReleaseSearch : Form { }
-    public class OfflineActivation { public bool ValidateOffLineActivation() { throw new NotImplementedException(); } }
-}
-public static class WebServiceUtil
-{
-    public static ElmeNex.RemoteCollectionWS.wsDtoRemoteCollPermit[] RemoteCollectionWS(string facilityNo) { throw new NotImplementedException(); }
-    public static void UpdatePFRC(string facilityNo, string userId, string[] applNos) { throw new NotImplementedException(); }
 }

@@ -279,6 +279,7 @@ class TestDetailsDAO
                 clientId = StringUtil.IfNullReturnEmptyString(Globals.dataLayer.GetSingleValueBySQL("SELECT clientid FROM elmenex_dtl WHERE cfno = '" + StringUtil.ReplaceEscapeChars(cfNo) + "' AND facilityno = '" + StringUtil.ReplaceEscapeChars(dtTestResult.Rows[0]["facilityno"].ToString()) + "'"));
                 string testResultDesc = this.GetTestResultDesc(iniTestResult);
                 string testdt = StringUtil.IfNullReturnEmptyString(Globals.dataLayer.GetSingleValueBySQL("SELECT testdt FROM dto_initial_screening WHERE cfno = '" + StringUtil.ReplaceEscapeChars(cfNo) + "' AND ccfno = '" + StringUtil.ReplaceEscapeChars(dtTestResult.Rows[0]["ccfno"].ToString()) + "' AND facilityno = '" + StringUtil.ReplaceEscapeChars(dtTestResult.Rows[0]["facilityno"].ToString()) + "'"));
+                UpdateDtoInventorySumValues();
                 try
                 {
                     UpdateWebService(dtTestResult, cfNo, iniTestResult, clientId, testResultDesc, testdt.ToString());

@@ -7,7 +7,6 @@ namespace ElmeNex
 {
     public class FrmClientSearch : Form { }
     public class FrmClientRegistration : Form { public FrmClientRegistration(string clientId) { } }
-    public class FrmInitialScreeningSearch : Form { }
     public class FrmConfirmatorySearch : Form { }
     public class FrmDTKInventoryList : Form { public bool IsDtkAvailable { get { return false; } } }
     public class frmDTOR03 : Form { public frmDTOR03(string facilityNo) { } }
@@ -66,4 +65,11 @@ public static class WebServiceUtil
 {
     public static ElmeNex.RemoteCollectionWS.wsDtoRemoteCollPermit[] RemoteCollectionWS(string facilityNo) { throw new NotImplementedException(); }
     public static void UpdatePFRC(string facilityNo, string userId, string[] applNos) { throw new NotImplementedException(); }
+}
+// TEMPORARY (part 5 writes the DTO consent DAO): sends the client's master and detail records to
+// the central server for TestDetailsDAO; here they are taken as already there.
+public class ClientConsentFormDAO
+{
+    public string populatedto_client(string clientId) { return "Y"; }
+    public bool PopulateDto_Client_dtl(string cfNo) { return false; }
 }

@@ -32,6 +32,63 @@ namespace ElmeNex.Tests
                 "values ('C-" + cfNo + "', 'CRUZ', 'JUAN', 'M', '1990-01-02', 'Y', 'scrstaff', now(), 'scrstaff', now())");
         }
 
+        /// <summary>
+        /// A client of F0001 whose specimen is collected for the given drug tests, waiting for
+        /// initial screening; with a CCF number equal to the consent form's.
+        /// </summary>
+        private void CollectedClient(string cfNo, params string[] testTypes)
+        {
+            ConsentedClient(cfNo);
+            Local("update elmenex_dtl set ccfNo = '" + cfNo + "', tranStat = 'FIS', cfMeds30days = 'N' where cfNo = '" + cfNo + "'");
+            Local("insert into dto_specimen_coll (ccfNo, cfNo, facilityNo, specimenCd, specimenCollDt, onlineTag, createdBy, createdDt, updatedBy, updatedDt) " +
+                "values ('" + cfNo + "', '" + cfNo + "', 'F0001', 'SP-" + cfNo + "', now(), 'N', 'scrstaff', now(), 'scrstaff', now())");
+            foreach (string testType in testTypes)
+                Local("insert into dto_drug_type (ccfNo, cfNo, facilityNo, testType, onlineTag) values ('" + cfNo + "', '" + cfNo + "', 'F0001', '" + testType + "', 'N')");
+        }
+
+        /// <summary>
+        /// Kits in stock at F0001, here and on the central server: a methamphetamine strip with
+        /// barcoded kits and a cannabis strip.
+        /// </summary>
+        private void Kits()
+        {
+            foreach (string sql in new string[] {
+                "insert ignore into ref_dtk_product (productId, productName, qtyTest) values ('P-MET', 'MET Strip', 1), ('P-THC', 'THC Strip', 1)",
+                "insert ignore into ref_dtk_cert (cprNo, productId, cprIssueDt, cprExpiryDt) values ('CPR-1', 'P-MET', '2020-01-01', '2030-12-31'), ('CPR-2', 'P-THC', '2020-01-01', '2030-12-31')",
+                "insert ignore into ref_drug_test_type (productId, stripNo, testType) values ('P-MET', 1, 'MET'), ('P-THC', 1, 'THC')",
+                "insert ignore into dtk_inventory_sum (distributorCd, dtkExpiryDt, facilityNo, productId, stripNo, qtyStripsReg, qtyStripsUsed) values " +
+                    "('D1', '2027-12-31', 'F0001', 'P-MET', 1, 10, 0), ('D1', '2027-12-31', 'F0001', 'P-THC', 1, 10, 0)",
+                "insert ignore into dtk_inventory (dtkBcno, stripNo, productId, facilityNo, distributorCd, dtkExpiryDt, dtkStatus) values " +
+                    "('BC-1', 1, 'P-MET', 'F0001', 'D1', '2027-12-31', 'NEW'), ('BC-2', 1, 'P-MET', 'F0001', 'D1', '2027-12-31', 'NEW')" })
+            {
+                Local(sql);
+                central.CentralScalar(sql);
+            }
+        }
+
+        /// <summary>A client of F0001 screened positive for methamphetamine; F0002 is a confirmatory laboratory.</summary>
+        private void ScreenedPositiveClient(string cfNo)
+        {
+            CollectedClient(cfNo, "MET");
+            Local("update elmenex_dtl set tranStat = 'ISD', testResult = 'POS' where cfNo = '" + cfNo + "'");
+            Local("insert into dto_initial_screening (ccfNo, cfNo, facilityNo, testDt, specimenCd, specimenCollDt, testResult, onlineTag) " +
+                "values ('" + cfNo + "', '" + cfNo + "', 'F0001', now(), 'SP-" + cfNo + "', now(), 'POS', 'Y')");
+            Local("insert into dto_test_result (ccfNo, facilityNo, testStage, testType, testResult, productID, stripNo, testDt, onlineTag) " +
+                "values ('" + cfNo + "', 'F0001', 'INI', 'MET', 'POS', 'P-MET', 1, now(), 'Y')");
+            Local("insert ignore into ref_facility (facilityNo, facilityName, service) values ('F0002', 'Metro Confirmatory Laboratory', 'CLB')");
+        }
+
+        /// <summary>Saves the result of one drug test on the screening screen.</summary>
+        private static void SaveResult(FrmTestDetails frm, string testType, string barcode, string result)
+        {
+            DataGridView grid = Find<DataGridView>(frm, "dgTestDetails");
+            foreach (DataGridViewRow row in grid.Rows)
+                if (row.Cells["testType"].Value.ToString() == testType) grid.CurrentCell = row.Cells["Drug"];
+            Find<TextBox>(frm, "txtDtkBcNo").Text = barcode;
+            Find<ComboBox>(frm, "cmbTestResult").SelectedValue = result;
+            Find<Button>(frm, "btnSave").PerformClick();
+        }
+
         /// <summary>Runs SQL on the local database, which the code paths leave closed.</summary>
         private object Local(string sql)
         {
@@ -96,6 +153,72 @@ namespace ElmeNex.Tests
             DataTable screening = Globals.dataLayer.CreateDataTable("select * from dto_initial_screening where ccfNo = 'CCF-S1'");
             new DtoInitialScreeningSynchronizer().UpdateDtoInitialScreeningWS(screening.Rows[0]);
             Assert.Equal("F0002", central.CentralScalar("select confirmatoryLab from dto_initial_screening where ccfNo = 'CCF-S1' and facilityNo = 'F0001'"));
+        }
+
+        [Fact]
+        public void AScreeningUsesUpItsKitsAndPutsTheResultOnTheCentralServer()
+        {
+            Kits();
+            CollectedClient("CF-2", "MET", "THC");
+            using (Dialogs dialogs = new Dialogs())
+            using (FrmTestDetails frm = new FrmTestDetails("CF-2", "CF-2", "F0001"))
+            {
+                frm.Show();
+                SaveResult(frm, "THC", "", "");
+                Assert.Equal(0L, Local("select count(*) from dto_initial_screening where ccfNo = 'CF-2'"));
+
+                SaveResult(frm, "THC", "", "NEG");
+                SaveResult(frm, "MET", "BC-1", "NEG");
+                Assert.Contains("Initial screening done", dialogs.Messages[dialogs.Messages.Count - 1]);
+            }
+            Assert.Equal("NEG", Local("select testResult from dto_initial_screening where ccfNo = 'CF-2'"));
+            Assert.Equal("MET:NEG:P-MET,THC:NEG:P-THC", Local("select group_concat(testType, ':', testResult, ':', productID order by testType) from dto_test_result where ccfNo = 'CF-2'"));
+            Assert.Equal("ISD:NEG", Local("select concat(tranStat, ':', testResult) from elmenex_dtl where cfNo = 'CF-2'"));
+            Assert.Equal("USD", Local("select dtkStatus from dtk_inventory where dtkBcno = 'BC-1'"));
+            Assert.Equal(1, Convert.ToInt32(Local("select qtyStripsUsed from dtk_inventory_sum where productId = 'P-THC'")));
+            Assert.Equal("NEG", central.CentralScalar("select testResult from dto_initial_screening where ccfNo = 'CF-2'"));
+            Assert.Equal("ISD:NEG", central.CentralScalar("select concat(tranStat, ':', testResult) from elmenex_dtl where cfNo = 'CF-2'"));
+            Assert.Equal("MET:NEG,THC:NEG", central.CentralScalar("select group_concat(testType, ':', testResult order by testType) from dto_test_result where ccfNo = 'CF-2'"));
+            Assert.Equal("USD", central.CentralScalar("select dtkStatus from dtk_inventory where dtkBcno = 'BC-1'"));
+            Assert.Equal(1, Convert.ToInt32(central.CentralScalar("select qtyStripsUsed from dtk_inventory_sum where productId = 'P-MET'")));
+
+            CollectedClient("CF-3", "MET");
+            using (Dialogs dialogs = new Dialogs())
+            using (FrmTestDetails frm = new FrmTestDetails("CF-3", "CF-3", "F0001"))
+            {
+                frm.Show();
+                SaveResult(frm, "MET", "BC-1", "POS");
+                Assert.Contains("cannot be used", dialogs.Messages[0]);
+            }
+            Assert.Equal(DBNull.Value, Local("select testResult from dto_test_result where ccfNo = 'CF-3'"));
+        }
+
+        [Fact]
+        public void APositiveSpecimenIsSentToTheConfirmatoryLabAndTheRequestCanThenBeClosed()
+        {
+            ScreenedPositiveClient("CF-4");
+            using (Dialogs dialogs = new Dialogs(DialogResult.Yes))
+            {
+                FrmSendConfLab frm = new FrmSendConfLab();
+                frm.CfNo = "CF-4";
+                frm.CcfNo = "CF-4";
+                frm.FacilityNo = "F0001";
+                frm.TranStat = "ISD";
+                frm.SpecCollDt = DateTime.Now.ToString();
+                frm.Show();
+                Find<Button>(frm, "btnClose").PerformClick();
+                Assert.True(frm.Visible);
+
+                Find<ComboBox>(frm, "cmbConfirmatoryLab").SelectedValue = "F0002";
+                Find<Button>(frm, "btnSendRequest").PerformClick();
+                Find<Button>(frm, "btnClose").PerformClick();
+                Assert.True(frm.IsDisposed);
+            }
+            Assert.Equal("F0002:Y", Local("select concat(confirmatoryLab, ':', sentToConfirmatoryLab) from dto_initial_screening where ccfNo = 'CF-4'"));
+            Assert.Equal("CFM:MET", Local("select concat(testStage, ':', testType) from dto_test_result where ccfNo = 'CF-4' and testStage = 'CFM'"));
+            Assert.Equal("FCT", Local("select tranStat from elmenex_dtl where cfNo = 'CF-4'"));
+            Assert.Equal("F0002", central.CentralScalar("select confirmatoryLab from dto_initial_screening where ccfNo = 'CF-4'"));
+            Assert.Equal(1L, central.CentralScalar("select count(*) from dto_test_result where ccfNo = 'CF-4' and testStage = 'CFM'"));
         }
     }
 }

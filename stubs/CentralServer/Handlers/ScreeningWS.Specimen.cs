@@ -1,7 +1,9 @@
 // Part of the central stand-in: the ScreeningWS web methods of specimen collection, initial
 // screening, the request for confirmatory test, the release of specimens and the offline upload.
+using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using ElmeNex.InitialScreeningWS;
 
 namespace CentralServer.Handlers
@@ -38,6 +40,55 @@ namespace CentralServer.Handlers
         public void saveOrUpdateDtoInitialScreening(wsDtoInitialScreening dtoInitialScreening)
         {
             db.Save("dto_initial_screening", dtoInitialScreening);
+        }
+
+        public void insertTestResult(wsDtoTestResult testResult)
+        {
+            db.Save("dto_test_result", testResult);
+        }
+
+        public void updateTestResult3(wsDtoTestResult testResult)
+        {
+            db.Save("dto_test_result", testResult);
+        }
+
+        /// <summary>
+        /// Keeps a drug test result with what it changes, each part only when given: the screening
+        /// result, the kits used, the client's last transaction and, with the screening result,
+        /// the client detail's result (its initial screening is done).
+        /// </summary>
+        public void updateTestResult2(wsDtoTestResult testResult, wsDtoInitialScreening iniScreening, wsDtkInventorySum inventorySum,
+            wsDtkInventory inventory, wsElmeNex elmeNex, wsElmeNexDtl elmeNexDtl)
+        {
+            if (testResult != null) db.Save("dto_test_result", testResult);
+            if (iniScreening != null)
+                db.Execute("update dto_initial_screening set testResult = @p0, updatedBy = @p1, updatedDt = now() where cfNo = @p2 and ccfNo = @p3 and facilityNo = @p4",
+                    iniScreening.testResult, iniScreening.updatedBy, iniScreening.id.cfNo, iniScreening.id.ccfNo, iniScreening.id.facilityNo);
+            if (inventorySum != null)
+                db.Execute("update dtk_inventory_sum set qtyStripsUsed = @p0, updatedBy = @p1, updatedDt = now() where facilityNo = @p2 and productId = @p3 and stripNo = @p4 " +
+                    "and distributorCd = @p5 and dtkExpiryDt = @p6", int.Parse(inventorySum.qtyStripsUsedStr), inventorySum.updatedBy, inventorySum.id.facilityNo,
+                    inventorySum.id.productId, inventorySum.id.stripNo, inventorySum.id.distributorCd, DateTime.Parse(inventorySum.id.dtkExpiryDtXML, CultureInfo.InvariantCulture).Date);
+            if (inventory != null)
+                db.Execute("update dtk_inventory set dtkStatus = @p0, updatedBy = @p1, updatedDt = now() where dtkBcno = @p2 and stripNo = @p3",
+                    inventory.dtkStatus, inventory.updatedBy, inventory.id.dtkBcno, inventory.id.stripNo);
+            if (elmeNex != null)
+                db.Execute("update elmenex set lastTran = @p0, updatedBy = @p1, updatedDt = now() where clientId = @p2", elmeNex.lastTran, elmeNex.updatedBy, elmeNex.clientId);
+            if (elmeNexDtl != null)
+                db.Execute("update elmenex_dtl set testResult = @p0, tranStat = 'ISD', statDt = now(), updatedBy = @p1, updatedDt = now() where cfNo = @p2 and facilityNo = @p3",
+                    elmeNexDtl.testResult, elmeNexDtl.updatedBy, elmeNexDtl.id.cfNo, elmeNexDtl.id.facilityNo);
+        }
+
+        /// <summary>
+        /// Keeps the request for confirmatory test (the screening record and the drug tests to
+        /// confirm); the client detail takes its new status when given.
+        /// </summary>
+        public void updateSendConfLab(wsDtoInitialScreening iniScreening, wsElmeNex elmeNex, wsElmeNexDtl elmeNexDtl, wsDtoTestResult[] testResults)
+        {
+            db.Save("dto_initial_screening", iniScreening);
+            foreach (wsDtoTestResult testResult in testResults ?? new wsDtoTestResult[0]) db.Save("dto_test_result", testResult);
+            if (elmeNexDtl != null && elmeNexDtl.tranStat != null)
+                db.Execute("update elmenex_dtl set tranStat = @p0, statDt = now(), updatedBy = @p1, updatedDt = now() where cfNo = @p2 and facilityNo = @p3",
+                    elmeNexDtl.tranStat, elmeNexDtl.updatedBy, elmeNexDtl.id.cfNo, elmeNexDtl.id.facilityNo);
         }
     }
 }

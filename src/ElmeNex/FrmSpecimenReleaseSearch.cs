@@ -502,8 +502,8 @@ namespace ElmeNex
             {
                 int rowIndex = dgSearchResult.SelectedRows[0].Index;
                 // MultiSelect is off, so the first selected row is the only one. Cells are read by
-                // column name, so ccfNo and facilityNo must keep those names in the select list.
-                FrmSpecimenReleaseDtl frmSpecimenReleaseDtl = new FrmSpecimenReleaseDtl(dgSearchResult["ccfNo", rowIndex].Value.ToString(), dgSearchResult["ccfNo", rowIndex].Value.ToString(), dgSearchResult["facilityNo", rowIndex].Value.ToString(), Constants.SpecimenReleaseCaller.CONFIRMATORY);
+                // column name, so ccfNo, cfNo and facilityNo must keep those names in the select list.
+                FrmSpecimenReleaseDtl frmSpecimenReleaseDtl = new FrmSpecimenReleaseDtl(dgSearchResult["ccfNo", rowIndex].Value.ToString(), dgSearchResult["cfNo", rowIndex].Value.ToString(), dgSearchResult["facilityNo", rowIndex].Value.ToString(), Constants.SpecimenReleaseCaller.CONFIRMATORY);
                 frmSpecimenReleaseDtl.MdiParent = this.MdiParent;
                 frmSpecimenReleaseDtl.Show();
 

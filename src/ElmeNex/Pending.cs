@@ -56,7 +56,6 @@ namespace ElmeNex.ws { class PendingWs { } }
 namespace ElmeNex.dto { class PendingDto { } }
 namespace ElmeNex
 {
-    public class FrmSpecimenReleaseSearch : Form { }
     public class FrmSpecimenReceiptSearch : Form { }
     public class FrmClientConsentForm : Form { public FrmClientConsentForm(string clientId) { } }
     public class OfflineActivation { public bool ValidateOffLineActivation() { throw new NotImplementedException(); } }

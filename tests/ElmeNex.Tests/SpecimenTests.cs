@@ -220,5 +220,30 @@ namespace ElmeNex.Tests
             Assert.Equal("F0002", central.CentralScalar("select confirmatoryLab from dto_initial_screening where ccfNo = 'CF-4'"));
             Assert.Equal(1L, central.CentralScalar("select count(*) from dto_test_result where ccfNo = 'CF-4' and testStage = 'CFM'"));
         }
+
+        [Fact]
+        public void ASpecimenSentToTheConfirmatoryLabIsReleasedToItsCourier()
+        {
+            Local("insert ignore into ref_courier (courierCd, courierName) values ('LBC', 'LBC Express')");
+            Local("insert ignore into ref_facility (facilityNo, facilityName, service) values ('F0002', 'Metro Confirmatory Laboratory', 'CLB')");
+            Local("insert into dto_initial_screening (ccfNo, cfNo, facilityNo, specimenCollDt, testResult, confirmatoryLab, sentToConfirmatoryLab, onlineTag) " +
+                "values ('CCF-5', 'CF-5', 'F0001', now(), 'POS', 'F0002', 'Y', 'Y')");
+            using (Dialogs dialogs = new Dialogs())
+            using (FrmSpecimenReleaseSearch search = new FrmSpecimenReleaseSearch())
+            {
+                search.Show();
+                DataGridView grid = Find<DataGridView>(search, "dgSearchResult");
+                Assert.Equal("CCF-5", grid["ccfNo", 0].Value);
+                grid.Rows[0].Selected = true;
+                Find<Button>(search, "btnViewDtl").PerformClick();
+                FrmSpecimenReleaseDtl frm = (FrmSpecimenReleaseDtl)Application.OpenForms["FrmSpecimenReleaseDtl"];
+                Find<ComboBox>(frm, "cmbSpecimenRelToCourier").SelectedValue = "LBC";
+                Find<TextBox>(frm, "txtSpecimenRelTo").Text = "PEDRO REYES";
+                Find<Button>(frm, "btnSave").PerformClick();
+                Assert.Equal("Release of specimen saved.", dialogs.Messages[0]);
+            }
+            Assert.Equal("LBC:PEDRO REYES:Y", Local("select concat(specimenRelToCourier, ':', specimenRelTo, ':', onlineTag) from dto_initial_screening where ccfNo = 'CCF-5' and specimenRelDt is not null"));
+            Assert.Equal("LBC:PEDRO REYES", central.CentralScalar("select concat(specimenRelToCourier, ':', specimenRelTo) from dto_initial_screening where ccfNo = 'CCF-5' and specimenRelDt is not null"));
+        }
     }
 }

@@ -551,6 +551,8 @@ CREATE TABLE `dto_test_purpose` (
   `onlineTag` char(1),
   `updatedBy` varchar(255),
   `updatedDt` datetime,
+  `uploadedBy` varchar(255),
+  `uploadedDt` datetime,
   PRIMARY KEY (`cfNo`, `facilityNo`, `testPurpose`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
@@ -695,6 +697,8 @@ CREATE TABLE `elmenex_id` (
   `onlineTag` char(1),
   `updatedBy` varchar(255),
   `updatedDt` datetime,
+  `uploadedBy` varchar(255),
+  `uploadedDt` datetime,
   PRIMARY KEY (`clientId`, `idType`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 

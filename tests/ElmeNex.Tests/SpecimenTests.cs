@@ -245,5 +245,48 @@ namespace ElmeNex.Tests
             Assert.Equal("LBC:PEDRO REYES:Y", Local("select concat(specimenRelToCourier, ':', specimenRelTo, ':', onlineTag) from dto_initial_screening where ccfNo = 'CCF-5' and specimenRelDt is not null"));
             Assert.Equal("LBC:PEDRO REYES", central.CentralScalar("select concat(specimenRelToCourier, ':', specimenRelTo) from dto_initial_screening where ccfNo = 'CCF-5' and specimenRelDt is not null"));
         }
+
+        [Fact]
+        public void AResultSavedWhileTheCentralServerIsDownIsUploadedAtTheNextStart()
+        {
+            Kits();
+            CollectedClient("CF-6", "THC");
+            System.Collections.Generic.Dictionary<string, object> urls = new System.Collections.Generic.Dictionary<string, object>();
+            foreach (System.Configuration.SettingsProperty setting in ElmeNex.Properties.Settings.Default.Properties)
+            {
+                if (!setting.Name.StartsWith("ElmeNex_")) continue;
+                urls[setting.Name] = ElmeNex.Properties.Settings.Default[setting.Name];
+                ElmeNex.Properties.Settings.Default[setting.Name] = "http://127.0.0.1:9/idtomis/Down";
+            }
+            try
+            {
+                using (Dialogs dialogs = new Dialogs())
+                using (FrmTestDetails frm = new FrmTestDetails("CF-6", "CF-6", "F0001"))
+                {
+                    frm.Show();
+                    SaveResult(frm, "THC", "", "NEG");
+                }
+            }
+            finally
+            {
+                foreach (string name in urls.Keys) ElmeNex.Properties.Settings.Default[name] = urls[name];
+            }
+            Assert.Equal("NEG:N", Local("select concat(testResult, ':', onlineTag) from dto_initial_screening where ccfNo = 'CF-6'"));
+            Assert.Null(central.CentralScalar("select testResult from dto_initial_screening where ccfNo = 'CF-6'"));
+
+            DTOUsage usage = new DTOUsage();
+            usage.CheckPendingData();
+            Assert.True(usage.HasPendingNegatives);
+            using (Dialogs dialogs = new Dialogs())
+            {
+                new UploadDrgTxnDAO().UpdateWebService_1();
+                Assert.Empty(dialogs.Messages);
+            }
+            Assert.Equal("Y", Local("select onlineTag from dto_initial_screening where ccfNo = 'CF-6' and uploadedDt is not null"));
+            Assert.Equal("NEG", central.CentralScalar("select testResult from dto_initial_screening where ccfNo = 'CF-6'"));
+            Assert.Equal("THC:NEG", central.CentralScalar("select concat(testType, ':', testResult) from dto_test_result where ccfNo = 'CF-6'"));
+            Assert.Equal("SP-CF-6", central.CentralScalar("select specimenCd from dto_specimen_coll where ccfNo = 'CF-6'"));
+            Assert.Equal("ISD", central.CentralScalar("select tranStat from elmenex_dtl where cfNo = 'CF-6'"));
+        }
     }
 }

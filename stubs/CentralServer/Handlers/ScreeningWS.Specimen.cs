@@ -90,5 +90,28 @@ namespace CentralServer.Handlers
                 db.Execute("update elmenex_dtl set tranStat = @p0, statDt = now(), updatedBy = @p1, updatedDt = now() where cfNo = @p2 and facilityNo = @p3",
                     elmeNexDtl.tranStat, elmeNexDtl.updatedBy, elmeNexDtl.id.cfNo, elmeNexDtl.id.facilityNo);
         }
+
+        /// <summary>
+        /// Keeps a transaction saved while the central server could not be reached: the client,
+        /// the consent, the collection, the screening and its results; gives back the time it was
+        /// taken (year, month, day, hour, minute, second).
+        /// </summary>
+        public int[] uploadOfflineTxn(string uploader, wsElmeNex elmeNex, wsElmeNexDtl elmeNexDtl, wsElmeNexId[] elmeNexIds, wsDtoInitialScreening iniScreening,
+            wsDtoSpecimenColl specimenColl, wsDtoTestPurpose[] testPurposes, wsDtoAgency[] agencies, wsDtoTestResult[] testResults, wsDtoDrugType[] drugTypes,
+            wsRefBiotemplates bioTemplates)
+        {
+            db.Save("elmenex", elmeNex);
+            db.Save("elmenex_dtl", elmeNexDtl);
+            foreach (wsElmeNexId elmeNexId in elmeNexIds ?? new wsElmeNexId[0]) db.Save("elmenex_id", elmeNexId);
+            db.Save("dto_initial_screening", iniScreening);
+            db.Save("dto_specimen_coll", specimenColl);
+            foreach (wsDtoTestPurpose testPurpose in testPurposes ?? new wsDtoTestPurpose[0]) db.Save("dto_test_purpose", testPurpose);
+            foreach (wsDtoAgency agency in agencies ?? new wsDtoAgency[0]) db.Save("dto_agency", agency);
+            foreach (wsDtoTestResult testResult in testResults ?? new wsDtoTestResult[0]) db.Save("dto_test_result", testResult);
+            foreach (wsDtoDrugType drugType in drugTypes ?? new wsDtoDrugType[0]) db.Save("dto_drug_type", drugType);
+            if (bioTemplates != null && bioTemplates.clientId != null) db.Save("ref_biotemplates", bioTemplates);
+            DateTime now = DateTime.Now;
+            return new int[] { now.Year, now.Month, now.Day, now.Hour, now.Minute, now.Second };
+        }
     }
 }

@@ -15,6 +15,12 @@ class SendConfLabDAO
     /// <summary>Refreshes the confirmatory laboratories known here from the central server.</summary>
     public void UpdateCDTLListFromWS()
     {
+        Globals.dataLayer.Open();
+        foreach (ElmeNex.FacilityWS.wsRefFacility facility in new ElmeNex.FacilityWS.FacilityWSService().getRefFacilityList() ?? new ElmeNex.FacilityWS.wsRefFacility[0])
+        {
+            if (Constants.REFCODE_SERVICE_CLB.Equals(facility.service)) ElmeNex.Synchronizer.BaseSyncronizer.SaveOrUpdate("ref_facility", facility);
+        }
+        Globals.dataLayer.Close();
     }
 
     /// <summary>SQL of the confirmatory laboratories (facilityno, facilityname).</summary>

@@ -34,7 +34,10 @@ class SpecimenReleaseDAO
         daSpecimenRelease = new MySqlDataAdapter(Command("select ccfNo, cfNo, facilityNo, confirmatoryLab, specimenCollDt, specimenRelDt, specimenRelTo, specimenRelToCourier, "
             + "onlineTag, updatedBy, updatedDt from dto_initial_screening where ccfNo = @ccfNo and cfNo = @cfNo and facilityNo = @facilityNo", ccfNo, cfNo, facilityNo));
         new MySqlCommandBuilder(daSpecimenRelease).ConflictOption = ConflictOption.OverwriteChanges;
-        return Fill(daSpecimenRelease);
+        DataTable dt = Fill(daSpecimenRelease);
+        // Shown on the release screen only.
+        dt.Columns["ccfNo"].ReadOnly = dt.Columns["confirmatoryLab"].ReadOnly = dt.Columns["specimenCollDt"].ReadOnly = true;
+        return dt;
     }
 
     /// <summary>

@@ -96,3 +96,8 @@ INSERT INTO `sna_users` (`userId`, `userPasswd`, `empNo`, `enabled`, `facilityNo
   ('scrstaff', 'scrstaff1', 'E0002', 'Y', 'F0001', 'Manila Drug Testing Center', 'Pedro', 'Garcia', 'Ramos', '2026-01-15'),
   ('clbowner', 'clbowner1', 'E0003', 'Y', 'F0002', 'Metro Confirmatory Laboratory', 'Ana', 'Cruz', 'Villanueva', '2026-02-01'),
   ('clbstaff', 'clbstaff1', 'E0004', 'Y', 'F0002', 'Metro Confirmatory Laboratory', 'Carlos', 'Mendoza', 'Bautista', '2026-02-01');
+
+-- part 6 (specimen collection, initial screening): the drug tests a specimen can be screened for.
+INSERT INTO `ref_code` (`code`, `codeVal`, `codeDesc`, `disableFlg`) VALUES
+  ('testType', 'MET', 'METHAMPHETAMINE', 'N'),
+  ('testType', 'THC', 'TETRAHYDROCANNABINOL (CANNABIS)', 'N');

@@ -66,7 +66,7 @@ namespace ElmeNex.Tests
             }
         }
 
-        /// <summary>A client of F0001 screened positive for methamphetamine; F0002 is a confirmatory laboratory.</summary>
+        /// <summary>A client of F0001 screened positive for methamphetamine.</summary>
         private void ScreenedPositiveClient(string cfNo)
         {
             CollectedClient(cfNo, "MET");
@@ -75,7 +75,6 @@ namespace ElmeNex.Tests
                 "values ('" + cfNo + "', '" + cfNo + "', 'F0001', now(), 'SP-" + cfNo + "', now(), 'POS', 'Y')");
             Local("insert into dto_test_result (ccfNo, facilityNo, testStage, testType, testResult, productID, stripNo, testDt, onlineTag) " +
                 "values ('" + cfNo + "', 'F0001', 'INI', 'MET', 'POS', 'P-MET', 1, now(), 'Y')");
-            Local("insert ignore into ref_facility (facilityNo, facilityName, service) values ('F0002', 'Metro Confirmatory Laboratory', 'CLB')");
         }
 
         /// <summary>Saves the result of one drug test on the screening screen.</summary>
@@ -225,7 +224,6 @@ namespace ElmeNex.Tests
         public void ASpecimenSentToTheConfirmatoryLabIsReleasedToItsCourier()
         {
             Local("insert ignore into ref_courier (courierCd, courierName) values ('LBC', 'LBC Express')");
-            Local("insert ignore into ref_facility (facilityNo, facilityName, service) values ('F0002', 'Metro Confirmatory Laboratory', 'CLB')");
             Local("insert into dto_initial_screening (ccfNo, cfNo, facilityNo, specimenCollDt, testResult, confirmatoryLab, sentToConfirmatoryLab, onlineTag) " +
                 "values ('CCF-5', 'CF-5', 'F0001', now(), 'POS', 'F0002', 'Y', 'Y')");
             using (Dialogs dialogs = new Dialogs())

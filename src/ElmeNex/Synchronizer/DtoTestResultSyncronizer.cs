@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 
 using ElmeNex.InitialScreeningWS;
 
@@ -7,7 +6,8 @@ namespace ElmeNex.Synchronizer
 {
     /// <summary>
     /// Brings the test results of a CCF (dto_test_result), of every stage or of the initial
-    /// screening (INI) or confirmatory (CFM) stage only, from the central server into the local table.
+    /// screening (INI) or confirmatory (CFM) stage only, from the central server into the local
+    /// table; the data layer is opened and left open for the caller.
     /// </summary>
     class DtoTestResultSyncronizer : BaseSyncronizer
     {
@@ -30,41 +30,8 @@ namespace ElmeNex.Synchronizer
         {
             object[] testResultList = new ScreeningWSService().searchSpecimenCollection("select * from dto_test_result where ccfNo = '"
                                         + EscapeSql(ccfNo) + "' and facilityNo = '" + EscapeSql(facilityNo) + "'" + stageFilter);
-            if (testResultList == null) return;
-
-            foreach (wsDtoTestResult testResult in testResultList)
-            {
-                DataRow testResultRow = InitializeDataRow("select * from dto_test_result where ccfNo = '" + EscapeSql(testResult.id.ccfNo)
-                                        + "' and facilityNo = '" + EscapeSql(testResult.id.facilityNo) + "' and testStage = '" + EscapeSql(testResult.id.testStage)
-                                        + "' and testType = '" + EscapeSql(testResult.id.testType) + "'");
-
-                testResultRow["ccfNo"] = testResult.id.ccfNo;
-                testResultRow["facilityNo"] = testResult.id.facilityNo;
-                testResultRow["testStage"] = testResult.id.testStage;
-                testResultRow["testType"] = testResult.id.testType;
-                testResultRow["productID"] = testResult.productID;
-                testResultRow["dtkBcno"] = testResult.dtkBcno;
-                testResultRow["dtkExpiryDt"] = DateUtil.ConvertDateTimeMinToDbNull(testResult.dtkExpiryDt);
-                testResultRow["stripNo"] = testResult.stripNoSpecified ? (object)testResult.stripNo : DBNull.Value;
-                testResultRow["testDt"] = DateUtil.ConvertDateTimeMinToDbNull(testResult.testDt);
-                testResultRow["testResult"] = testResult.testResult;
-                testResultRow["testRem"] = testResult.testRem;
-                testResultRow["testCancelReason"] = testResult.testCancelReason;
-                testResultRow["chemist"] = testResult.chemist;
-                testResultRow["chiefChemist"] = testResult.chiefChemist;
-                testResultRow["quantitationResult"] = testResult.quantitationResult;
-                testResultRow["cutOffValue"] = testResult.cutOffValue;
-                testResultRow["onlineTag"] = "Y";
-                testResultRow["createdBy"] = testResult.createdBy;
-                testResultRow["createdDt"] = DateUtil.ConvertDateTimeMinToDbNull(testResult.createdDt);
-                testResultRow["updatedBy"] = testResult.updatedBy;
-                testResultRow["updatedDt"] = DateUtil.ConvertDateTimeMinToDbNull(testResult.updatedDt);
-                testResultRow["uploadedBy"] = testResult.uploadedBy;
-                testResultRow["uploadedDt"] = DateUtil.ConvertDateTimeMinToDbNull(testResult.uploadedDt);
-                testResultRow["downloadedBy"] = Globals.USERID;
-                testResultRow["downloadedDt"] = Globals.dataLayer.GetServerDateTime();
-                ExecuteUpdate(testResultRow);
-            }
+            Globals.dataLayer.Open();
+            foreach (object testResult in testResultList ?? new object[0]) SaveOrUpdate("dto_test_result", testResult);
         }
     }
 }

@@ -34,6 +34,7 @@ namespace ElmeNex
                 dgSearchResult.Columns["cfNo"].Visible = false;
                 dgSearchResult.Columns["facilityNo"].Visible = false;
                 dgSearchResult.Columns["tranStat"].Visible = false;
+                dgSearchResult.AutoResizeColumns();
             }
             catch (Exception ex)
             {

@@ -90,6 +90,7 @@ namespace ElmeNex
 
             dgTestDetails.DataSource = initialScreeningDetailsDAO.GetTestList(cfNo, ccfNo, facilityNo);
             dgTestDetails.Columns["testType"].Visible = false;
+            dgTestDetails.AutoResizeColumns();
             btnSendConfLab.Enabled = drInitialScreening["testResult"].ToString().Equals(Constants.REFCODE_TEST_RESULT_POSITIVE)
                 || drInitialScreening["testResult"].ToString().Equals(Constants.REFCODE_TEST_RESULT_NEGATIVE);
         }

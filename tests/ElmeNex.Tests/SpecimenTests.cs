@@ -249,6 +249,8 @@ namespace ElmeNex.Tests
         {
             Kits();
             CollectedClient("CF-6", "THC");
+            Local("update elmenex set refBioId = 'B-6' where clientId = 'C-CF-6'");
+            Local("insert into ref_biotemplates (clientId, clientIdType, template, onlineTag) values ('B-6', 1, 0x0102, 'N')");
             System.Collections.Generic.Dictionary<string, object> urls = new System.Collections.Generic.Dictionary<string, object>();
             foreach (System.Configuration.SettingsProperty setting in ElmeNex.Properties.Settings.Default.Properties)
             {
@@ -285,6 +287,7 @@ namespace ElmeNex.Tests
             Assert.Equal("THC:NEG", central.CentralScalar("select concat(testType, ':', testResult) from dto_test_result where ccfNo = 'CF-6'"));
             Assert.Equal("SP-CF-6", central.CentralScalar("select specimenCd from dto_specimen_coll where ccfNo = 'CF-6'"));
             Assert.Equal("ISD", central.CentralScalar("select tranStat from elmenex_dtl where cfNo = 'CF-6'"));
+            Assert.Equal(1L, central.CentralScalar("select count(*) from ref_biotemplates where clientId = 'B-6'"));
         }
     }
 }

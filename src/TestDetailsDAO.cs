@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Xml;
 
+using ElmeNex;
 using ElmeNex.InitialScreeningWS;
 
 using MySql.Data.MySqlClient;

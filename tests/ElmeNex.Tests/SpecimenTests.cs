@@ -139,10 +139,14 @@ namespace ElmeNex.Tests
             central.CentralScalar("insert into dto_test_result (ccfNo, facilityNo, testStage, testType, testResult, productID, stripNo) values " +
                 "('CCF-S1', 'F0001', 'INI', 'MET', 'POS', 'P-MET', 1), ('CCF-S1', 'F0001', 'CFM', 'MET', NULL, NULL, NULL)");
 
+            central.CentralScalar("insert into elmenex (clientId, clientLname, clientFname, clientBdt, onlineTag) values ('C-S1', 'SANTOS', 'ANA', '1990-01-02', 'Y')");
+
+            new ElmeNexSynchronizer().SaveOrUpdateAll("C-S1");
             new ElmeNexDtlSynchronizer().SaveOrUpdateAll("CF-S1", "F0001");
             new DtoSpecimenCollSynchronizer().SaveOrUpdateAll("CCF-S1", "CF-S1", "F0001");
             new DtoTestResultSyncronizer().SaveOrUpdateAllINI("CCF-S1", "F0001");
 
+            Assert.Equal("SANTOS", Local("select clientLname from elmenex where clientId = 'C-S1'"));
             Assert.Equal("FCT", Local("select tranStat from elmenex_dtl where cfNo = 'CF-S1'"));
             Assert.Equal(DBNull.Value, Local("select orAmt from elmenex_dtl where cfNo = 'CF-S1'"));
             Assert.Equal(45, Convert.ToInt32(Local("select specimenVol from dto_specimen_coll where ccfNo = 'CCF-S1'")));

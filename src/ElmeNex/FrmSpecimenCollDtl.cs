@@ -95,8 +95,10 @@ namespace ElmeNex
         private void btnAddDrugTest_Click(object sender, EventArgs e)
         {
             drSpecimenColl["ccfNo"] = txtCcfNo.Text.Trim();
-            FrmDrugTestPerformed frmDrugTestPerformed = new FrmDrugTestPerformed(this);
-            frmDrugTestPerformed.ShowDialog(this);
+            using (FrmDrugTestPerformed frmDrugTestPerformed = new FrmDrugTestPerformed(this))
+            {
+                frmDrugTestPerformed.ShowDialog(this);
+            }
         }
 
         private void btnSave_Click(object sender, EventArgs e)

@@ -188,13 +188,15 @@ namespace ElmeNex
 
         private void btnSendConfLab_Click(object sender, EventArgs e)
         {
-            FrmSendConfLab frmSendConfLab = new FrmSendConfLab();
-            frmSendConfLab.CfNo = cfNo;
-            frmSendConfLab.CcfNo = ccfNo;
-            frmSendConfLab.FacilityNo = facilityNo;
-            frmSendConfLab.TranStat = drInitialScreening["tranStat"].ToString();
-            frmSendConfLab.SpecCollDt = txtSpecimenCollDt.Text;
-            frmSendConfLab.ShowDialog(this);
+            using (FrmSendConfLab frmSendConfLab = new FrmSendConfLab())
+            {
+                frmSendConfLab.CfNo = cfNo;
+                frmSendConfLab.CcfNo = ccfNo;
+                frmSendConfLab.FacilityNo = facilityNo;
+                frmSendConfLab.TranStat = drInitialScreening["tranStat"].ToString();
+                frmSendConfLab.SpecCollDt = txtSpecimenCollDt.Text;
+                frmSendConfLab.ShowDialog(this);
+            }
             PopulateForm();
         }
 

@@ -25,13 +25,13 @@ public class SpecimenCollectionDAO
     /// </summary>
     public void SetInitialSpecimenCollectionDataTable()
     {
-        dtSpecimenCollection = Fill(new MySqlDataAdapter(Globals.dataLayer.CreateCommandText(
+        dtSpecimenCollection = Globals.dataLayer.CreateDataTable(
             "select a.ccfNo, a.facilityNo, concat(ifnull(concat(a.clientLName, ', '), ''), ifnull(a.clientFName, ''), ' ', ifnull(a.clientMName, '')) as Name, a.clientBDt, "
             + " a.cfNo, a.cfDt, c.codeDesc, a.transtat from elmenex_dtl a left join ref_code c on (a.transtat = c.codeVal) "
             + " where a.facilityNo = @facilityNo and a.transtat in (@forCollection, @collected) order by a.cfDt",
             new MySqlParameter("@facilityNo", Globals.FACILITYNO),
             new MySqlParameter("@forCollection", Constants.REFCODE_TRANSTAT_FOR_FORSPECIMENCOLLECTION),
-            new MySqlParameter("@collected", Constants.REFCODE_TRANSTAT_SPECIMENCOLLECTED))));
+            new MySqlParameter("@collected", Constants.REFCODE_TRANSTAT_SPECIMENCOLLECTED));
     }
 
     public void SearchSpecimenCollectionDataTable(string fullSql)
@@ -42,8 +42,8 @@ public class SpecimenCollectionDAO
     /// <summary>The drug tests (testType, description) not chosen yet.</summary>
     public DataTable GetDrugTestPerformedMasterListDataTable(DataTable dtChosen)
     {
-        DataTable dt = Fill(new MySqlDataAdapter(Globals.dataLayer.CreateCommandText(
-            "select codeVal as testType, codeDesc as testTypeDesc from ref_code where code = 'testType' and (disableFlg = 'N' or disableFlg is null) order by codeDesc")));
+        DataTable dt = Globals.dataLayer.CreateDataTable(
+            "select codeVal as testType, codeDesc as testTypeDesc from ref_code where code = 'testType' and (disableFlg = 'N' or disableFlg is null) order by codeDesc");
         foreach (DataRow chosen in dtChosen.Select())
         {
             foreach (DataRow row in dt.Select("testType = '" + chosen["testType"].ToString().Replace("'", "''") + "'"))
@@ -57,14 +57,14 @@ public class SpecimenCollectionDAO
     /// <summary>The client detail shown on the collection screen.</summary>
     public DataRow GetElmeNexDtl(string cfNo, string facilityNo)
     {
-        return Fill(new MySqlDataAdapter(Globals.dataLayer.CreateCommandText(
+        return Globals.dataLayer.CreateDataTable(
             "select cfNo, concat(ifnull(concat(clientLName, ', '), ''), ifnull(clientFName, ''), ' ', ifnull(clientMName, '')) as Name, clientBdt from elmenex_dtl where cfNo = @cfNo and facilityNo = @facilityNo",
-            new MySqlParameter("@cfNo", cfNo), new MySqlParameter("@facilityNo", facilityNo)))).Rows[0];
+            new MySqlParameter("@cfNo", cfNo), new MySqlParameter("@facilityNo", facilityNo)).Rows[0];
     }
 
     /// <summary>
-    /// The collection record of the consent form, a new one (not yet in the table's rows saved)
-    /// when the specimen is still to be collected.
+    /// The collection record of the consent form; a new one when the specimen is still to be
+    /// collected.
     /// </summary>
     public DataRow GetSpecimenColl(string ccfNo, string cfNo, string facilityNo)
     {
@@ -72,7 +72,8 @@ public class SpecimenCollectionDAO
             "select * from dto_specimen_coll where cfNo = @cfNo and facilityNo = @facilityNo",
             new MySqlParameter("@cfNo", cfNo), new MySqlParameter("@facilityNo", facilityNo)));
         new MySqlCommandBuilder(daSpecimenColl).ConflictOption = ConflictOption.OverwriteChanges;
-        dtSpecimenColl = Fill(daSpecimenColl);
+        dtSpecimenColl = new DataTable();
+        daSpecimenColl.Fill(dtSpecimenColl);
         if (dtSpecimenColl.Rows.Count > 0) return dtSpecimenColl.Rows[0];
 
         DataRow row = dtSpecimenColl.NewRow();
@@ -90,10 +91,10 @@ public class SpecimenCollectionDAO
     /// <summary>The drugs to be tested, in the columns FrmDrugTestPerformed fills.</summary>
     public DataTable GetDrugTestPerformedDataTable(string cfNo, string facilityNo)
     {
-        return Fill(new MySqlDataAdapter(Globals.dataLayer.CreateCommandText(
+        return Globals.dataLayer.CreateDataTable(
             "select a.testType, b.codeDesc as testTypeDesc, a.cfNo, a.facilityNo, a.ccfNo, a.createdBy, a.updatedBy, a.createdDt, a.updatedDt, a.onlineTag "
             + "from dto_drug_type a left join ref_code b on (a.testType = b.codeVal) where a.cfNo = @cfNo and a.facilityNo = @facilityNo",
-            new MySqlParameter("@cfNo", cfNo), new MySqlParameter("@facilityNo", facilityNo))));
+            new MySqlParameter("@cfNo", cfNo), new MySqlParameter("@facilityNo", facilityNo));
     }
 
     /// <summary>
@@ -154,9 +155,9 @@ public class SpecimenCollectionDAO
         try
         {
             UploadDrgTxnDAO uploadDrgTxnDAO = new UploadDrgTxnDAO();
-            DataTable dtDrugType = Fill(new MySqlDataAdapter(Globals.dataLayer.CreateCommandText(
+            DataTable dtDrugType = Globals.dataLayer.CreateDataTable(
                 "select * from dto_drug_type where ccfNo = @ccfNo and cfNo = @cfNo and facilityNo = @facilityNo",
-                new MySqlParameter("@ccfNo", drDtoSpecimenColl["ccfNo"].ToString()), new MySqlParameter("@cfNo", cfNo), new MySqlParameter("@facilityNo", facilityNo))));
+                new MySqlParameter("@ccfNo", drDtoSpecimenColl["ccfNo"].ToString()), new MySqlParameter("@cfNo", cfNo), new MySqlParameter("@facilityNo", facilityNo));
             new ScreeningWSService().insertSpecimenCollection1(uploadDrgTxnDAO.ConstructWSDtoSpecimenColl(drDtoSpecimenColl),
                 uploadDrgTxnDAO.ConstructWSDtoDrugTypeList(dtDrugType));
             return "Y";
@@ -174,12 +175,5 @@ public class SpecimenCollectionDAO
             new MySqlParameter("@ccfNo", ccfNo), new MySqlParameter("@cfNo", cfNo), new MySqlParameter("@facilityNo", facilityNo),
             new MySqlParameter("@testType", testType), new MySqlParameter("@userId", Globals.USERID),
             new MySqlParameter("@onlineTag", Globals.ONLINE_TAG)).ExecuteNonQuery();
-    }
-
-    private static DataTable Fill(MySqlDataAdapter da)
-    {
-        DataTable dt = new DataTable();
-        da.Fill(dt);
-        return dt;
     }
 }

@@ -554,6 +554,8 @@ CREATE TABLE `dto_test_purpose` (
   `onlineTag` char(1),
   `updatedBy` varchar(255),
   `updatedDt` datetime,
+  `uploadedBy` varchar(255),
+  `uploadedDt` datetime,
   PRIMARY KEY (`cfNo`, `facilityNo`, `testPurpose`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
@@ -699,6 +701,8 @@ CREATE TABLE `elmenex_id` (
   `onlineTag` char(1),
   `updatedBy` varchar(255),
   `updatedDt` datetime,
+  `uploadedBy` varchar(255),
+  `uploadedDt` datetime,
   PRIMARY KEY (`clientId`, `idType`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 namespace ElmeNex
 {
-    public class FrmInitialScreeningSearch : Form { }
     public class FrmDTKInventoryList : Form { public bool IsDtkAvailable { get { return false; } } }
     public class frmDTOR03 : Form { public frmDTOR03(string facilityNo) { } }
     public class frmDTOR04 : Form { public string CcfNo { set { } } }
@@ -16,9 +15,4 @@ namespace ElmeNex
     public class FrmDtoCfmSpecimenRejected : Form { }
     public class FrmConfigurableSettings : Form { }
     public class FrmViewApprovedIr : Form { }
-}
-
-namespace ElmeNex
-{
-    public class FrmSpecimenReleaseSearch : Form { }
 }

@@ -154,6 +154,11 @@ INSERT INTO `elmenex_id` (`clientId`, `idType`, `idNo`, `onlineTag`, `createdBy`
   ('24DF0001000002', 'PSP', 'P1234567A', 'Y', 'scrstaff', '2024-06-10 08:30:00'),
   ('24DF0001000003', 'UMD', '0111-2222333-4', 'Y', 'scrowner', '2024-09-22 13:00:00');
 
+-- part 6 (specimen collection, initial screening): the drug tests a specimen can be screened for.
+INSERT INTO `ref_code` (`code`, `codeVal`, `codeDesc`, `disableFlg`) VALUES
+  ('testType', 'MET', 'METHAMPHETAMINE', 'N'),
+  ('testType', 'THC', 'TETRAHYDROCANNABINOL (CANNABIS)', 'N');
+
 -- part 8 (CDTL): what the confirmatory lab's screens read: the reasons of a failure to confirm,
 -- the confirmatory test methods, and the lab's chief chemist and laboratory head, who sign the
 -- confirmatory record with the chemist (clbstaff).

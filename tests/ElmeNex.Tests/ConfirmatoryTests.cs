@@ -135,6 +135,8 @@ namespace ElmeNex.Tests
             Assert.Equal("POS", Local("select cfmTestResult from dto_initial_screening where ccfNo = 'CCF-C1'"));
             Assert.Equal("POS", central.CentralScalar("select testResult from dto_test_result where ccfNo = 'CCF-C1' and testStage = 'CFM' and testType = 'MET'"));
             Assert.Equal("POS", central.CentralScalar("select cfmTestResult from dto_initial_screening where ccfNo = 'CCF-C1'"));
+            Assert.Equal("POS", central.CentralScalar("select testResult from dto_initial_screening where ccfNo = 'CCF-C1'"));
+            Assert.Equal("CTD", central.CentralScalar("select tranStat from elmenex_dtl where cfNo = 'CF-C1'"));
         }
 
         [Fact]

@@ -54,16 +54,17 @@ namespace CentralServer.Handlers
 
         /// <summary>
         /// Keeps a drug test result with what it changes, each part only when given: the screening
-        /// result, the kits used, the client's last transaction and, with the screening result,
-        /// the client detail's result (its initial screening is done).
+        /// or confirmatory result, the kits used, the client's last transaction and, with the
+        /// result, the client detail's result and status (its initial screening is done unless
+        /// another status is given).
         /// </summary>
         public void updateTestResult2(wsDtoTestResult testResult, wsDtoInitialScreening iniScreening, wsDtkInventorySum inventorySum,
             wsDtkInventory inventory, wsElmeNex elmeNex, wsElmeNexDtl elmeNexDtl)
         {
             if (testResult != null) db.Save("dto_test_result", testResult);
             if (iniScreening != null)
-                db.Execute("update dto_initial_screening set testResult = @p0, updatedBy = @p1, updatedDt = now() where cfNo = @p2 and ccfNo = @p3 and facilityNo = @p4",
-                    iniScreening.testResult, iniScreening.updatedBy, iniScreening.id.cfNo, iniScreening.id.ccfNo, iniScreening.id.facilityNo);
+                db.Execute("update dto_initial_screening set testResult = ifnull(@p0, testResult), cfmTestResult = ifnull(@p5, cfmTestResult), updatedBy = @p1, updatedDt = now() where cfNo = @p2 and ccfNo = @p3 and facilityNo = @p4",
+                    iniScreening.testResult, iniScreening.updatedBy, iniScreening.id.cfNo, iniScreening.id.ccfNo, iniScreening.id.facilityNo, iniScreening.cfmTestResult);
             if (inventorySum != null)
                 db.Execute("update dtk_inventory_sum set qtyStripsUsed = @p0, updatedBy = @p1, updatedDt = now() where facilityNo = @p2 and productId = @p3 and stripNo = @p4 " +
                     "and distributorCd = @p5 and dtkExpiryDt = @p6", int.Parse(inventorySum.qtyStripsUsedStr), inventorySum.updatedBy, inventorySum.id.facilityNo,
@@ -74,8 +75,8 @@ namespace CentralServer.Handlers
             if (elmeNex != null)
                 db.Execute("update elmenex set lastTran = @p0, updatedBy = @p1, updatedDt = now() where clientId = @p2", elmeNex.lastTran, elmeNex.updatedBy, elmeNex.clientId);
             if (elmeNexDtl != null)
-                db.Execute("update elmenex_dtl set testResult = @p0, tranStat = 'ISD', statDt = now(), updatedBy = @p1, updatedDt = now() where cfNo = @p2 and facilityNo = @p3",
-                    elmeNexDtl.testResult, elmeNexDtl.updatedBy, elmeNexDtl.id.cfNo, elmeNexDtl.id.facilityNo);
+                db.Execute("update elmenex_dtl set testResult = @p0, tranStat = ifnull(@p4, 'ISD'), statDt = now(), updatedBy = @p1, updatedDt = now() where cfNo = @p2 and facilityNo = @p3",
+                    elmeNexDtl.testResult, elmeNexDtl.updatedBy, elmeNexDtl.id.cfNo, elmeNexDtl.id.facilityNo, elmeNexDtl.tranStat);
         }
 
         /// <summary>

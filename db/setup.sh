@@ -14,6 +14,8 @@ CREATE USER IF NOT EXISTS 'elmenex'@'localhost' IDENTIFIED BY 'elmenex';
 CREATE USER IF NOT EXISTS 'elmenex'@'127.0.0.1' IDENTIFIED BY 'elmenex';
 GRANT ALL ON *.* TO 'elmenex'@'localhost';
 GRANT ALL ON *.* TO 'elmenex'@'127.0.0.1';
+-- The facilities work in UTC+8, as the program does (TZ in start.sh).
+SET GLOBAL time_zone = '+08:00';
 SQL
 make_db() {
     if ! mysql -u root -e "use $1" 2>/dev/null; then

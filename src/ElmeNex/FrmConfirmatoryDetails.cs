@@ -556,8 +556,10 @@ namespace ElmeNex
             {
                 return;
             }
-            FrmConfTestDetails frm = new FrmConfTestDetails(cfNo, ccfNo, facilityNo, dgTestDetails.SelectedRows[0].Cells["testtype"].Value.ToString());
-            frm.ShowDialog(this);
+            using (FrmConfTestDetails frm = new FrmConfTestDetails(cfNo, ccfNo, facilityNo, dgTestDetails.SelectedRows[0].Cells["testtype"].Value.ToString()))
+            {
+                frm.ShowDialog(this);
+            }
             try
             {
                 Globals.dataLayer.Open();

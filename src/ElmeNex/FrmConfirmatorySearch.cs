@@ -456,8 +456,10 @@ namespace ElmeNex
                 return;
             }
             DataGridViewRow row = dgResult.SelectedRows[0];
-            FrmConfirmatoryDetails frm = new FrmConfirmatoryDetails(row.Cells["cfno"].Value.ToString(), row.Cells["CCF No"].Value.ToString(), row.Cells["facilityno"].Value.ToString());
-            frm.ShowDialog(this);
+            using (FrmConfirmatoryDetails frm = new FrmConfirmatoryDetails(row.Cells["cfno"].Value.ToString(), row.Cells["CCF No"].Value.ToString(), row.Cells["facilityno"].Value.ToString()))
+            {
+                frm.ShowDialog(this);
+            }
             btnSearch_Click(sender, e);
         }
     }

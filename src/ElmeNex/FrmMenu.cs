@@ -473,8 +473,10 @@ namespace ElmeNex
         /// </summary>
         private void CDTLCleintStatustoolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            FrmCDTLClientStatusView frmStat = new FrmCDTLClientStatusView();
-            frmStat.ShowDialog();
+            using (FrmCDTLClientStatusView frmStat = new FrmCDTLClientStatusView())
+            {
+                frmStat.ShowDialog();
+            }
         }
 
 

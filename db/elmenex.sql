@@ -1065,3 +1065,176 @@ INSERT INTO `ref_param` (`paramCd`, `paramVal`, `paramDesc`) VALUES
   ('pfrcValidUntil', '15', 'Days a remote collection permit stays valid'),
   ('remoteCollDuration', '15', 'Days of a remote collection'),
   ('OFFLINE', 'N', 'Work without the central server allowed (Y/N)');
+
+-- part 10 (reports): the stored procedures the reports fill their datasets from (cRpt calls
+-- them with text arguments or NULL; an empty criterion is NULL and does not filter).
+DELIMITER $$
+CREATE PROCEDURE `sp_DTOR01`(IN p_facilityNo VARCHAR(50), IN p_userId VARCHAR(50), IN p_dtFr DATE, IN p_dtTo DATE)
+BEGIN
+  SELECT f.facilityName AS FacilityName, concat_ws(', ', u.userLname, concat_ws(' ', u.userFname, u.userMname)) AS CollectorFullName,
+    c.ccfNo, c.cfNo, concat_ws(', ', d.clientLname, concat_ws(' ', d.clientFname, d.clientMname)) AS Name,
+    coalesce(g.codeDesc, d.clientGender) AS clientGender, c.specimenCollDt, c.specimenType, c.specimenCd,
+    (SELECT group_concat(coalesce(r.codeDesc, p.testPurpose) SEPARATOR ', ') FROM dto_test_purpose p LEFT JOIN ref_code r ON r.codeVal = p.testPurpose
+      WHERE p.cfNo = d.cfNo AND p.facilityNo = d.facilityNo) AS Purpose,
+    coalesce(s.codeDesc, d.tranStat) AS Status
+  FROM dto_specimen_coll c
+    INNER JOIN elmenex_dtl d ON d.cfNo = c.cfNo AND d.facilityNo = c.facilityNo
+    LEFT JOIN ref_facility f ON f.facilityNo = c.facilityNo
+    LEFT JOIN sna_users u ON u.userId = c.specimenCollector
+    LEFT JOIN ref_code g ON g.codeVal = d.clientGender
+    LEFT JOIN ref_code s ON s.codeVal = d.tranStat
+  WHERE c.facilityNo = p_facilityNo AND (p_userId IS NULL OR c.specimenCollector = p_userId)
+    AND (p_dtFr IS NULL OR c.specimenCollDt >= p_dtFr) AND (p_dtTo IS NULL OR c.specimenCollDt < p_dtTo + INTERVAL 1 DAY)
+  ORDER BY c.specimenCollDt;
+END$$
+
+CREATE PROCEDURE `sp_DTOR03`(IN p_facilityNo VARCHAR(50), IN p_ccfNo VARCHAR(50), IN p_dtFr DATE, IN p_dtTo DATE, IN p_permitNo INT)
+BEGIN
+  SELECT a.ccfNo, a.facilityNo, a.cfNo, concat_ws(', ', d.clientLname, concat_ws(' ', d.clientFname, d.clientMname)) AS Name,
+    d.clientBdt AS clientBDt, timestampdiff(YEAR, d.clientBdt, a.specimenCollDt) AS clientAge, coalesce(g.codeDesc, d.clientGender) AS clientGender,
+    a.specimenCollDt, a.testDt, coalesce(m.codeDesc, a.testMethod) AS testMethod, coalesce(r.codeDesc, a.testResult) AS testResult,
+    coalesce(cr.codeDesc, a.cfmTestResult) AS cfmTestResult, cl.facilityName AS confirmatory_lab,
+    concat_ws(', ', an.userLname, concat_ws(' ', an.userFname, an.userMname)) AS AnalystFullName,
+    concat_ws(', ', hd.userLname, concat_ws(' ', hd.userFname, hd.userMname)) AS HeadFullName,
+    f.facilityName AS FacilityName, f.adr AS FacilityAddress, f.telNo AS facilitytelno,
+    (SELECT group_concat(coalesce(pr.codeDesc, p.testPurpose) SEPARATOR ', ') FROM dto_test_purpose p LEFT JOIN ref_code pr ON pr.codeVal = p.testPurpose
+      WHERE p.cfNo = a.cfNo AND p.facilityNo = a.facilityNo) AS Purpose,
+    (SELECT group_concat(ag.agency SEPARATOR ', ') FROM dto_agency ag WHERE ag.cfNo = a.cfNo AND ag.facilityNo = a.facilityNo) AS RequestingParties
+  FROM dto_initial_screening a
+    INNER JOIN elmenex_dtl d ON d.cfNo = a.cfNo AND d.facilityNo = a.facilityNo
+    LEFT JOIN ref_facility f ON f.facilityNo = a.facilityNo
+    LEFT JOIN ref_facility cl ON cl.facilityNo = a.confirmatoryLab
+    LEFT JOIN sna_users an ON an.userId = a.analyst
+    LEFT JOIN sna_users hd ON hd.userId = a.labhead
+    LEFT JOIN ref_code g ON g.codeVal = d.clientGender
+    LEFT JOIN ref_code m ON m.codeVal = a.testMethod
+    LEFT JOIN ref_code r ON r.codeVal = a.testResult
+    LEFT JOIN ref_code cr ON cr.codeVal = a.cfmTestResult
+  WHERE a.facilityNo = p_facilityNo AND a.testResult IS NOT NULL AND (p_ccfNo IS NULL OR a.ccfNo = p_ccfNo)
+    AND (p_dtFr IS NULL OR a.testDt >= p_dtFr) AND (p_dtTo IS NULL OR a.testDt < p_dtTo + INTERVAL 1 DAY)
+    AND (p_permitNo IS NULL OR d.permitNo = p_permitNo)
+  ORDER BY a.testDt, a.ccfNo;
+END$$
+
+CREATE PROCEDURE `sp_DTOR04`(IN p_facilityNo VARCHAR(50), IN p_ccfNo VARCHAR(50), IN p_sentDt DATE)
+BEGIN
+  SELECT a.ccfNo, a.facilityNo, a.cfNo, f.facilityName AS FacilityName, f.adr AS FacilityAddress, a.specimenCd, a.specimenCollDt,
+    a.testDt, coalesce(m.codeDesc, a.testMethod) AS testMethod, coalesce(r.codeDesc, a.testResult) AS testResult,
+    (SELECT group_concat(coalesce(tt.codeDesc, t.testType) ORDER BY t.testType SEPARATOR ', ') FROM dto_test_result t LEFT JOIN ref_code tt ON tt.codeVal = t.testType
+      WHERE t.ccfNo = a.ccfNo AND t.facilityNo = a.facilityNo AND t.testStage = 'CFM') AS TestsRequested,
+    cl.facilityName AS ConfirmatoryLab, a.sentToConfirmatoryLabDt,
+    concat_ws(', ', an.userLname, concat_ws(' ', an.userFname, an.userMname)) AS AnalystFullName,
+    concat_ws(', ', hd.userLname, concat_ws(' ', hd.userFname, hd.userMname)) AS HeadFullName
+  FROM dto_initial_screening a
+    LEFT JOIN ref_facility f ON f.facilityNo = a.facilityNo
+    LEFT JOIN ref_facility cl ON cl.facilityNo = a.confirmatoryLab
+    LEFT JOIN sna_users an ON an.userId = a.analyst
+    LEFT JOIN sna_users hd ON hd.userId = a.labhead
+    LEFT JOIN ref_code m ON m.codeVal = a.testMethod
+    LEFT JOIN ref_code r ON r.codeVal = a.testResult
+  WHERE a.facilityNo = p_facilityNo AND a.sentToConfirmatoryLab = 'Y' AND (p_ccfNo IS NULL OR a.ccfNo = p_ccfNo)
+    AND (p_sentDt IS NULL OR date(a.sentToConfirmatoryLabDt) = p_sentDt)
+  ORDER BY a.sentToConfirmatoryLabDt, a.ccfNo;
+END$$
+
+CREATE PROCEDURE `sp_DTOR05`(IN p_facilityNo VARCHAR(50), IN p_ccfNo VARCHAR(50), IN p_dtFr DATE, IN p_dtTo DATE, IN p_permitNo INT)
+BEGIN
+  SELECT a.ccfNo, a.facilityNo, a.cfNo, d.clientBdt AS clientBDt, coalesce(g.codeDesc, d.clientGender) AS clientGender,
+    coalesce(m.codeDesc, a.testMethod) AS testMethod, coalesce(r.codeDesc, a.testResult) AS testResult,
+    concat_ws(', ', d.clientLname, concat_ws(' ', d.clientFname, d.clientMname)) AS Name,
+    timestampdiff(YEAR, d.clientBdt, a.specimenCollDt) AS clientAge, a.specimenCollDt,
+    concat_ws(', ', an.userLname, concat_ws(' ', an.userFname, an.userMname)) AS AnalystFullName,
+    concat_ws(', ', hd.userLname, concat_ws(' ', hd.userFname, hd.userMname)) AS HeadFullName,
+    f.adr AS FacilityAddress, f.facilityName AS FacilityName,
+    coalesce(tt.codeDesc, t.testType) AS RtestType, coalesce(tr.codeDesc, t.testResult) AS RtestResult, t.testRem AS RtestRem,
+    (SELECT group_concat(coalesce(pr.codeDesc, p.testPurpose) SEPARATOR ', ') FROM dto_test_purpose p LEFT JOIN ref_code pr ON pr.codeVal = p.testPurpose
+      WHERE p.cfNo = a.cfNo AND p.facilityNo = a.facilityNo) AS Purpose,
+    (SELECT group_concat(ag.agency SEPARATOR ', ') FROM dto_agency ag WHERE ag.cfNo = a.cfNo AND ag.facilityNo = a.facilityNo) AS RequestingParties,
+    a.ccfNo AS DtrNo, f.telNo AS facilitytelno, cl.facilityName AS confirmatory_lab, NULL AS dtr_validity,
+    NULL AS PassSixTestType, e.posLast6Mos AS PassSixTestResult, e.lastDtPos AS PassSixTestDt, d.clientPhoto
+  FROM dto_initial_screening a
+    INNER JOIN elmenex_dtl d ON d.cfNo = a.cfNo AND d.facilityNo = a.facilityNo
+    LEFT JOIN elmenex e ON e.clientId = d.clientId
+    LEFT JOIN dto_test_result t ON t.ccfNo = a.ccfNo AND t.facilityNo = a.facilityNo AND t.testStage = 'INI'
+    LEFT JOIN ref_facility f ON f.facilityNo = a.facilityNo
+    LEFT JOIN ref_facility cl ON cl.facilityNo = a.confirmatoryLab
+    LEFT JOIN sna_users an ON an.userId = a.analyst
+    LEFT JOIN sna_users hd ON hd.userId = a.labhead
+    LEFT JOIN ref_code g ON g.codeVal = d.clientGender
+    LEFT JOIN ref_code m ON m.codeVal = a.testMethod
+    LEFT JOIN ref_code r ON r.codeVal = a.testResult
+    LEFT JOIN ref_code tt ON tt.codeVal = t.testType
+    LEFT JOIN ref_code tr ON tr.codeVal = t.testResult
+  WHERE a.facilityNo = p_facilityNo AND a.testResult IS NOT NULL AND (p_ccfNo IS NULL OR a.ccfNo = p_ccfNo)
+    AND (p_dtFr IS NULL OR a.testDt >= p_dtFr) AND (p_dtTo IS NULL OR a.testDt < p_dtTo + INTERVAL 1 DAY)
+    AND (p_permitNo IS NULL OR d.permitNo = p_permitNo)
+  ORDER BY a.testDt, a.ccfNo, t.testType;
+END$$
+
+CREATE PROCEDURE `sp_DTOR10_CCF`(IN p_facilityNo VARCHAR(50), IN p_ccfNo VARCHAR(50), IN p_dtFr DATE, IN p_dtTo DATE)
+BEGIN
+  SELECT c.ccfNo, c.facilityNo, c.cfNo, f.facilityName AS FacilityName, f.adr AS FacilityAddress,
+    concat_ws(', ', d.clientLname, concat_ws(' ', d.clientFname, d.clientMname)) AS Name, d.clientBdt AS clientBDt,
+    coalesce(g.codeDesc, d.clientGender) AS clientGender, c.ccfDt, c.specimenCollDt, c.specimenType, c.specimenCd, c.specimenVol,
+    c.specimenTempRead, c.specimenCollObserved, concat_ws(', ', u.userLname, concat_ws(' ', u.userFname, u.userMname)) AS CollectorFullName,
+    (SELECT group_concat(coalesce(tt.codeDesc, t.testType) ORDER BY t.testType SEPARATOR ', ') FROM dto_drug_type t LEFT JOIN ref_code tt ON tt.codeVal = t.testType
+      WHERE t.ccfNo = c.ccfNo AND t.cfNo = c.cfNo AND t.facilityNo = c.facilityNo) AS DrugTests,
+    (SELECT group_concat(coalesce(pr.codeDesc, p.testPurpose) SEPARATOR ', ') FROM dto_test_purpose p LEFT JOIN ref_code pr ON pr.codeVal = p.testPurpose
+      WHERE p.cfNo = c.cfNo AND p.facilityNo = c.facilityNo) AS Purpose,
+    (SELECT group_concat(ag.agency SEPARATOR ', ') FROM dto_agency ag WHERE ag.cfNo = c.cfNo AND ag.facilityNo = c.facilityNo) AS RequestingParties
+  FROM dto_specimen_coll c
+    INNER JOIN elmenex_dtl d ON d.cfNo = c.cfNo AND d.facilityNo = c.facilityNo
+    LEFT JOIN ref_facility f ON f.facilityNo = c.facilityNo
+    LEFT JOIN sna_users u ON u.userId = c.specimenCollector
+    LEFT JOIN ref_code g ON g.codeVal = d.clientGender
+  WHERE c.facilityNo = p_facilityNo AND (p_ccfNo IS NULL OR c.ccfNo = p_ccfNo)
+    AND (p_dtFr IS NULL OR c.specimenCollDt >= p_dtFr) AND (p_dtTo IS NULL OR c.specimenCollDt < p_dtTo + INTERVAL 1 DAY)
+  ORDER BY c.specimenCollDt, c.ccfNo;
+END$$
+
+CREATE PROCEDURE `sp_DTOR11`(IN p_confirmatoryLab VARCHAR(50), IN p_ccfNo VARCHAR(50), IN p_dtFr DATE, IN p_dtTo DATE)
+BEGIN
+  SELECT a.ccfNo, a.facilityNo, a.cfNo, f.facilityName AS FacilityName, cl.facilityName AS LabName, cl.adr AS LabAddress,
+    a.specimenCd, a.specimenCollDt, a.cfmSpecimenReceiptDt, a.cfmTestDt, coalesce(m.codeDesc, a.cfmtestMethod) AS cfmtestMethod,
+    coalesce(r.codeDesc, a.cfmTestResult) AS cfmTestResult,
+    (SELECT group_concat(concat(coalesce(tt.codeDesc, t.testType), ': ', coalesce(tr.codeDesc, t.testResult, '')) ORDER BY t.testType SEPARATOR ', ')
+      FROM dto_test_result t LEFT JOIN ref_code tt ON tt.codeVal = t.testType LEFT JOIN ref_code tr ON tr.codeVal = t.testResult
+      WHERE t.ccfNo = a.ccfNo AND t.facilityNo = a.facilityNo AND t.testStage = 'CFM') AS TestResults,
+    a.cfmResultRem, concat_ws(', ', ch.userLname, concat_ws(' ', ch.userFname, ch.userMname)) AS ChemistFullName,
+    concat_ws(', ', cc.userLname, concat_ws(' ', cc.userFname, cc.userMname)) AS ChiefChemistFullName,
+    concat_ws(', ', lh.userLname, concat_ws(' ', lh.userFname, lh.userMname)) AS LabHeadFullName
+  FROM dto_initial_screening a
+    LEFT JOIN ref_facility f ON f.facilityNo = a.facilityNo
+    LEFT JOIN ref_facility cl ON cl.facilityNo = a.confirmatoryLab
+    LEFT JOIN sna_users ch ON ch.userId = a.cfmChemist
+    LEFT JOIN sna_users cc ON cc.userId = a.cfmChiefChemist
+    LEFT JOIN sna_users lh ON lh.userId = a.cfmLabHead
+    LEFT JOIN ref_code m ON m.codeVal = a.cfmtestMethod
+    LEFT JOIN ref_code r ON r.codeVal = a.cfmTestResult
+  WHERE a.confirmatoryLab = p_confirmatoryLab AND a.cfmTestResult IS NOT NULL AND (p_ccfNo IS NULL OR a.ccfNo = p_ccfNo)
+    AND (p_dtFr IS NULL OR a.cfmTestDt >= p_dtFr) AND (p_dtTo IS NULL OR a.cfmTestDt < p_dtTo + INTERVAL 1 DAY)
+  ORDER BY a.cfmTestDt, a.ccfNo;
+END$$
+
+CREATE PROCEDURE `sp_DTOR14`(IN p_permitNo INT)
+BEGIN
+  SELECT p.permitNo, p.applNo, p.agencyName, p.remoteCollDt, f.facilityName AS FacilityName, d.ccfNo, d.cfNo,
+    concat_ws(', ', d.clientLname, concat_ws(' ', d.clientFname, d.clientMname)) AS Name, coalesce(g.codeDesc, d.clientGender) AS clientGender,
+    a.specimenCollDt, a.testDt, coalesce(r.codeDesc, a.testResult) AS testResult
+  FROM dto_remote_coll_permit p
+    INNER JOIN elmenex_dtl d ON d.permitNo = p.permitNo
+    LEFT JOIN dto_initial_screening a ON a.cfNo = d.cfNo AND a.facilityNo = d.facilityNo
+    LEFT JOIN ref_facility f ON f.facilityNo = d.facilityNo
+    LEFT JOIN ref_code g ON g.codeVal = d.clientGender
+    LEFT JOIN ref_code r ON r.codeVal = a.testResult
+  WHERE p.permitNo = p_permitNo
+  ORDER BY Name;
+END$$
+
+-- The security code printed on a drug test result: the first 12 hex digits of a SHA-256 over the
+-- CCF and the facility.
+CREATE PROCEDURE `sp_securityCd`(IN p_ccfNo VARCHAR(50), IN p_facilityNo VARCHAR(50))
+BEGIN
+  SELECT upper(left(sha2(concat_ws('|', p_facilityNo, p_ccfNo), 256), 12)) AS SecurityCd;
+END$$
+DELIMITER ;

@@ -10,11 +10,6 @@ namespace ElmeNex
     public class FrmInitialScreeningSearch : Form { }
     public class FrmConfirmatorySearch : Form { }
     public class FrmDTKInventoryList : Form { public bool IsDtkAvailable { get { return false; } } }
-    public class frmDTOR03 : Form { public frmDTOR03(string facilityNo) { } }
-    public class frmDTOR04 : Form { public string CcfNo { set { } } }
-    public class frmDTOR01 : Form { public frmDTOR01(string facilityNo, string userId) { } }
-    public class frmDTOR11 : Form { }
-    public class frmDTOR14 : Form { }
     public class FrmChallengeSearch : Form { }
     public class FrmCDTRReleaseReceivedSearch : Form { }
     public class FrmCDTRReceiveSearchSDTL : FrmCDTRReleaseReceivedSearch { }

@@ -7,8 +7,6 @@ using System.Collections;
 using System.Data.OleDb;
 
 using ElmeNex.reportclass;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 
 namespace ElmeNex
 {
@@ -237,7 +235,7 @@ namespace ElmeNex
                 // filled.
                 Hashtable ht = new Hashtable();
                 if (txtapplNo.Text != null && !txtapplNo.Text.Trim().Equals(""))
-                    ht.Add("applNo", StringUtil.ReplaceEscapeChars(txtapplNo.Text.ToUpper()));
+                    ht.Add("applNo", txtapplNo.Text.ToUpper());
 
                 if (txtpermitNo.Text != null && !txtpermitNo.Text.Trim().Equals(""))
                 {
@@ -260,7 +258,7 @@ namespace ElmeNex
                 // SelectedValue is null until the list has been filled by InitList on load.
                 if (cmbagencyName.SelectedValue != null
                     && !cmbagencyName.SelectedValue.ToString().Trim().Equals(""))
-                    ht.Add("agencyName", StringUtil.ReplaceEscapeChars(cmbagencyName.SelectedValue.ToString()));
+                    ht.Add("agencyName", cmbagencyName.SelectedValue.ToString());
 
                 PermitRemoteCollDAO permRCDAO = new PermitRemoteCollDAO();
                 DataTable dt = new DataTable();
@@ -354,11 +352,11 @@ namespace ElmeNex
         private void ExecuteReport()
         {
             int permitNo = 0;
-            // With no selected row, permitNo stays 0. A row whose permit number is 0 is handled
-            // the same way.
+            // With no selected row, permitNo stays 0. A row whose permit number is 0 or missing
+            // is handled the same way.
             if (dgResult.SelectedRows != null && dgResult.SelectedRows.Count > 0)
             {
-                permitNo = Convert.ToInt32(dgResult.SelectedRows[0].Cells["PermitNo"].Value);
+                int.TryParse(Convert.ToString(dgResult.SelectedRows[0].Cells["PermitNo"].Value), out permitNo);
                 String clientName = dgResult.SelectedRows[0].Cells["Client"].Value.ToString();
                 String permitCtrlNo = dgResult.SelectedRows[0].Cells["internalNo"].Value.ToString();
                 int permitPriority = Convert.ToInt32(dgResult.SelectedRows[0].Cells["permitPriority"].Value);

@@ -9,7 +9,7 @@ namespace ElmeNex.dao
     {
         // Tables and stored procedures the program needs besides the first tables.
         private static readonly string[] tables = { "ref_facility", "sna_users", "elmenex_dtl", "dto_initial_screening", "dto_settings" };
-        private static readonly string[] routines = { };
+        private static readonly string[] routines = { "sp_DTOR01", "sp_DTOR03", "sp_DTOR04", "sp_DTOR05", "sp_DTOR10_CCF", "sp_DTOR11", "sp_DTOR14", "sp_securityCd" };
 
         /// <summary>
         /// "" when every object exists, else the name of the first missing one. Needs the data

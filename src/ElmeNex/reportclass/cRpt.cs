@@ -5,10 +5,6 @@ using System.Data.Odbc;
 using System.Data.OleDb;
 using System.Windows.Forms;
 
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.ReportSource;
-using CrystalDecisions.Shared;
-
 using MySql.Data.MySqlClient;
 
 using ElmeNex.reportobject;

@@ -32,6 +32,7 @@ namespace CrystalDecisions.Windows.Forms
             {
                 reportSource = value;
                 grid.DataSource = ((ReportDocument)value).DataSource.Tables[0];
+                grid.AutoResizeColumns();
             }
         }
 

@@ -626,6 +626,7 @@ CREATE TABLE `elmenex` (
   `updatedDt` datetime,
   `uploadedBy` varchar(255),
   `uploadedDt` datetime,
+  KEY `LFBGndx` (`clientLname`, `clientFname`, `clientBdt`, `clientGender`),
   PRIMARY KEY (`clientId`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
@@ -1066,6 +1067,43 @@ INSERT INTO `ref_param` (`paramCd`, `paramVal`, `paramDesc`) VALUES
   ('remoteCollDuration', '15', 'Days of a remote collection'),
   ('OFFLINE', 'N', 'Work without the central server allowed (Y/N)');
 
+-- part 5 (client verification, registration, consent)
+-- Purposes of test of the consent form, each with its usual requesting agency (ref_agency).
+CREATE TABLE `ref_purpose` (
+  `purposeCd` varchar(50) NOT NULL,
+  `purposeDesc` varchar(255),
+  `agencyCd` varchar(50),
+  PRIMARY KEY (`purposeCd`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+INSERT INTO `ref_purpose` (`purposeCd`, `purposeDesc`, `agencyCd`) VALUES
+  ('DLN', 'Driver''s License (Non-Professional)', 'LTO'),
+  ('DLP', 'Driver''s License (Professional)', 'LTO'),
+  ('FAL', 'Firearms License', 'PNP'),
+  ('PEM', 'Pre-Employment', NULL),
+  ('STU', 'School Requirement', NULL);
+
+-- Last sequence number of each control number series (sp_genCtrlNo2): the client IDs and the
+-- consent form numbers of the facility.
+CREATE TABLE `ctrl_no` (
+  `paramVal` varchar(35) NOT NULL,
+  `ref` varchar(30) NOT NULL,
+  `seqNo` int NOT NULL,
+  PRIMARY KEY (`paramVal`, `ref`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
+
+-- The next number of the series v_paramVal: v_ref followed by the 6-digit sequence number.
+DELIMITER $$
+CREATE PROCEDURE `sp_genCtrlNo2`(IN v_paramVal VARCHAR(35), OUT v_ctrlNo VARCHAR(25), OUT v_seqNo INT, OUT v_error INT, IN v_ref VARCHAR(30))
+BEGIN
+  INSERT INTO `ctrl_no` (`paramVal`, `ref`, `seqNo`) VALUES (v_paramVal, v_ref, 1)
+    ON DUPLICATE KEY UPDATE `seqNo` = `seqNo` + 1;
+  SELECT `seqNo` INTO v_seqNo FROM `ctrl_no` WHERE `paramVal` = v_paramVal AND `ref` = v_ref;
+  SET v_ctrlNo = CONCAT(v_ref, LPAD(v_seqNo, 6, '0'));
+  SET v_error = 0;
+END$$
+DELIMITER ;
+
 -- part 10 (reports): the stored procedures the reports fill their datasets from (cRpt calls
 -- them with text arguments or NULL; an empty criterion is NULL and does not filter).
 DELIMITER $$
@@ -1074,7 +1112,7 @@ BEGIN
   SELECT f.facilityName AS FacilityName, concat_ws(', ', u.userLname, concat_ws(' ', u.userFname, u.userMname)) AS CollectorFullName,
     c.ccfNo, c.cfNo, concat_ws(', ', d.clientLname, concat_ws(' ', d.clientFname, d.clientMname)) AS Name,
     coalesce(g.codeDesc, d.clientGender) AS clientGender, c.specimenCollDt, c.specimenType, c.specimenCd,
-    (SELECT group_concat(coalesce(r.codeDesc, p.testPurpose) SEPARATOR ', ') FROM dto_test_purpose p LEFT JOIN ref_code r ON r.codeVal = p.testPurpose
+    (SELECT group_concat(coalesce(r.purposeDesc, p.testPurpose) SEPARATOR ', ') FROM dto_test_purpose p LEFT JOIN ref_purpose r ON r.purposeCd = p.testPurpose
       WHERE p.cfNo = d.cfNo AND p.facilityNo = d.facilityNo) AS Purpose,
     coalesce(s.codeDesc, d.tranStat) AS Status
   FROM dto_specimen_coll c
@@ -1097,7 +1135,7 @@ BEGIN
     concat_ws(', ', an.userLname, concat_ws(' ', an.userFname, an.userMname)) AS AnalystFullName,
     concat_ws(', ', hd.userLname, concat_ws(' ', hd.userFname, hd.userMname)) AS HeadFullName,
     f.facilityName AS FacilityName, f.adr AS FacilityAddress, f.telNo AS facilitytelno,
-    (SELECT group_concat(coalesce(pr.codeDesc, p.testPurpose) SEPARATOR ', ') FROM dto_test_purpose p LEFT JOIN ref_code pr ON pr.codeVal = p.testPurpose
+    (SELECT group_concat(coalesce(pr.purposeDesc, p.testPurpose) SEPARATOR ', ') FROM dto_test_purpose p LEFT JOIN ref_purpose pr ON pr.purposeCd = p.testPurpose
       WHERE p.cfNo = a.cfNo AND p.facilityNo = a.facilityNo) AS Purpose,
     (SELECT group_concat(ag.agency SEPARATOR ', ') FROM dto_agency ag WHERE ag.cfNo = a.cfNo AND ag.facilityNo = a.facilityNo) AS RequestingParties
   FROM dto_initial_screening a
@@ -1147,7 +1185,7 @@ BEGIN
     concat_ws(', ', hd.userLname, concat_ws(' ', hd.userFname, hd.userMname)) AS HeadFullName,
     f.adr AS FacilityAddress, f.facilityName AS FacilityName,
     coalesce(tt.codeDesc, t.testType) AS RtestType, coalesce(tr.codeDesc, t.testResult) AS RtestResult, t.testRem AS RtestRem,
-    (SELECT group_concat(coalesce(pr.codeDesc, p.testPurpose) SEPARATOR ', ') FROM dto_test_purpose p LEFT JOIN ref_code pr ON pr.codeVal = p.testPurpose
+    (SELECT group_concat(coalesce(pr.purposeDesc, p.testPurpose) SEPARATOR ', ') FROM dto_test_purpose p LEFT JOIN ref_purpose pr ON pr.purposeCd = p.testPurpose
       WHERE p.cfNo = a.cfNo AND p.facilityNo = a.facilityNo) AS Purpose,
     (SELECT group_concat(ag.agency SEPARATOR ', ') FROM dto_agency ag WHERE ag.cfNo = a.cfNo AND ag.facilityNo = a.facilityNo) AS RequestingParties,
     a.ccfNo AS DtrNo, f.telNo AS facilitytelno, cl.facilityName AS confirmatory_lab, NULL AS dtr_validity,
@@ -1179,7 +1217,7 @@ BEGIN
     c.specimenTempRead, c.specimenCollObserved, concat_ws(', ', u.userLname, concat_ws(' ', u.userFname, u.userMname)) AS CollectorFullName,
     (SELECT group_concat(coalesce(tt.codeDesc, t.testType) ORDER BY t.testType SEPARATOR ', ') FROM dto_drug_type t LEFT JOIN ref_code tt ON tt.codeVal = t.testType
       WHERE t.ccfNo = c.ccfNo AND t.cfNo = c.cfNo AND t.facilityNo = c.facilityNo) AS DrugTests,
-    (SELECT group_concat(coalesce(pr.codeDesc, p.testPurpose) SEPARATOR ', ') FROM dto_test_purpose p LEFT JOIN ref_code pr ON pr.codeVal = p.testPurpose
+    (SELECT group_concat(coalesce(pr.purposeDesc, p.testPurpose) SEPARATOR ', ') FROM dto_test_purpose p LEFT JOIN ref_purpose pr ON pr.purposeCd = p.testPurpose
       WHERE p.cfNo = c.cfNo AND p.facilityNo = c.facilityNo) AS Purpose,
     (SELECT group_concat(ag.agency SEPARATOR ', ') FROM dto_agency ag WHERE ag.cfNo = c.cfNo AND ag.facilityNo = c.facilityNo) AS RequestingParties
   FROM dto_specimen_coll c

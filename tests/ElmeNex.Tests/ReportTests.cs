@@ -24,7 +24,7 @@ INSERT INTO sna_users (userId, empNo, facilityNo, userLname, userFname, userMnam
   ('scrowner', 'E0001', 'F0001', 'REYES', 'JOSE', 'LIM'), ('scrstaff', 'E0002', 'F0001', 'SANTOS', 'MARIA', 'CRUZ'),
   ('clbowner', 'E0003', 'F0002', 'TAN', 'RAMON', 'DIAZ'), ('clbstaff', 'E0004', 'F0002', 'GARCIA', 'ANA', 'LOPEZ');
 INSERT INTO ref_code (code, codeVal, codeDesc) VALUES ('testResult', 'POS', 'POSITIVE'), ('testResult', 'NEG', 'NEGATIVE'),
-  ('gender', 'M', 'MALE'), ('gender', 'F', 'FEMALE'), ('testPurpose', 'DLN', 'Driver''s License (Non-Professional)'),
+  ('gender', 'M', 'MALE'), ('gender', 'F', 'FEMALE'),
   ('testType', 'MET', 'Methamphetamine'), ('testType', 'THC', 'Cannabinoids');
 INSERT INTO elmenex_dtl (cfNo, facilityNo, clientId, clientLname, clientFname, clientMname, clientBdt, clientGender, ccfNo, tranStat, permitNo) VALUES
   ('CF0001', 'F0001', 'C0001', 'DELA CRUZ', 'JUAN', 'SANTOS', '1990-05-10', 'M', 'CCF0001', 'ISD', NULL),

@@ -5,6 +5,8 @@ using System.Windows.Forms;
 using System.Collections;
 using System.Diagnostics;
 using System.IO;
+using System.Configuration;
+using MySql.Data.MySqlClient;
 
 public class RCOExtractDAO
 {
@@ -103,19 +105,23 @@ public class RCOExtractDAO
             try
             {
                 ProcessStartInfo precessInfo = new ProcessStartInfo();
+                // The database, its user and host are those of the program's connection string.
+                MySqlConnectionStringBuilder conn = new MySqlConnectionStringBuilder(ConfigurationSettings.AppSettings["connstring"]);
 
                 if (isRestore)
                 {
-                    arg = string.Format("-u {0} -p{1} {2} < {3}", "root", ".", "test", strTbl);
+                    // mysql reads the dump file itself (source); no shell is there to redirect it.
+                    arg = string.Format("-u {0} -p{1} -h{2} -P{3} {4} -e \"source {5}\"", conn.UserID, conn.Password, conn.Server, conn.Port, conn.Database, strTbl);
                 }
                 else
                 {
-                    arg = string.Format("-u {0} -p{1} -h{2} {3} {4}", "root", ".", "localhost", "test", strTbl);
+                    arg = string.Format("-u {0} -p{1} -h{2} -P{3} --hex-blob {4} {5}", conn.UserID, conn.Password, conn.Server, conn.Port, conn.Database, strTbl);
                 }
 
-                precessInfo.FileName = "C:\\xampp\\mysql\\bin\\" + exePath;
+                precessInfo.FileName = exePath;
                 precessInfo.RedirectStandardInput = false;
                 precessInfo.RedirectStandardOutput = true;
+                precessInfo.StandardOutputEncoding = Encoding.UTF8;
                 precessInfo.Arguments = arg;
                 precessInfo.UseShellExecute = false;
                 Process p = System.Diagnostics.Process.Start(precessInfo);
@@ -212,7 +218,7 @@ public class RCOExtractDAO
             if (criteriaList[("applDt")] != null)
             {
                 conStr += conStr == string.Empty ? " WHERE " : " AND ";
-                conStr = conStr + "applDt = '" + EscapeSql(criteriaList[("applDt")]) + "'";
+                conStr = conStr + "applDateSubmitted = '" + EscapeSql(criteriaList[("applDt")]) + "'";
             }
 
             if (criteriaList[("agencyName")] != null)

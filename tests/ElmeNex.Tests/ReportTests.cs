@@ -52,11 +52,7 @@ INSERT INTO dto_remote_coll_permit (applNo, facilityNo, agencyName, applDateSubm
         public ReportTests(TestDb db)
         {
             if (Convert.ToInt32(db.Scalar("select count(*) from elmenex_dtl")) == 0)
-            {
                 Globals.dataLayer.ExecCommandText(Rows);
-                // The remote collection clients' table; the permit list counts its rows.
-                Globals.dataLayer.ExecCommandText("create table if not exists elmenex_dtl_tmp (clientId varchar(50), permitNo int)");
-            }
             Globals.FACILITYNO = "F0001";
             Globals.USERID = "scrstaff";
         }

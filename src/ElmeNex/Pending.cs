@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 namespace ElmeNex
 {
-    public class FrmInitialScreeningSearch : Form { }
     public class FrmConfirmatorySearch : Form { }
     public class FrmDTKInventoryList : Form { public bool IsDtkAvailable { get { return false; } } }
     public class FrmChallengeSearch : Form { }
@@ -21,6 +20,5 @@ namespace ElmeNex
 
 namespace ElmeNex
 {
-    public class FrmSpecimenReleaseSearch : Form { }
     public class FrmSpecimenReceiptSearch : Form { }
 }

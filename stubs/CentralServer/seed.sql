@@ -153,3 +153,8 @@ INSERT INTO `elmenex_id` (`clientId`, `idType`, `idNo`, `onlineTag`, `createdBy`
   ('24DF0001000001', 'SSS', '33-1234567-8', 'Y', 'scrstaff', '2024-03-04 09:15:00'),
   ('24DF0001000002', 'PSP', 'P1234567A', 'Y', 'scrstaff', '2024-06-10 08:30:00'),
   ('24DF0001000003', 'UMD', '0111-2222333-4', 'Y', 'scrowner', '2024-09-22 13:00:00');
+
+-- part 6 (specimen collection, initial screening): the drug tests a specimen can be screened for.
+INSERT INTO `ref_code` (`code`, `codeVal`, `codeDesc`, `disableFlg`) VALUES
+  ('testType', 'MET', 'METHAMPHETAMINE', 'N'),
+  ('testType', 'THC', 'TETRAHYDROCANNABINOL (CANNABIS)', 'N');

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using CrystalDecisions.CrystalReports.Engine;
 using CrystalDecisions.Windows.Forms;
@@ -89,16 +90,13 @@ INSERT INTO dto_remote_coll_permit (applNo, facilityNo, agencyName, applDateSubm
         }
 
         [Fact]
-        public void RequestForConfirmatoryTestPrintsOnLoadForTheGivenCcf()
+        public void SendConfLabPrintShowsTheRequestForItsCcf()
         {
-            // As FrmSendConfLab's Print does: the CCF is given and the form shown hidden, then closed.
             using (Viewers viewers = new Viewers())
-            using (frmDTOR04 frm = new frmDTOR04())
+            using (FrmSendConfLab frm = new FrmSendConfLab())
             {
                 frm.CcfNo = "CCF0002";
-                frm.Visible = false;
-                frm.Show();
-                frm.Close();
+                typeof(FrmSendConfLab).GetMethod("btnPrint_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { null, EventArgs.Empty });
                 DataRow row = viewers.Tables.Single().Rows.Cast<DataRow>().Single();
                 Assert.Equal("DTO-R04", viewers.Captions.Single());
                 Assert.Equal("Methamphetamine", row["TestsRequested"]);

@@ -257,6 +257,7 @@ namespace ElmeNex
             FrmLogin frmLogin = new FrmLogin();
             frmLogin.StartPosition = FormStartPosition.CenterScreen;
             frmLogin.ShowDialog();
+            frmLogin.Dispose();
         }
 
         private void mnuClientVerification_Click(object sender, EventArgs e)

@@ -137,6 +137,7 @@ namespace ElmeNex
                 DataTable dt = new DataTable();
                 new MySqlDataAdapter(cmd).Fill(dt);
                 dgStatus.DataSource = dt;
+                dgStatus.AutoResizeColumns();
             }
             catch (Exception ex)
             {

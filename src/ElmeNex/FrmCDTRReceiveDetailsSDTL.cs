@@ -1,5 +1,8 @@
 using System;
 using System.Data;
+using ElmeNex.InitialScreeningWS;
+using ElmeNex.Synchronizer;
+using MySql.Data.MySqlClient;
 
 namespace ElmeNex
 {
@@ -19,25 +22,22 @@ namespace ElmeNex
             bool isReceived = !DBNull.Value.Equals(dr["cdtrArrivedDt"]);
             txtCdtrPickedUpBy.ReadOnly = true;
             dtpCdtrPickedUpDt.Enabled = false;
+            dtpCdtrPickedUpDt.Visible = !DBNull.Value.Equals(dr["cdtrPickedUpDt"]);
             dtpCdtrArrivedDt.Enabled = !isReceived;
             btnSave.Enabled = !isReceived;
         }
 
         protected override void SaveDetails()
         {
-            // A CDTR listed from the central server first brings the lab's receipt and result of
-            // the specimen into the SDTL's own row.
+            // A CDTR listed from the central server first brings the central record of the
+            // specimen (the lab's receipt, result and release of the CDTR) into the SDTL's own row.
             if (fromWS)
             {
                 Globals.dataLayer.Open();
                 try
                 {
-                    SpecimenReceiptDAO specimenReceiptDAO = new SpecimenReceiptDAO();
-                    specimenReceiptDAO.LoadDataSet(CcfNo, CfNo, FacilityNo);
-                    DataTable dt = specimenReceiptDAO.DtoInitialScreeningDataTable;
-                    DataRow dr = null;
-                    specimenReceiptDAO.PopulateDtoInitialScreeningFromWS(CcfNo, CfNo, FacilityNo, ref dt, ref dr);
-                    specimenReceiptDAO.Update();
+                    BaseSyncronizer.SaveOrUpdate("dto_initial_screening", new ScreeningWSService().searchInitialScreening("select * from dto_initial_screening where ccfNo = '"
+                        + MySqlHelper.EscapeString(CcfNo) + "' and cfNo = '" + MySqlHelper.EscapeString(CfNo) + "' and facilityNo = '" + MySqlHelper.EscapeString(FacilityNo) + "'")[0]);
                 }
                 finally
                 {

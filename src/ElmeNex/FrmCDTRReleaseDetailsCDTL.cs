@@ -26,6 +26,7 @@ namespace ElmeNex
             txtCdtrPickedUpBy.ReadOnly = isReleased;
             dtpCdtrPickedUpDt.Enabled = !isReleased;
             dtpCdtrArrivedDt.Enabled = false;
+            dtpCdtrArrivedDt.Visible = !DBNull.Value.Equals(dr["cdtrArrivedDt"]);
             btnSave.Enabled = !isReleased;
         }
 

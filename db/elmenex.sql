@@ -107,6 +107,7 @@ CREATE TABLE `dtk_inventory` (
   `productId` varchar(255),
   `updatedBy` varchar(255),
   `updatedDt` datetime,
+  `dtkType` varchar(255),
   PRIMARY KEY (`dtkBcno`, `stripNo`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
@@ -141,6 +142,9 @@ CREATE TABLE `dtk_inventory_tran` (
   `invTranRem` varchar(255),
   `qty` int,
   `updatedBy` varchar(255),
+  `onlineTag` char(1),
+  `createdDt` datetime,
+  `updatedDt` datetime,
   PRIMARY KEY (`dtkExpiryDt`, `facilityNo`, `invTrandt`, `invTranType`, `productId`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
@@ -161,6 +165,8 @@ CREATE TABLE `dtk_register` (
   `updatedBy` varchar(255),
   `updatedDt` datetime,
   `validatedBy` varchar(255),
+  `downloadedBy` varchar(255),
+  `downloadedDt` datetime,
   PRIMARY KEY (`dtkRegNo`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
@@ -456,6 +462,11 @@ CREATE TABLE `dto_positive_result` (
   `strCfmTestDt` varchar(255),
   `strCreatedDt` varchar(255),
   `strTestDt` varchar(255),
+  `testDt` datetime,
+  `cfmTestDt` datetime,
+  `createdDt` datetime,
+  `updatedBy` varchar(255),
+  `updatedDt` datetime,
   PRIMARY KEY (`ccfNo`, `clientId`, `facilityNo`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
@@ -836,6 +847,8 @@ CREATE TABLE `ref_dtk_product` (
   `recStatus` varchar(255),
   `updatedBy` varchar(255),
   `updatedDt` datetime,
+  `makerCd` varchar(255),
+  `productType` varchar(255),
   PRIMARY KEY (`productId`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 

@@ -465,12 +465,12 @@ strBuilder = sb.ToString();
         {
             //ADD PK COLUMN NAMES TO WHERE LISTING
             intStartIndex = pstrSQL.IndexOf(col.ColumnName) - 1;
-            // Net start is the name's position plus its length minus one, so the "?" search begins
+            // Net start is the name's position plus its length minus one, so the "@" search begins
             // at the last character of the name, e.g. name at 20 with length 4 gives 23.
             intStartIndex = intStartIndex + col.ColumnName.Length;
 
             //FIND THE PLACE HOLDER
-            intEndIndex = pstrSQL.IndexOf("?",intStartIndex);
+            intEndIndex = pstrSQL.IndexOf("@",intStartIndex);
 
             // The placeholder runs up to the next comma. When the key is the last SET column no
             // comma follows, so it runs up to " W" of the WHERE instead.
@@ -486,7 +486,7 @@ strBuilder = sb.ToString();
             strRetValue = strRetValue + "`" + col.ColumnName + "` = " + strPlaceHolder.Trim();
 
             // Names are compared instead of positions, so " AND " is left out only after the last
-            // key column; with two keys, e.g. `a` = ?p1 AND `b` = ?p2.
+            // key column; with two keys, e.g. `a` = @p1 AND `b` = @p2.
             strRetValue = strRetValue + ((pcolPK[pcolPK.Length-1].ColumnName == col.ColumnName)? "" : " AND ");
 
         }
@@ -514,7 +514,7 @@ strBuilder = sb.ToString();
             intStartIndex = intStartIndex + col.ColumnName.Length;
 
             //FIND THE PLACE HOLDER
-            intEndIndex = pstrSQL.IndexOf("?", intStartIndex);
+            intEndIndex = pstrSQL.IndexOf("@", intStartIndex);
 
              // A missing ")" makes IndexOf return -1, giving a negative length that throws.
              strPlaceHolder = pstrSQL.Substring(intEndIndex, pstrSQL.IndexOf(")", intEndIndex) - intEndIndex);

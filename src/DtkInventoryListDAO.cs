@@ -40,7 +40,7 @@ internal class DtkInventoryListDAO
            + "IN (SELECT productid FROM ref_dtk_cert WHERE  '" + strDateTime + " 23:59:59' "
            + ">= cprissuedt  AND '" + strDateTime + " 00:00:01' <= cprexpirydt) "
            + " AND facilityno = '" + StringUtil.ReplaceEscapeChars(facilityNo) + "' "
-           + " HAVING "
+           + " GROUP BY productid HAVING "
            + " SUM(IFNULL(qtystripsreg, 0) - (IFNULL(ptUsed, 0) + IFNULL(qtyStripsUsed, 0) + IFNULL(qtyStripsWasted, 0) + "
            + "IFNULL(qtyStripsPulledOut, 0) + IFNULL(qtyStripsTransferred, 0))) <= (SELECT paramval FROM ref_param where paramCd = '" + Constants.PARAMCD_MIN_DTKINVENTORY + "') ";
         dt = Globals.dataLayer.CreateDataTable(sql, "Inventory");

@@ -183,7 +183,7 @@ public class DtoIrDAO
 
                         bool resOut;
                         bool affectedRowOut;
-                        utilService.updateDownloadInfo("UPDATE dto_ir SET downloadDt = ?  where IRNo in (" + updateDownloadStr + ") and facilityNo = '" + Globals.FACILITYNO + "' ", Globals.dataLayer.GetServerDateTime(), true, null, out resOut, out affectedRowOut);
+                        utilService.updateDownloadInfo("UPDATE dto_ir SET downloadedDt = ?  where IRNo in (" + updateDownloadStr + ") and facilityNo = '" + Globals.FACILITYNO + "' ", Globals.dataLayer.GetServerDateTime(), true, null, out resOut, out affectedRowOut);
                         MessageBox.Show("Approved IR downloaded.");
                     }
                 }                               
@@ -271,7 +271,7 @@ public class DtoIrDAO
                     + (string.IsNullOrEmpty(wsDtoIr.irApprovalRem)
                         ? "NULL"
                         : "'" + EscapeSqlValue(wsDtoIr.irApprovalRem) + "'");
-                sqlStrStmt += ", downloadDt = " + (Convert.IsDBNull(DateUtil.ConvertDateTimeMinToDbNull(wsDtoIr.downloadedDt)) ? "NULL"
+                sqlStrStmt += ", downloadedDt = " + (Convert.IsDBNull(DateUtil.ConvertDateTimeMinToDbNull(wsDtoIr.downloadedDt)) ? "NULL"
                     : "'" + DateUtil.setToMySqlDateTimeFormat(Convert.ToDateTime(wsDtoIr.downloadedDt)) + "'");
 
                 dtoIrInsStmt += ((wsDtoIrRecordCount == 0) ? sideLine + ", " : "");

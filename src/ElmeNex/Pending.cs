@@ -9,7 +9,6 @@ namespace ElmeNex
     public class FrmClientRegistration : Form { public FrmClientRegistration(string clientId) { } }
     public class FrmInitialScreeningSearch : Form { }
     public class FrmConfirmatorySearch : Form { }
-    public class FrmDTKInventoryList : Form { public bool IsDtkAvailable { get { return false; } } }
     public class frmDTOR03 : Form { public frmDTOR03(string facilityNo) { } }
     public class frmDTOR04 : Form { public string CcfNo { set { } } }
     public class frmDTOR01 : Form { public frmDTOR01(string facilityNo, string userId) { } }
@@ -25,10 +24,7 @@ namespace ElmeNex
     public class FrmRCOExtractData : Form { }
     public class FrmRCOUploadData : Form { }
     public class FrmRCOCreateDB : Form { }
-    public class FrmClientStatusView : Form { }
     public class FrmCDTLClientStatusView : Form { }
-    public class FrmDtoCfmSpecimenRejected : Form { }
-    public class FrmConfigurableSettings : Form { }
     public class FrmViewApprovedIr : Form { }
 }
 

@@ -40,3 +40,67 @@ INSERT INTO `ref_code` (`code`, `codeVal`, `codeDesc`, `disableFlg`) VALUES
   ('invTranType', 'IPO', 'Pull Out', 'N'),
   ('testPurpose', 'DLN', 'Driver''s License (Non-Professional)', 'N'),
   ('testPurpose', 'DLP', 'Driver''s License (Professional)', 'N');
+
+-- part 7 (DTK inventory, wastage, rejected specimens, approved IRs, positive results)
+-- Drug test kits registered for the SCR facility F0001 and not downloaded yet: product P0001
+-- (2 strips a kit, 6 kits) and P0002 (1 strip, 8 kits), certified and expiring a year from now.
+INSERT IGNORE INTO `ref_code` (`code`, `codeVal`, `codeDesc`, `disableFlg`) VALUES
+  ('testType', 'MET', 'Methamphetamine', 'N'),
+  ('testType', 'THC', 'Cannabinoids (THC)', 'N');
+INSERT INTO `ref_code` (`code`, `codeVal`, `codeDesc`, `disableFlg`) VALUES
+  ('productType', 'DTKCAS', 'Urine Drug Test Cassette', 'N'),
+  ('productType', 'DTKDIP', 'Urine Drug Test Dip Card', 'N'),
+  ('dataReq', 'clientMname', 'Client Middle Name', 'N');
+INSERT INTO `ref_dtk_maker` (`makerCd`, `makerName`, `countryCd`, `recStatus`, `activeDt`, `createdBy`, `createdDt`) VALUES
+  ('MK01', 'Luzon Diagnostics Inc.', 'PH', 'A', '2025-01-01', 'admin', '2025-01-01');
+INSERT INTO `ref_dtk_product` (`productId`, `productName`, `makerCd`, `productType`, `qtyTest`, `qtyTestStrip`, `recStatus`, `activeDt`, `createdBy`, `createdDt`) VALUES
+  ('P0001', 'UrineCheck 2-Panel Cassette', 'MK01', 'DTKCAS', 2, 2, 'A', '2025-01-01', 'admin', '2025-01-01'),
+  ('P0002', 'QuickScreen MET Dip Card', 'MK01', 'DTKDIP', 1, 1, 'A', '2025-01-01', 'admin', '2025-01-01');
+INSERT INTO `ref_dtk_distributor` (`distributorCd`, `distributorName`, `accreditationNo`, `issueDt`, `expiryDt`, `createdBy`, `createdDt`) VALUES
+  ('D001', 'Manila Medical Supply Co.', 'LTO-DIST-2025-001', '2025-01-01', CURDATE() + INTERVAL 2 YEAR, 'admin', '2025-01-01');
+INSERT INTO `ref_dtk_product_distributor` (`productId`, `distributorCd`, `createdBy`, `createdDt`) VALUES
+  ('P0001', 'D001', 'admin', '2025-01-01'), ('P0002', 'D001', 'admin', '2025-01-01');
+INSERT INTO `ref_dtk_cert` (`cprNo`, `productId`, `distributorCd`, `cprIssueDt`, `cprExpiryDt`, `recStatus`, `rsn`, `createdBy`, `createdDt`) VALUES
+  ('CPR-2025-0001', 'P0001', 'D001', '2025-01-01', CURDATE() + INTERVAL 2 YEAR, 'A', 'Initial registration', 'admin', '2025-01-01'),
+  ('CPR-2025-0002', 'P0002', 'D001', '2025-01-01', CURDATE() + INTERVAL 2 YEAR, 'A', 'Initial registration', 'admin', '2025-01-01');
+INSERT INTO `ref_drug_test_type` (`productId`, `stripNo`, `testType`, `createdBy`, `createdDt`) VALUES
+  ('P0001', 1, 'MET', 'admin', '2025-01-01'), ('P0001', 2, 'THC', 'admin', '2025-01-01'), ('P0002', 1, 'MET', 'admin', '2025-01-01');
+INSERT INTO `dtk_register` (`dtkRegNo`, `dtkRegDt`, `facilityNo`, `dtkRegTyp`, `regPrefDt`, `regConfDt`, `regValDt`, `confirmedBy`, `validatedBy`, `dtkRegStat`, `regRemarks`, `createdBy`, `createdDt`) VALUES
+  ('DR-2026-0001', CURDATE() - INTERVAL 7 DAY, 'F0001', 'NEW', CURDATE() - INTERVAL 7 DAY, CURDATE() - INTERVAL 5 DAY, CURDATE() - INTERVAL 3 DAY, 'admin', 'admin', 'VAL', 'Initial stock', 'scrowner', CURDATE() - INTERVAL 7 DAY);
+INSERT INTO `dtk_register_dtl` (`dtkRegNo`, `productId`, `dtkRegType`, `distributorCd`, `dtkExpiryDt`, `facilityNo`, `dtkQtyRequested`, `dtkQtyApproved`, `qtyTest`, `createdBy`, `createdDt`) VALUES
+  ('DR-2026-0001', 'P0001', 'NEW', 'D001', CURDATE() + INTERVAL 1 YEAR, 'F0001', 6, 6, 2, 'admin', CURDATE() - INTERVAL 3 DAY),
+  ('DR-2026-0001', 'P0002', 'NEW', 'D001', CURDATE() + INTERVAL 1 YEAR, 'F0001', 8, 8, 1, 'admin', CURDATE() - INTERVAL 3 DAY);
+INSERT INTO `dtk_inventory` (`dtkBcno`, `stripNo`, `facilityNo`, `productId`, `dtkStatus`, `dtkRegNo`, `dtkRegType`, `dtkExpiryDt`, `distributorCd`, `createdBy`, `createdDt`)
+  SELECT CONCAT('UC', LPAD(k.seq, 6, '0')), s.seq, 'F0001', 'P0001', 'NEW', 'DR-2026-0001', 'NEW', CURDATE() + INTERVAL 1 YEAR, 'D001', 'admin', CURDATE() - INTERVAL 3 DAY
+  FROM seq_1_to_6 k JOIN seq_1_to_2 s;
+INSERT INTO `dtk_inventory` (`dtkBcno`, `stripNo`, `facilityNo`, `productId`, `dtkStatus`, `dtkRegNo`, `dtkRegType`, `dtkExpiryDt`, `distributorCd`, `createdBy`, `createdDt`)
+  SELECT CONCAT('QS', LPAD(k.seq, 6, '0')), 1, 'F0001', 'P0002', 'NEW', 'DR-2026-0001', 'NEW', CURDATE() + INTERVAL 1 YEAR, 'D001', 'admin', CURDATE() - INTERVAL 3 DAY
+  FROM seq_1_to_8 k;
+INSERT INTO `dtk_inventory_sum` (`facilityNo`, `productId`, `stripNo`, `dtkExpiryDt`, `distributorCd`, `regDt`, `qtyStripsReg`, `qtyStripsUsed`, `qtyStripsWasted`, `qtyStripsPulledOut`, `qtyStripsTransferred`, `ptUsed`, `createdBy`, `createdDt`) VALUES
+  ('F0001', 'P0001', 1, CURDATE() + INTERVAL 1 YEAR, 'D001', CURDATE() - INTERVAL 3 DAY, 6, 0, 0, 0, 0, 0, 'admin', CURDATE() - INTERVAL 3 DAY),
+  ('F0001', 'P0001', 2, CURDATE() + INTERVAL 1 YEAR, 'D001', CURDATE() - INTERVAL 3 DAY, 6, 0, 0, 0, 0, 0, 'admin', CURDATE() - INTERVAL 3 DAY),
+  ('F0001', 'P0002', 1, CURDATE() + INTERVAL 1 YEAR, 'D001', CURDATE() - INTERVAL 3 DAY, 8, 0, 0, 0, 0, 0, 'admin', CURDATE() - INTERVAL 3 DAY);
+
+-- A client of F0001 with two transactions: one confirmed positive for MET, one whose specimen
+-- the confirmatory lab F0002 rejected; an approved IR corrects the client's middle name.
+INSERT INTO `elmenex` (`clientId`, `clientFname`, `clientMname`, `clientLname`, `clientGender`, `clientBdt`, `lastTran`, `createdBy`, `createdDt`) VALUES
+  ('202600000000000009001', 'JUAN', 'REYES', 'DELA CRUZ', 'M', '1990-04-12', 'RBC', 'scrstaff', '2025-11-10');
+INSERT INTO `elmenex_dtl` (`cfNo`, `facilityNo`, `ccfNo`, `clientId`, `clientFname`, `clientMname`, `clientLname`, `clientGender`, `clientBdt`, `tranStat`, `statDt`, `onlineTag`, `createdBy`, `createdDt`) VALUES
+  ('202500009001', 'F0001', 'C202500009001', '202600000000000009001', 'JUAN', 'REYES', 'DELA CRUZ', 'M', '1990-04-12', 'CTD', '2025-11-14', 'Y', 'scrstaff', '2025-11-10'),
+  ('202600009001', 'F0001', 'C202600009001', '202600000000000009001', 'JUAN', 'REYES', 'DELA CRUZ', 'M', '1990-04-12', 'RBC', CURDATE() - INTERVAL 2 DAY, 'Y', 'scrstaff', CURDATE() - INTERVAL 6 DAY);
+INSERT INTO `dto_initial_screening` (`ccfNo`, `cfNo`, `facilityNo`, `specimenCd`, `specimenCollDt`, `testDt`, `testResult`, `sentToConfirmatoryLab`, `sentToConfirmatoryLabDt`, `confirmatoryLab`, `cfmTestDt`, `cfmTestResult`, `onlineTag`, `createdBy`, `createdDt`) VALUES
+  ('C202500009001', '202500009001', 'F0001', 'S202500009001', '2025-11-10 09:00:00', '2025-11-10 10:00:00', 'POS', 'Y', '2025-11-11', 'F0002', '2025-11-14 13:00:00', 'POS', 'Y', 'scrstaff', '2025-11-10'),
+  ('C202600009001', '202600009001', 'F0001', 'S202600009001', CURDATE() - INTERVAL 6 DAY, CURDATE() - INTERVAL 6 DAY, 'POS', 'Y', CURDATE() - INTERVAL 5 DAY, 'F0002', NULL, NULL, 'Y', 'scrstaff', CURDATE() - INTERVAL 6 DAY);
+INSERT INTO `dto_test_result` (`ccfNo`, `facilityNo`, `testStage`, `testType`, `testResult`, `testDt`, `productID`, `dtkBcno`, `stripNo`, `createdBy`, `createdDt`) VALUES
+  ('C202500009001', 'F0001', 'INI', 'MET', 'POS', '2025-11-10 10:00:00', 'P0002', 'QS000900', 1, 'scrstaff', '2025-11-10'),
+  ('C202500009001', 'F0001', 'CFM', 'MET', 'POS', '2025-11-14 13:00:00', NULL, NULL, NULL, 'clbstaff', '2025-11-14'),
+  ('C202600009001', 'F0001', 'INI', 'THC', 'POS', CURDATE() - INTERVAL 6 DAY, 'P0001', 'UC000900', 2, 'scrstaff', CURDATE() - INTERVAL 6 DAY);
+INSERT INTO `dto_cfm_specimen_rejected` (`ccfNo`, `cfNo`, `facilityNo`, `specimenCd`, `specimenCollDt`, `testResult`, `confirmatoryLab`, `sentToConfirmatoryLab`, `sentToConfirmatoryLabDt`,
+    `cfmSpecimenReceiptDt`, `cfmSpecimenReceivedBy`, `cfmRejectedforConfirmatory`, `cfmRejectedforConfirmatoryDt`, `cfmSpecimenConditionSealIntact`, `cfmDocumentsComplete`, `cfmQtyNotSufficient`,
+    `cfmFailureToConfirmReason`, `cfmSpecimenReceiptRem`, `createdBy`, `createdDt`) VALUES
+  ('C202600009001', '202600009001', 'F0001', 'S202600009001', CURDATE() - INTERVAL 6 DAY, 'POS', 'F0002', 'Y', CURDATE() - INTERVAL 5 DAY,
+    CURDATE() - INTERVAL 3 DAY, 'clbstaff', 'Y', CURDATE() - INTERVAL 2 DAY, 'N', 'Y', 'N',
+    'Specimen seal not intact', 'Seal of the specimen bottle was broken on arrival', 'clbstaff', CURDATE() - INTERVAL 2 DAY);
+INSERT INTO `dto_ir` (`irno`, `facilityNo`, `ccfNo`, `irType`, `irDt`, `irFrom`, `irStat`, `approvedBy`, `dtApproved`, `irRem`, `irApprovalRem`, `dataReq`, `oldVal`, `newVal`, `createdBy`, `createdDt`) VALUES
+  ('IR-2026-0001', 'F0001', 'C202600009001', 'DCR', CURDATE() - INTERVAL 2 DAY, 'scrowner', 'APR', 'admin', CURDATE() - INTERVAL 1 DAY,
+    'Middle name misspelled at registration', 'Approved per birth certificate', 'clientMname', 'REYES', 'RAYOS', 'scrowner', CURDATE() - INTERVAL 2 DAY);

@@ -464,8 +464,8 @@ strBuilder = sb.ToString();
         foreach (DataColumn col in pcolPK)
         {
             //ADD PK COLUMN NAMES TO WHERE LISTING
-            intStartIndex = pstrSQL.IndexOf(col.ColumnName) - 1;
-            // Net start is the name's position plus its length minus one, so the "@" search begins
+            intStartIndex = pstrSQL.IndexOf("`" + col.ColumnName + "`");
+            // Net start is the quoted name's position plus its length, so the "@" search begins
             // at the last character of the name, e.g. name at 20 with length 4 gives 23.
             intStartIndex = intStartIndex + col.ColumnName.Length;
 
@@ -510,7 +510,7 @@ strBuilder = sb.ToString();
         foreach (DataColumn col in pcolPK)
         {
             //ADD PK COLUMN NAMES TO WHERE LISTING
-            intStartIndex = pstrSQL.IndexOf(col.ColumnName) - 1;
+            intStartIndex = pstrSQL.IndexOf("`" + col.ColumnName + "`");
             intStartIndex = intStartIndex + col.ColumnName.Length;
 
             //FIND THE PLACE HOLDER

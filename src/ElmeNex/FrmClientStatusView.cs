@@ -85,6 +85,7 @@ namespace ElmeNex
                 this.dgClients.DataSource = dt;
                 this.dgClients.Columns["clientId"].Visible = false;
                 this.dgClients.Columns["tranStat"].Visible = false;
+                this.dgClients.AutoResizeColumns();
                 this.lblCount.Text = dt.Rows.Count + " client(s)";
                 this.btnPositive.Enabled = dt.Rows.Count > 0;
                 this.dgPositive.DataSource = null;
@@ -119,6 +120,7 @@ namespace ElmeNex
                     + "cfmTestDt 'Confirmatory Test Date' FROM dto_positive_result WHERE clientId = @clientId ORDER BY testDt DESC",
                     new MySqlParameter("@clientId", clientId))).Fill(dt);
                 this.dgPositive.DataSource = dt;
+                this.dgPositive.AutoResizeColumns();
                 if (dt.Rows.Count == 0)
                 {
                     MessageBox.Show(this, "The client has no positive result.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);

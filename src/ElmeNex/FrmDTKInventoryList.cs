@@ -85,6 +85,7 @@ namespace ElmeNex
             this.dgInventory.DataSource = dt;
             this.dgInventory.Columns["productid"].Visible = false;
             this.dgInventory.Columns["Expiry Date"].DefaultCellStyle.Format = "MM/dd/yyyy";
+            this.dgInventory.AutoResizeColumns();
             this.isDtkAvailable = dt.Select("[Qty Available] > 0").Length > 0;
             this.lblLowInventory.Visible = dtkInventoryListDAO.IsInventoryLow(Globals.FACILITYNO);
         }

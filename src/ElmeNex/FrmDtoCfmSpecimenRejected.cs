@@ -42,6 +42,7 @@ namespace ElmeNex
                     + "LEFT JOIN ref_facility c ON c.facilityNo = a.confirmatoryLab WHERE a.facilityNo = @facilityNo OR a.confirmatoryLab = @facilityNo "
                     + "ORDER BY a.cfmRejectedforConfirmatoryDt DESC", new MySqlParameter("@facilityNo", Globals.FACILITYNO))).Fill(dt);
                 this.dgRejected.DataSource = dt;
+                this.dgRejected.AutoResizeColumns();
             }
             catch (Exception ex)
             {

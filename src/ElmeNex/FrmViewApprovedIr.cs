@@ -27,6 +27,7 @@ namespace ElmeNex
                 DtoIrDAO dtoIrDAO = new DtoIrDAO();
                 dtoIrDAO.DownloadDtoIr();
                 this.dgIr.DataSource = dtoIrDAO.DtDtoIr;
+                this.dgIr.AutoResizeColumns();
             }
             catch (Exception ex)
             {

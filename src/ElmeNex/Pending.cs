@@ -5,8 +5,6 @@ using System.Windows.Forms;
 
 namespace ElmeNex
 {
-    public class FrmClientSearch : Form { }
-    public class FrmClientRegistration : Form { public FrmClientRegistration(string clientId) { } }
     public class FrmInitialScreeningSearch : Form { }
     public class FrmConfirmatorySearch : Form { }
     public class frmDTOR03 : Form { public frmDTOR03(string facilityNo) { } }
@@ -32,7 +30,6 @@ namespace ElmeNex
 {
     public class FrmSpecimenReleaseSearch : Form { }
     public class FrmSpecimenReceiptSearch : Form { }
-    public class FrmClientConsentForm : Form { public FrmClientConsentForm(string clientId) { } }
     public class OfflineActivation { public bool ValidateOffLineActivation() { throw new NotImplementedException(); } }
 }
 public static class WebServiceUtil

@@ -160,3 +160,45 @@ INSERT INTO `dto_cfm_specimen_rejected` (`ccfNo`, `cfNo`, `facilityNo`, `specime
 INSERT INTO `dto_ir` (`irno`, `facilityNo`, `ccfNo`, `irType`, `irDt`, `irFrom`, `irStat`, `approvedBy`, `dtApproved`, `irRem`, `irApprovalRem`, `dataReq`, `oldVal`, `newVal`, `createdBy`, `createdDt`) VALUES
   ('IR-2026-0001', 'F0001', 'C202600009001', 'DCR', CURDATE() - INTERVAL 2 DAY, 'scrowner', 'APR', 'admin', CURDATE() - INTERVAL 1 DAY,
     'Middle name misspelled at registration', 'Approved per birth certificate', 'clientMname', 'REYES', 'RAYOS', 'scrowner', CURDATE() - INTERVAL 2 DAY);
+
+-- part 5 (client verification, registration, consent)
+-- ID types, civil status and the other purposes of test (ref_purpose, db/elmenex.sql, holds
+-- the purposes with their usual agencies); "Others" among the agencies asks for a name.
+INSERT INTO `ref_code` (`code`, `codeVal`, `codeDesc`, `disableFlg`) VALUES
+  ('IDTYPE', 'DRL', 'Driver''s License', 'N'),
+  ('IDTYPE', 'PSP', 'Passport', 'N'),
+  ('IDTYPE', 'SSS', 'SSS ID', 'N'),
+  ('IDTYPE', 'UMD', 'UMID', 'N'),
+  ('civilStat', 'SGL', 'Single', 'N'),
+  ('civilStat', 'MRD', 'Married', 'N'),
+  ('civilStat', 'WDW', 'Widowed', 'N'),
+  ('civilStat', 'SPR', 'Separated', 'N'),
+  ('testPurpose', 'FAL', 'Firearms License', 'N'),
+  ('testPurpose', 'PEM', 'Pre-Employment', 'N'),
+  ('testPurpose', 'STU', 'School Requirement', 'N');
+
+INSERT INTO `ref_agency` (`agencyCd`, `agencyName`, `disableFlg`) VALUES
+  ('LTO', 'Land Transportation Office', 'N'),
+  ('PNP', 'Philippine National Police', 'N'),
+  ('DEPED', 'Department of Education', 'N'),
+  ('OTH', 'Others', 'N');
+
+-- Clients registered earlier at F0001, with their IDs.
+INSERT INTO `elmenex` (`clientId`, `clientLname`, `clientFname`, `clientMname`, `clientBdt`, `clientGender`, `civilStat`,
+  `adr`, `adrStreet`, `adrRegCd`, `adrProvCd`, `adrCityCd`, `adrZipCd`, `birthPlaceCountry`, `birthPlaceRegionCd`,
+  `birthPlaceProvCd`, `birthPlaceCityCd`, `motherMaidenLname`, `motherMaidenFname`, `motherMaidenMname`, `mobileNo`,
+  `lastTran`, `onlineTag`, `createdBy`, `createdDt`, `updatedBy`, `updatedDt`) VALUES
+  ('24DF0001000001', 'DELA CRUZ', 'JUAN', 'SANTOS', '1990-05-12', 'M', 'SGL', '12 RIZAL ST., CITY OF MANILA, METRO MANILA 1ST DISTRICT', '12 RIZAL ST.',
+   'NCR', 'MM1', 'MNL', '1000', 'PH', 'NCR', 'MM1', 'MNL', 'REYES', 'MARIA', 'LOPEZ', '09171234567',
+   'Initial Screening Done', 'Y', 'scrstaff', '2024-03-04 09:15:00', 'scrstaff', '2024-03-04 11:40:00'),
+  ('24DF0001000002', 'SANTOS', 'ANA', 'GARCIA', '1985-11-03', 'F', 'MRD', '4 AGUINALDO HWY., BACOOR CITY, CAVITE', '4 AGUINALDO HWY.',
+   'R04A', 'CAV', 'BCR', '4102', 'PH', 'R04A', 'CAV', 'BCR', 'GARCIA', 'LUZ', 'MENDOZA', '09181234567',
+   'Initial Screening Done', 'Y', 'scrstaff', '2024-06-10 08:30:00', 'scrstaff', '2024-06-10 10:05:00'),
+  ('24DF0001000003', 'REYES', 'PEDRO', 'BAUTISTA', '1978-01-20', 'M', 'MRD', '88 TIMOG AVE., QUEZON CITY, METRO MANILA 2ND DISTRICT', '88 TIMOG AVE.',
+   'NCR', 'MM2', 'QZN', '1100', 'PH', 'NCR', 'MM1', 'MNL', 'BAUTISTA', 'ROSA', 'CRUZ', '09191234567',
+   'Initial Screening Done', 'Y', 'scrowner', '2024-09-22 13:00:00', 'scrowner', '2024-09-22 14:20:00');
+INSERT INTO `elmenex_id` (`clientId`, `idType`, `idNo`, `onlineTag`, `createdBy`, `createdDt`) VALUES
+  ('24DF0001000001', 'DRL', 'N01-12-345678', 'Y', 'scrstaff', '2024-03-04 09:15:00'),
+  ('24DF0001000001', 'SSS', '33-1234567-8', 'Y', 'scrstaff', '2024-03-04 09:15:00'),
+  ('24DF0001000002', 'PSP', 'P1234567A', 'Y', 'scrstaff', '2024-06-10 08:30:00'),
+  ('24DF0001000003', 'UMD', '0111-2222333-4', 'Y', 'scrowner', '2024-09-22 13:00:00');

@@ -140,10 +140,10 @@ INSERT INTO `dtk_inventory_sum` (`facilityNo`, `productId`, `stripNo`, `dtkExpir
 -- A client of F0001 with two transactions: one confirmed positive for MET, one whose specimen
 -- the confirmatory lab F0002 rejected; an approved IR corrects the client's middle name.
 INSERT INTO `elmenex` (`clientId`, `clientFname`, `clientMname`, `clientLname`, `clientGender`, `clientBdt`, `lastTran`, `createdBy`, `createdDt`) VALUES
-  ('202600000000000009001', 'JUAN', 'REYES', 'DELA CRUZ', 'M', '1990-04-12', 'RBC', 'scrstaff', '2025-11-10');
+  ('202600000000000009001', 'ROBERTO', 'REYES', 'MANALO', 'M', '1990-04-12', 'RBC', 'scrstaff', '2025-11-10');
 INSERT INTO `elmenex_dtl` (`cfNo`, `facilityNo`, `ccfNo`, `clientId`, `clientFname`, `clientMname`, `clientLname`, `clientGender`, `clientBdt`, `tranStat`, `statDt`, `onlineTag`, `createdBy`, `createdDt`) VALUES
-  ('202500009001', 'F0001', 'C202500009001', '202600000000000009001', 'JUAN', 'REYES', 'DELA CRUZ', 'M', '1990-04-12', 'CTD', '2025-11-14', 'Y', 'scrstaff', '2025-11-10'),
-  ('202600009001', 'F0001', 'C202600009001', '202600000000000009001', 'JUAN', 'REYES', 'DELA CRUZ', 'M', '1990-04-12', 'RBC', CURDATE() - INTERVAL 2 DAY, 'Y', 'scrstaff', CURDATE() - INTERVAL 6 DAY);
+  ('202500009001', 'F0001', 'C202500009001', '202600000000000009001', 'ROBERTO', 'REYES', 'MANALO', 'M', '1990-04-12', 'CTD', '2025-11-14', 'Y', 'scrstaff', '2025-11-10'),
+  ('202600009001', 'F0001', 'C202600009001', '202600000000000009001', 'ROBERTO', 'REYES', 'MANALO', 'M', '1990-04-12', 'RBC', CURDATE() - INTERVAL 2 DAY, 'Y', 'scrstaff', CURDATE() - INTERVAL 6 DAY);
 INSERT INTO `dto_initial_screening` (`ccfNo`, `cfNo`, `facilityNo`, `specimenCd`, `specimenCollDt`, `testDt`, `testResult`, `sentToConfirmatoryLab`, `sentToConfirmatoryLabDt`, `confirmatoryLab`, `cfmTestDt`, `cfmTestResult`, `onlineTag`, `createdBy`, `createdDt`) VALUES
   ('C202500009001', '202500009001', 'F0001', 'S202500009001', '2025-11-10 09:00:00', '2025-11-10 10:00:00', 'POS', 'Y', '2025-11-11', 'F0002', '2025-11-14 13:00:00', 'POS', 'Y', 'scrstaff', '2025-11-10'),
   ('C202600009001', '202600009001', 'F0001', 'S202600009001', CURDATE() - INTERVAL 6 DAY, CURDATE() - INTERVAL 6 DAY, 'POS', 'Y', CURDATE() - INTERVAL 5 DAY, 'F0002', NULL, NULL, 'Y', 'scrstaff', CURDATE() - INTERVAL 6 DAY);

@@ -190,13 +190,10 @@ namespace ElmeNex.Tests
         [Fact]
         public void TheClientSummaryListsThePendingClientsAndAClientsEarlierPositiveResults()
         {
-            if (Constants.LAST_TRANS.Count == 0)
-            {
-                Constants.LAST_TRANS.Add(Constants.REFCODE_TRANSTAT_FOR_CLIENTREGISTRED, "Client Registered:For Consent");
-                Constants.LAST_TRANS.Add(Constants.REFCODE_TRANSTAT_FOR_INISCREEN, "Pending for Initial Screening");
-            }
+            Constants.LAST_TRANS[Constants.REFCODE_TRANSTAT_FOR_CLIENTREGISTRED] = "Client Registered:For Consent";
+            Constants.LAST_TRANS[Constants.REFCODE_TRANSTAT_FOR_INISCREEN] = "Pending for Initial Screening";
             Local("insert into elmenex_dtl (cfNo, facilityNo, ccfNo, clientId, clientFname, clientLname, tranStat, statDt) values "
-                + "('202600009002', 'F0001', 'C202600009002', '202600000000000009001', 'JUAN', 'DELA CRUZ', 'FIS', NOW()), "
+                + "('202600009002', 'F0001', 'C202600009002', '202600000000000009001', 'ROBERTO', 'MANALO', 'FIS', NOW()), "
                 + "('202600009003', 'F0001', 'C202600009003', '202600000000000009003', 'ANA', 'SANTOS', 'CTD', NOW()), "
                 + "('202600009004', 'F0002', 'C202600009004', '202600000000000009004', 'ROSA', 'LIM', 'FCF', NOW())");
             using (Dialogs dialogs = new Dialogs())

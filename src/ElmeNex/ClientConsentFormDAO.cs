@@ -235,5 +235,25 @@ namespace ElmeNex
                 StringUtil.LogException(ex);
             }
         }
+
+        /// <summary>
+        /// Sends the client's master record to the central server (for the screening): "Y" when
+        /// the client is here and the server took it, "N" otherwise. The data layer must be open.
+        /// </summary>
+        public string populatedto_client(string clientId)
+        {
+            return new UploadDrgTxnDAO().Populate_elmenex(null, clientId) ? "Y" : "N";
+        }
+
+        /// <summary>
+        /// Sends the client detail of the consent form when not uploaded yet; true when sent. The
+        /// data layer must be open.
+        /// </summary>
+        public bool PopulateDto_Client_dtl(string cfNo)
+        {
+            DataTable dt = Globals.dataLayer.CreateDataTable("select clientId from elmenex_dtl where cfNo = @cfNo and facilityNo = @facilityNo",
+                new MySqlParameter("@cfNo", cfNo), new MySqlParameter("@facilityNo", Globals.FACILITYNO));
+            return dt.Rows.Count > 0 && new UploadDrgTxnDAO().Populate_elmenex_dtl(cfNo, dt.Rows[0]["clientId"].ToString());
+        }
     }
 }

@@ -462,9 +462,11 @@ namespace ElmeNex
 
         private void mnuClientSummaryStatus_Click(object sender, EventArgs e)
         {
-            FrmClientStatusView frmStat = new FrmClientStatusView();
-            // Opened modally and not through SetModule, so the open module window stays.
-            frmStat.ShowDialog();
+            using (FrmClientStatusView frmStat = new FrmClientStatusView())
+            {
+                // Opened modally and not through SetModule, so the open module window stays.
+                frmStat.ShowDialog();
+            }
 
         }
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 namespace ElmeNex
 {
-    public class FrmInitialScreeningSearch : Form { }
     public class FrmConfirmatorySearch : Form { }
     public class frmDTOR03 : Form { public frmDTOR03(string facilityNo) { } }
     public class frmDTOR04 : Form { public string CcfNo { set { } } }
@@ -22,6 +21,5 @@ namespace ElmeNex
 
 namespace ElmeNex
 {
-    public class FrmSpecimenReleaseSearch : Form { }
     public class FrmSpecimenReceiptSearch : Form { }
 }

@@ -100,9 +100,6 @@ INSERT INTO `sna_users` (`userId`, `userPasswd`, `empNo`, `enabled`, `facilityNo
 -- part 7 (DTK inventory, wastage, rejected specimens, approved IRs, positive results)
 -- Drug test kits registered for the SCR facility F0001 and not downloaded yet: product P0001
 -- (2 strips a kit, 6 kits) and P0002 (1 strip, 8 kits), certified and expiring a year from now.
-INSERT IGNORE INTO `ref_code` (`code`, `codeVal`, `codeDesc`, `disableFlg`) VALUES
-  ('testType', 'MET', 'Methamphetamine', 'N'),
-  ('testType', 'THC', 'Cannabinoids (THC)', 'N');
 INSERT INTO `ref_code` (`code`, `codeVal`, `codeDesc`, `disableFlg`) VALUES
   ('productType', 'DTKCAS', 'Urine Drug Test Cassette', 'N'),
   ('productType', 'DTKDIP', 'Urine Drug Test Dip Card', 'N'),

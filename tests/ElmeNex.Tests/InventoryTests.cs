@@ -207,7 +207,7 @@ namespace ElmeNex.Tests
                 Click(frm, "btnPositive");
                 DataTable positive = (DataTable)Get<DataGridView>(frm, "dgPositive").DataSource;
                 Assert.Equal("C202500009001", positive.Rows[0]["CCF No"]);
-                Assert.Equal("Methamphetamine", positive.Rows[0]["Drug"]);
+                Assert.Equal("METHAMPHETAMINE", positive.Rows[0]["Drug"]);
                 Assert.Empty(dialogs.Messages);
             }
         }

@@ -5,9 +5,5 @@ using System.Windows.Forms;
 
 namespace ElmeNex
 {
-    public class FrmDTKInventoryList : Form { public bool IsDtkAvailable { get { return false; } } }
-    public class FrmClientStatusView : Form { }
-    public class FrmDtoCfmSpecimenRejected : Form { }
-    public class FrmConfigurableSettings : Form { }
     public class FrmViewApprovedIr : Form { }
 }

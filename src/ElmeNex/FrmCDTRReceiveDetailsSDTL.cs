@@ -30,7 +30,8 @@ namespace ElmeNex
         protected override void SaveDetails()
         {
             // A CDTR listed from the central server first brings the central record of the
-            // specimen (the lab's receipt, result and release of the CDTR) into the SDTL's own row.
+            // specimen (the lab's receipt, result and release of the CDTR) into the SDTL's own row,
+            // and the client's status with it.
             if (fromWS)
             {
                 Globals.dataLayer.Open();
@@ -38,6 +39,7 @@ namespace ElmeNex
                 {
                     BaseSyncronizer.SaveOrUpdate("dto_initial_screening", new ScreeningWSService().searchInitialScreening("select * from dto_initial_screening where ccfNo = '"
                         + MySqlHelper.EscapeString(CcfNo) + "' and cfNo = '" + MySqlHelper.EscapeString(CfNo) + "' and facilityNo = '" + MySqlHelper.EscapeString(FacilityNo) + "'")[0]);
+                    new ElmeNexDtlSynchronizer().SaveOrUpdateAll(CfNo, FacilityNo);
                 }
                 finally
                 {

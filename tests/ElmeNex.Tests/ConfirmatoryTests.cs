@@ -215,6 +215,7 @@ namespace ElmeNex.Tests
                 }
                 Assert.NotNull(Local("select cdtrArrivedDt from dto_initial_screening where ccfNo = 'CCF-D1'"));
                 Assert.Equal("POS", Local("select cfmTestResult from dto_initial_screening where ccfNo = 'CCF-D1'"));
+                Assert.Equal("CTD", Local("select tranStat from elmenex_dtl where cfNo = 'CF-D1'"));
                 Assert.NotNull(central.CentralScalar("select cdtrArrivedDt from dto_initial_screening where ccfNo = 'CCF-D1'"));
                 Assert.Equal("POS", central.CentralScalar("select cfmTestResult from dto_initial_screening where ccfNo = 'CCF-D1'"));
                 Assert.Equal("Pedro Santos", central.CentralScalar("select cdtrPickedUpBy from dto_initial_screening where ccfNo = 'CCF-D1'"));

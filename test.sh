@@ -6,7 +6,7 @@ here=$(cd "$(dirname "$0")" && pwd)
 "$here/db/setup.sh"
 dotnet build "$here/tests/ElmeNex.Tests/ElmeNex.Tests.csproj" -nologo -v q
 out="$here/tests/ElmeNex.Tests/bin/Debug/net48"
-[ -n "$TEST_DB" ] && sed -i "s/database=elmenex_test;/database=$TEST_DB;/" "$out/ElmeNex.Tests.dll.config"
+sed "s/database=elmenex_test;/database=${TEST_DB:-elmenex_test};/" "$here/tests/ElmeNex.Tests/App.config" > "$out/ElmeNex.Tests.dll.config"
 if [ -z "$DISPLAY" ]; then
     Xvfb -displayfd 3 3>/tmp/xvfb-display.$$ >/dev/null 2>&1 &
     xvfb=$!

@@ -1115,7 +1115,7 @@ CREATE TABLE `rco_ctrl_no` (
 
 DELIMITER $$
 -- The next RCO control number of a kind (v_paramVal, its prefix) for a facility (v_ref) and a
--- permit (v_internalNo): e.g. RC F0001-123-00001.
+-- permit (v_internalNo): e.g. RC F00000000001-123-00001.
 CREATE PROCEDURE `sp_RCOgenCtrlNo2`(IN v_paramVal VARCHAR(35), OUT v_ctrlNo VARCHAR(33), OUT v_seqNo INT, OUT v_error INT,
                                     IN v_ref VARCHAR(30), IN v_internalNo VARCHAR(33))
 BEGIN

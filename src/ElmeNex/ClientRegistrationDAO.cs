@@ -115,7 +115,7 @@ namespace ElmeNex
                 client["updatedBy"] = Globals.USERID;
                 client["updatedDt"] = now;
 
-                dtl["cfNo"] = Globals.dataLayer.RunGenCtrlNo2Proc("cfNo", Globals.FACILITYNO + "-" + now.ToString("yy") + "-").ControlNumber;
+                dtl["cfNo"] = Globals.dataLayer.RunGenCtrlNo2Proc("cfNo", now.ToString("yyMMdd")).ControlNumber;
                 dtl["facilityNo"] = Globals.FACILITYNO;
                 dtl["clientId"] = clientId;
                 dtl["adr"] = client["adr"];

@@ -72,12 +72,12 @@ INSERT IGNORE INTO `ref_courier` (`courierCd`, `courierName`, `courierAdr`, `con
   ('CR02', 'ISLAND EXPRESS LOGISTICS', 'Cubao, Quezon City', '02-8765-4321', 'N');
 
 INSERT INTO `ref_facility` (`facilityNo`, `facilityName`, `facilityType`, `service`, `shortBranchCd`, `appNo`, `accreNo`, `accreStatus`, `issueDt`, `validFrDt`, `validToDt`, `userId`, `ownerFname`, `ownerMname`, `ownerLname`, `adr`, `adrRegionCd`, `adrProvCd`, `adrCityCd`, `telNo`, `startupStat`) VALUES
-  ('F0001', 'Manila Drug Testing Center', 'D', 'SCR', 'MDTC', 'A0001', 'SCR-2026-0001', 'APPR', '2026-01-15', '2026-01-15', '2028-01-14', 'scrowner', 'Maria', 'Luna', 'Reyes', '1200 Taft Avenue, Ermita, Manila', 'NCR', 'MM1', 'MNL', '02-8521-0001', 0),
-  ('F0002', 'Metro Confirmatory Laboratory', 'D', 'CLB', 'MCL', 'A0002', 'CLB-2026-0002', 'APPR', '2026-02-01', '2026-02-01', '2028-01-31', 'clbowner', 'Ana', 'Cruz', 'Villanueva', '45 Aurora Boulevard, Cubao, Quezon City', 'NCR', 'MM2', 'QZN', '02-8912-0002', 0);
+  ('F00000000001', 'Manila Drug Testing Center', 'D', 'SCR', 'MDTC', 'A0001', 'SCR-2026-0001', 'APPR', '2026-01-15', '2026-01-15', '2028-01-14', 'scrowner', 'Maria', 'Luna', 'Reyes', '1200 Taft Avenue, Ermita, Manila', 'NCR', 'MM1', 'MNL', '02-8521-0001', 0),
+  ('F00000000002', 'Metro Confirmatory Laboratory', 'D', 'CLB', 'MCL', 'A0002', 'CLB-2026-0002', 'APPR', '2026-02-01', '2026-02-01', '2028-01-31', 'clbowner', 'Ana', 'Cruz', 'Villanueva', '45 Aurora Boulevard, Cubao, Quezon City', 'NCR', 'MM2', 'QZN', '02-8912-0002', 0);
 
 INSERT INTO `acr_application` (`appNo`, `facilityNo`, `facilityName`, `facilityType`, `service`, `accreNo`, `accreStatus`, `appStatus`, `appDt`, `issueDt`, `validFrDt`, `validToDt`, `ownerFname`, `ownerMname`, `ownerLname`, `adr`, `adrRegionCd`, `adrProvCd`, `adrCityCd`) VALUES
-  ('A0001', 'F0001', 'Manila Drug Testing Center', 'D', 'SCR', 'SCR-2026-0001', 'APPR', 'APPR', '2025-12-01', '2026-01-15', '2026-01-15', '2028-01-14', 'Maria', 'Luna', 'Reyes', '1200 Taft Avenue, Ermita, Manila', 'NCR', 'MM1', 'MNL'),
-  ('A0002', 'F0002', 'Metro Confirmatory Laboratory', 'D', 'CLB', 'CLB-2026-0002', 'APPR', 'APPR', '2025-12-10', '2026-02-01', '2026-02-01', '2028-01-31', 'Ana', 'Cruz', 'Villanueva', '45 Aurora Boulevard, Cubao, Quezon City', 'NCR', 'MM2', 'QZN');
+  ('A0001', 'F00000000001', 'Manila Drug Testing Center', 'D', 'SCR', 'SCR-2026-0001', 'APPR', 'APPR', '2025-12-01', '2026-01-15', '2026-01-15', '2028-01-14', 'Maria', 'Luna', 'Reyes', '1200 Taft Avenue, Ermita, Manila', 'NCR', 'MM1', 'MNL'),
+  ('A0002', 'F00000000002', 'Metro Confirmatory Laboratory', 'D', 'CLB', 'CLB-2026-0002', 'APPR', 'APPR', '2025-12-10', '2026-02-01', '2026-02-01', '2028-01-31', 'Ana', 'Cruz', 'Villanueva', '45 Aurora Boulevard, Cubao, Quezon City', 'NCR', 'MM2', 'QZN');
 
 INSERT INTO `ref_employee` (`empNo`, `empFname`, `empMname`, `empLname`, `empGender`, `empStatus`, `activeDt`) VALUES
   ('E0001', 'Maria', 'Luna', 'Reyes', 'F', 'A', '2026-01-15'),
@@ -92,13 +92,13 @@ INSERT INTO `acr_employee` (`appNo`, `empNo`, `empDesignation`, `empStatus`, `ac
   ('A0002', 'E0004', 'CHM', 'A', '2026-02-01', 'clbstaff');
 
 INSERT INTO `sna_users` (`userId`, `userPasswd`, `empNo`, `enabled`, `facilityNo`, `facilityName`, `userFname`, `userMname`, `userLname`, `activeDt`) VALUES
-  ('scrowner', 'scrowner1', 'E0001', 'Y', 'F0001', 'Manila Drug Testing Center', 'Maria', 'Luna', 'Reyes', '2026-01-15'),
-  ('scrstaff', 'scrstaff1', 'E0002', 'Y', 'F0001', 'Manila Drug Testing Center', 'Pedro', 'Garcia', 'Ramos', '2026-01-15'),
-  ('clbowner', 'clbowner1', 'E0003', 'Y', 'F0002', 'Metro Confirmatory Laboratory', 'Ana', 'Cruz', 'Villanueva', '2026-02-01'),
-  ('clbstaff', 'clbstaff1', 'E0004', 'Y', 'F0002', 'Metro Confirmatory Laboratory', 'Carlos', 'Mendoza', 'Bautista', '2026-02-01');
+  ('scrowner', 'scrowner1', 'E0001', 'Y', 'F00000000001', 'Manila Drug Testing Center', 'Maria', 'Luna', 'Reyes', '2026-01-15'),
+  ('scrstaff', 'scrstaff1', 'E0002', 'Y', 'F00000000001', 'Manila Drug Testing Center', 'Pedro', 'Garcia', 'Ramos', '2026-01-15'),
+  ('clbowner', 'clbowner1', 'E0003', 'Y', 'F00000000002', 'Metro Confirmatory Laboratory', 'Ana', 'Cruz', 'Villanueva', '2026-02-01'),
+  ('clbstaff', 'clbstaff1', 'E0004', 'Y', 'F00000000002', 'Metro Confirmatory Laboratory', 'Carlos', 'Mendoza', 'Bautista', '2026-02-01');
 
 -- part 7 (DTK inventory, wastage, rejected specimens, approved IRs, positive results)
--- Drug test kits registered for the SCR facility F0001 and not downloaded yet: product P0001
+-- Drug test kits registered for the SCR facility F00000000001 and not downloaded yet: product P0001
 -- (2 strips a kit, 6 kits) and P0002 (1 strip, 8 kits), certified and expiring a year from now.
 INSERT INTO `ref_code` (`code`, `codeVal`, `codeDesc`, `disableFlg`) VALUES
   ('productType', 'DTKCAS', 'Urine Drug Test Cassette', 'N'),
@@ -119,43 +119,43 @@ INSERT INTO `ref_dtk_cert` (`cprNo`, `productId`, `distributorCd`, `cprIssueDt`,
 INSERT INTO `ref_drug_test_type` (`productId`, `stripNo`, `testType`, `createdBy`, `createdDt`) VALUES
   ('P0001', 1, 'MET', 'admin', '2025-01-01'), ('P0001', 2, 'THC', 'admin', '2025-01-01'), ('P0002', 1, 'MET', 'admin', '2025-01-01');
 INSERT INTO `dtk_register` (`dtkRegNo`, `dtkRegDt`, `facilityNo`, `dtkRegTyp`, `regPrefDt`, `regConfDt`, `regValDt`, `confirmedBy`, `validatedBy`, `dtkRegStat`, `regRemarks`, `createdBy`, `createdDt`) VALUES
-  ('DR-2026-0001', CURDATE() - INTERVAL 7 DAY, 'F0001', 'NEW', CURDATE() - INTERVAL 7 DAY, CURDATE() - INTERVAL 5 DAY, CURDATE() - INTERVAL 3 DAY, 'admin', 'admin', 'VAL', 'Initial stock', 'scrowner', CURDATE() - INTERVAL 7 DAY);
+  ('DR-2026-0001', CURDATE() - INTERVAL 7 DAY, 'F00000000001', 'NEW', CURDATE() - INTERVAL 7 DAY, CURDATE() - INTERVAL 5 DAY, CURDATE() - INTERVAL 3 DAY, 'admin', 'admin', 'VAL', 'Initial stock', 'scrowner', CURDATE() - INTERVAL 7 DAY);
 INSERT INTO `dtk_register_dtl` (`dtkRegNo`, `productId`, `dtkRegType`, `distributorCd`, `dtkExpiryDt`, `facilityNo`, `dtkQtyRequested`, `dtkQtyApproved`, `qtyTest`, `createdBy`, `createdDt`) VALUES
-  ('DR-2026-0001', 'P0001', 'NEW', 'D001', CURDATE() + INTERVAL 1 YEAR, 'F0001', 6, 6, 2, 'admin', CURDATE() - INTERVAL 3 DAY),
-  ('DR-2026-0001', 'P0002', 'NEW', 'D001', CURDATE() + INTERVAL 1 YEAR, 'F0001', 8, 8, 1, 'admin', CURDATE() - INTERVAL 3 DAY);
+  ('DR-2026-0001', 'P0001', 'NEW', 'D001', CURDATE() + INTERVAL 1 YEAR, 'F00000000001', 6, 6, 2, 'admin', CURDATE() - INTERVAL 3 DAY),
+  ('DR-2026-0001', 'P0002', 'NEW', 'D001', CURDATE() + INTERVAL 1 YEAR, 'F00000000001', 8, 8, 1, 'admin', CURDATE() - INTERVAL 3 DAY);
 INSERT INTO `dtk_inventory` (`dtkBcno`, `stripNo`, `facilityNo`, `productId`, `dtkStatus`, `dtkRegNo`, `dtkRegType`, `dtkExpiryDt`, `distributorCd`, `createdBy`, `createdDt`)
-  SELECT CONCAT('UC', LPAD(k.seq, 6, '0')), s.seq, 'F0001', 'P0001', 'NEW', 'DR-2026-0001', 'NEW', CURDATE() + INTERVAL 1 YEAR, 'D001', 'admin', CURDATE() - INTERVAL 3 DAY
+  SELECT CONCAT('UC', LPAD(k.seq, 6, '0')), s.seq, 'F00000000001', 'P0001', 'NEW', 'DR-2026-0001', 'NEW', CURDATE() + INTERVAL 1 YEAR, 'D001', 'admin', CURDATE() - INTERVAL 3 DAY
   FROM seq_1_to_6 k JOIN seq_1_to_2 s;
 INSERT INTO `dtk_inventory` (`dtkBcno`, `stripNo`, `facilityNo`, `productId`, `dtkStatus`, `dtkRegNo`, `dtkRegType`, `dtkExpiryDt`, `distributorCd`, `createdBy`, `createdDt`)
-  SELECT CONCAT('QS', LPAD(k.seq, 6, '0')), 1, 'F0001', 'P0002', 'NEW', 'DR-2026-0001', 'NEW', CURDATE() + INTERVAL 1 YEAR, 'D001', 'admin', CURDATE() - INTERVAL 3 DAY
+  SELECT CONCAT('QS', LPAD(k.seq, 6, '0')), 1, 'F00000000001', 'P0002', 'NEW', 'DR-2026-0001', 'NEW', CURDATE() + INTERVAL 1 YEAR, 'D001', 'admin', CURDATE() - INTERVAL 3 DAY
   FROM seq_1_to_8 k;
 INSERT INTO `dtk_inventory_sum` (`facilityNo`, `productId`, `stripNo`, `dtkExpiryDt`, `distributorCd`, `regDt`, `qtyStripsReg`, `qtyStripsUsed`, `qtyStripsWasted`, `qtyStripsPulledOut`, `qtyStripsTransferred`, `ptUsed`, `createdBy`, `createdDt`) VALUES
-  ('F0001', 'P0001', 1, CURDATE() + INTERVAL 1 YEAR, 'D001', CURDATE() - INTERVAL 3 DAY, 6, 0, 0, 0, 0, 0, 'admin', CURDATE() - INTERVAL 3 DAY),
-  ('F0001', 'P0001', 2, CURDATE() + INTERVAL 1 YEAR, 'D001', CURDATE() - INTERVAL 3 DAY, 6, 0, 0, 0, 0, 0, 'admin', CURDATE() - INTERVAL 3 DAY),
-  ('F0001', 'P0002', 1, CURDATE() + INTERVAL 1 YEAR, 'D001', CURDATE() - INTERVAL 3 DAY, 8, 0, 0, 0, 0, 0, 'admin', CURDATE() - INTERVAL 3 DAY);
+  ('F00000000001', 'P0001', 1, CURDATE() + INTERVAL 1 YEAR, 'D001', CURDATE() - INTERVAL 3 DAY, 6, 0, 0, 0, 0, 0, 'admin', CURDATE() - INTERVAL 3 DAY),
+  ('F00000000001', 'P0001', 2, CURDATE() + INTERVAL 1 YEAR, 'D001', CURDATE() - INTERVAL 3 DAY, 6, 0, 0, 0, 0, 0, 'admin', CURDATE() - INTERVAL 3 DAY),
+  ('F00000000001', 'P0002', 1, CURDATE() + INTERVAL 1 YEAR, 'D001', CURDATE() - INTERVAL 3 DAY, 8, 0, 0, 0, 0, 0, 'admin', CURDATE() - INTERVAL 3 DAY);
 
--- A client of F0001 with two transactions: one confirmed positive for MET, one whose specimen
--- the confirmatory lab F0002 rejected; an approved IR corrects the client's middle name.
+-- A client of F00000000001 with two transactions: one confirmed positive for MET, one whose specimen
+-- the confirmatory lab F00000000002 rejected; an approved IR corrects the client's middle name.
 INSERT INTO `elmenex` (`clientId`, `clientFname`, `clientMname`, `clientLname`, `clientGender`, `clientBdt`, `lastTran`, `createdBy`, `createdDt`) VALUES
   ('202600000000000009001', 'ROBERTO', 'REYES', 'MANALO', 'M', '1990-04-12', 'RBC', 'scrstaff', '2025-11-10');
 INSERT INTO `elmenex_dtl` (`cfNo`, `facilityNo`, `ccfNo`, `clientId`, `clientFname`, `clientMname`, `clientLname`, `clientGender`, `clientBdt`, `tranStat`, `statDt`, `onlineTag`, `createdBy`, `createdDt`) VALUES
-  ('202500009001', 'F0001', 'C202500009001', '202600000000000009001', 'ROBERTO', 'REYES', 'MANALO', 'M', '1990-04-12', 'CTD', '2025-11-14', 'Y', 'scrstaff', '2025-11-10'),
-  ('202600009001', 'F0001', 'C202600009001', '202600000000000009001', 'ROBERTO', 'REYES', 'MANALO', 'M', '1990-04-12', 'RBC', CURDATE() - INTERVAL 2 DAY, 'Y', 'scrstaff', CURDATE() - INTERVAL 6 DAY);
+  ('202500009001', 'F00000000001', 'C202500009001', '202600000000000009001', 'ROBERTO', 'REYES', 'MANALO', 'M', '1990-04-12', 'CTD', '2025-11-14', 'Y', 'scrstaff', '2025-11-10'),
+  ('202600009001', 'F00000000001', 'C202600009001', '202600000000000009001', 'ROBERTO', 'REYES', 'MANALO', 'M', '1990-04-12', 'RBC', CURDATE() - INTERVAL 2 DAY, 'Y', 'scrstaff', CURDATE() - INTERVAL 6 DAY);
 INSERT INTO `dto_initial_screening` (`ccfNo`, `cfNo`, `facilityNo`, `specimenCd`, `specimenCollDt`, `testDt`, `testResult`, `sentToConfirmatoryLab`, `sentToConfirmatoryLabDt`, `confirmatoryLab`, `cfmTestDt`, `cfmTestResult`, `onlineTag`, `createdBy`, `createdDt`) VALUES
-  ('C202500009001', '202500009001', 'F0001', 'S202500009001', '2025-11-10 09:00:00', '2025-11-10 10:00:00', 'POS', 'Y', '2025-11-11', 'F0002', '2025-11-14 13:00:00', 'POS', 'Y', 'scrstaff', '2025-11-10'),
-  ('C202600009001', '202600009001', 'F0001', 'S202600009001', CURDATE() - INTERVAL 6 DAY, CURDATE() - INTERVAL 6 DAY, 'POS', 'Y', CURDATE() - INTERVAL 5 DAY, 'F0002', NULL, NULL, 'Y', 'scrstaff', CURDATE() - INTERVAL 6 DAY);
+  ('C202500009001', '202500009001', 'F00000000001', 'S202500009001', '2025-11-10 09:00:00', '2025-11-10 10:00:00', 'POS', 'Y', '2025-11-11', 'F00000000002', '2025-11-14 13:00:00', 'POS', 'Y', 'scrstaff', '2025-11-10'),
+  ('C202600009001', '202600009001', 'F00000000001', 'S202600009001', CURDATE() - INTERVAL 6 DAY, CURDATE() - INTERVAL 6 DAY, 'POS', 'Y', CURDATE() - INTERVAL 5 DAY, 'F00000000002', NULL, NULL, 'Y', 'scrstaff', CURDATE() - INTERVAL 6 DAY);
 INSERT INTO `dto_test_result` (`ccfNo`, `facilityNo`, `testStage`, `testType`, `testResult`, `testDt`, `productID`, `dtkBcno`, `stripNo`, `createdBy`, `createdDt`) VALUES
-  ('C202500009001', 'F0001', 'INI', 'MET', 'POS', '2025-11-10 10:00:00', 'P0002', 'QS000900', 1, 'scrstaff', '2025-11-10'),
-  ('C202500009001', 'F0001', 'CFM', 'MET', 'POS', '2025-11-14 13:00:00', NULL, NULL, NULL, 'clbstaff', '2025-11-14'),
-  ('C202600009001', 'F0001', 'INI', 'THC', 'POS', CURDATE() - INTERVAL 6 DAY, 'P0001', 'UC000900', 2, 'scrstaff', CURDATE() - INTERVAL 6 DAY);
+  ('C202500009001', 'F00000000001', 'INI', 'MET', 'POS', '2025-11-10 10:00:00', 'P0002', 'QS000900', 1, 'scrstaff', '2025-11-10'),
+  ('C202500009001', 'F00000000001', 'CFM', 'MET', 'POS', '2025-11-14 13:00:00', NULL, NULL, NULL, 'clbstaff', '2025-11-14'),
+  ('C202600009001', 'F00000000001', 'INI', 'THC', 'POS', CURDATE() - INTERVAL 6 DAY, 'P0001', 'UC000900', 2, 'scrstaff', CURDATE() - INTERVAL 6 DAY);
 INSERT INTO `dto_cfm_specimen_rejected` (`ccfNo`, `cfNo`, `facilityNo`, `specimenCd`, `specimenCollDt`, `testResult`, `confirmatoryLab`, `sentToConfirmatoryLab`, `sentToConfirmatoryLabDt`,
     `cfmSpecimenReceiptDt`, `cfmSpecimenReceivedBy`, `cfmRejectedforConfirmatory`, `cfmRejectedforConfirmatoryDt`, `cfmSpecimenConditionSealIntact`, `cfmDocumentsComplete`, `cfmQtyNotSufficient`,
     `cfmFailureToConfirmReason`, `cfmSpecimenReceiptRem`, `createdBy`, `createdDt`) VALUES
-  ('C202600009001', '202600009001', 'F0001', 'S202600009001', CURDATE() - INTERVAL 6 DAY, 'POS', 'F0002', 'Y', CURDATE() - INTERVAL 5 DAY,
+  ('C202600009001', '202600009001', 'F00000000001', 'S202600009001', CURDATE() - INTERVAL 6 DAY, 'POS', 'F00000000002', 'Y', CURDATE() - INTERVAL 5 DAY,
     CURDATE() - INTERVAL 3 DAY, 'clbstaff', 'Y', CURDATE() - INTERVAL 2 DAY, 'N', 'Y', 'N',
     'Specimen seal not intact', 'Seal of the specimen bottle was broken on arrival', 'clbstaff', CURDATE() - INTERVAL 2 DAY);
 INSERT INTO `dto_ir` (`irno`, `facilityNo`, `ccfNo`, `irType`, `irDt`, `irFrom`, `irStat`, `approvedBy`, `dtApproved`, `irRem`, `irApprovalRem`, `dataReq`, `oldVal`, `newVal`, `createdBy`, `createdDt`) VALUES
-  ('IR-2026-0001', 'F0001', 'C202600009001', 'DCR', CURDATE() - INTERVAL 2 DAY, 'scrowner', 'APR', 'admin', CURDATE() - INTERVAL 1 DAY,
+  ('IR-2026-0001', 'F00000000001', 'C202600009001', 'DCR', CURDATE() - INTERVAL 2 DAY, 'scrowner', 'APR', 'admin', CURDATE() - INTERVAL 1 DAY,
     'Middle name misspelled at registration', 'Approved per birth certificate', 'clientMname', 'REYES', 'RAYOS', 'scrowner', CURDATE() - INTERVAL 2 DAY);
 
 -- part 9 (remote collection, RCO)
@@ -168,7 +168,7 @@ INSERT INTO `dto_remote_coll_permit` (`applNo`, `facilityNo`, `agencyCd`, `agenc
   `applDateSubmitted`, `applStat`, `approvedBy`, `approvalDt`, `permitNo`, `internalNo`, `permitDt`, `noOfClients`,
   `remoteCollDt`, `remoteCollReason`, `applSubmitted`, `permitFeePaid`, `reqdDocsSubmitted`, `emailAddress`,
   `createdBy`, `createdDt`, `updatedBy`, `updatedDt`) VALUES
-  ('RC-2026-0001', 'F0001', 'AG01', 'Pasig City Hall', '1 Caruncho Ave., Pasig City', 'Caruncho Ave.', '1600',
+  ('RC-2026-0001', 'F00000000001', 'AG01', 'Pasig City Hall', '1 Caruncho Ave., Pasig City', 'Caruncho Ave.', '1600',
    CURDATE() - INTERVAL 10 DAY, CURDATE() - INTERVAL 10 DAY, 'APV', 'admin', CURDATE() - INTERVAL 3 DAY, 1001, 101,
    CURDATE() - INTERVAL 3 DAY, 2, CURDATE() - INTERVAL 1 DAY, 'Annual drug test of employees', 'Y', 'Y', 'Y',
    'hr@pasig.example', 'admin', CURDATE() - INTERVAL 10 DAY, 'admin', CURDATE() - INTERVAL 3 DAY);
@@ -195,25 +195,25 @@ INSERT INTO `ref_agency` (`agencyCd`, `agencyName`, `disableFlg`) VALUES
   ('DEPED', 'Department of Education', 'N'),
   ('OTH', 'Others', 'N');
 
--- Clients registered earlier at F0001, with their IDs.
+-- Clients registered earlier at F00000000001, with their IDs.
 INSERT INTO `elmenex` (`clientId`, `clientLname`, `clientFname`, `clientMname`, `clientBdt`, `clientGender`, `civilStat`,
   `adr`, `adrStreet`, `adrRegCd`, `adrProvCd`, `adrCityCd`, `adrZipCd`, `birthPlaceCountry`, `birthPlaceRegionCd`,
   `birthPlaceProvCd`, `birthPlaceCityCd`, `motherMaidenLname`, `motherMaidenFname`, `motherMaidenMname`, `mobileNo`,
   `lastTran`, `onlineTag`, `createdBy`, `createdDt`, `updatedBy`, `updatedDt`) VALUES
-  ('24DF0001000001', 'DELA CRUZ', 'JUAN', 'SANTOS', '1990-05-12', 'M', 'SGL', '12 RIZAL ST., CITY OF MANILA, METRO MANILA 1ST DISTRICT', '12 RIZAL ST.',
+  ('24DF00000000001000001', 'DELA CRUZ', 'JUAN', 'SANTOS', '1990-05-12', 'M', 'SGL', '12 RIZAL ST., CITY OF MANILA, METRO MANILA 1ST DISTRICT', '12 RIZAL ST.',
    'NCR', 'MM1', 'MNL', '1000', 'PH', 'NCR', 'MM1', 'MNL', 'REYES', 'MARIA', 'LOPEZ', '09171234567',
    'Initial Screening Done', 'Y', 'scrstaff', '2024-03-04 09:15:00', 'scrstaff', '2024-03-04 11:40:00'),
-  ('24DF0001000002', 'SANTOS', 'ANA', 'GARCIA', '1985-11-03', 'F', 'MRD', '4 AGUINALDO HWY., BACOOR CITY, CAVITE', '4 AGUINALDO HWY.',
+  ('24DF00000000001000002', 'SANTOS', 'ANA', 'GARCIA', '1985-11-03', 'F', 'MRD', '4 AGUINALDO HWY., BACOOR CITY, CAVITE', '4 AGUINALDO HWY.',
    'R04A', 'CAV', 'BCR', '4102', 'PH', 'R04A', 'CAV', 'BCR', 'GARCIA', 'LUZ', 'MENDOZA', '09181234567',
    'Initial Screening Done', 'Y', 'scrstaff', '2024-06-10 08:30:00', 'scrstaff', '2024-06-10 10:05:00'),
-  ('24DF0001000003', 'REYES', 'PEDRO', 'BAUTISTA', '1978-01-20', 'M', 'MRD', '88 TIMOG AVE., QUEZON CITY, METRO MANILA 2ND DISTRICT', '88 TIMOG AVE.',
+  ('24DF00000000001000003', 'REYES', 'PEDRO', 'BAUTISTA', '1978-01-20', 'M', 'MRD', '88 TIMOG AVE., QUEZON CITY, METRO MANILA 2ND DISTRICT', '88 TIMOG AVE.',
    'NCR', 'MM2', 'QZN', '1100', 'PH', 'NCR', 'MM1', 'MNL', 'BAUTISTA', 'ROSA', 'CRUZ', '09191234567',
    'Initial Screening Done', 'Y', 'scrowner', '2024-09-22 13:00:00', 'scrowner', '2024-09-22 14:20:00');
 INSERT INTO `elmenex_id` (`clientId`, `idType`, `idNo`, `onlineTag`, `createdBy`, `createdDt`) VALUES
-  ('24DF0001000001', 'DRL', 'N01-12-345678', 'Y', 'scrstaff', '2024-03-04 09:15:00'),
-  ('24DF0001000001', 'SSS', '33-1234567-8', 'Y', 'scrstaff', '2024-03-04 09:15:00'),
-  ('24DF0001000002', 'PSP', 'P1234567A', 'Y', 'scrstaff', '2024-06-10 08:30:00'),
-  ('24DF0001000003', 'UMD', '0111-2222333-4', 'Y', 'scrowner', '2024-09-22 13:00:00');
+  ('24DF00000000001000001', 'DRL', 'N01-12-345678', 'Y', 'scrstaff', '2024-03-04 09:15:00'),
+  ('24DF00000000001000001', 'SSS', '33-1234567-8', 'Y', 'scrstaff', '2024-03-04 09:15:00'),
+  ('24DF00000000001000002', 'PSP', 'P1234567A', 'Y', 'scrstaff', '2024-06-10 08:30:00'),
+  ('24DF00000000001000003', 'UMD', '0111-2222333-4', 'Y', 'scrowner', '2024-09-22 13:00:00');
 
 -- part 6 (specimen collection, initial screening): the drug tests a specimen can be screened for.
 INSERT INTO `ref_code` (`code`, `codeVal`, `codeDesc`, `disableFlg`) VALUES
@@ -242,5 +242,5 @@ INSERT INTO `acr_employee` (`appNo`, `empNo`, `empDesignation`, `empStatus`, `ac
   ('A0002', 'E0006', 'LBH', 'A', '2026-02-01', 'clbhead');
 
 INSERT INTO `sna_users` (`userId`, `userPasswd`, `empNo`, `enabled`, `facilityNo`, `facilityName`, `userFname`, `userMname`, `userLname`, `activeDt`) VALUES
-  ('clbchief', 'clbchief1', 'E0005', 'Y', 'F0002', 'Metro Confirmatory Laboratory', 'Jose', 'Santos', 'Lim', '2026-02-01'),
-  ('clbhead', 'clbhead1', 'E0006', 'Y', 'F0002', 'Metro Confirmatory Laboratory', 'Rosa', 'Dizon', 'Tan', '2026-02-01');
+  ('clbchief', 'clbchief1', 'E0005', 'Y', 'F00000000002', 'Metro Confirmatory Laboratory', 'Jose', 'Santos', 'Lim', '2026-02-01'),
+  ('clbhead', 'clbhead1', 'E0006', 'Y', 'F00000000002', 'Metro Confirmatory Laboratory', 'Rosa', 'Dizon', 'Tan', '2026-02-01');

@@ -17,7 +17,7 @@ namespace ElmeNex.Tests
         {
             this.central = central;
             Globals.USERID = "scrstaff";
-            Globals.FACILITYNO = "F0001";
+            Globals.FACILITYNO = "F00000000001";
             Globals.APP_TYPE = 1;
             string[,] labels = { { "FCF", "Client Registered:For Consent" }, { "FSP", "Pending for Specimen Collection" } };
             for (int i = 0; i < labels.GetLength(0); i++)
@@ -86,7 +86,7 @@ namespace ElmeNex.Tests
                 Click(search, "btnSearch");
 
                 DataTable found = (DataTable)Find<DataGridView>(search, "dgResult").DataSource;
-                Assert.Equal("24DF0001000001", ((DataRow)Assert.Single(found.Rows))["Client ID"]);
+                Assert.Equal("24DF00000000001000001", ((DataRow)Assert.Single(found.Rows))["Client ID"]);
                 Assert.Equal("DELA CRUZ, JUAN SANTOS", found.Rows[0]["Full Name"]);
                 Assert.Contains("Driver's License - N01-12-345678", found.Rows[0]["IDs"].ToString());
                 Assert.True(Find<Button>(search, "btnRegister").Enabled);
@@ -97,7 +97,7 @@ namespace ElmeNex.Tests
                 Click(search, "btnSearch");
 
                 found = (DataTable)Find<DataGridView>(search, "dgResult").DataSource;
-                Assert.Equal("24DF0001000002", ((DataRow)Assert.Single(found.Rows))["Client ID"]);
+                Assert.Equal("24DF00000000001000002", ((DataRow)Assert.Single(found.Rows))["Client ID"]);
                 Assert.Empty(dialogs.Messages);
             }
         }
@@ -144,12 +144,12 @@ namespace ElmeNex.Tests
                 ((DataTable)Find<DataGridView>(registration, "dgIds").DataSource).Rows.Add("DRL", "Driver's License", "D99-00-000001");
                 Click(registration, "btnSave");
 
-                Assert.Matches("^Client [0-9]{2}DF0001000001 is registered for consent, consent form no. F0001-[0-9]{2}-000001.$", Assert.Single(dialogs.Messages));
+                Assert.Matches("^Client [0-9]{2}DF00000000001000001 is registered for consent, consent form no. [0-9]{6}000001.$", Assert.Single(dialogs.Messages));
             }
             string clientId = Local("select clientId from elmenex where clientLname = 'MAGSAYSAY'").ToString();
             Assert.Equal("7 MABINI ST., QUEZON CITY, METRO MANILA 2ND DISTRICT", Local("select adr from elmenex where clientId = '" + clientId + "'"));
             Assert.Equal("D99-00-000001", Local("select idNo from elmenex_id where clientId = '" + clientId + "' and idType = 'DRL'"));
-            Assert.Equal("FCF Y Y", Local("select concat(tranStat, ' ', verificationResult, ' ', onlineTag) from elmenex_dtl where clientId = '" + clientId + "' and facilityNo = 'F0001'"));
+            Assert.Equal("FCF Y Y", Local("select concat(tranStat, ' ', verificationResult, ' ', onlineTag) from elmenex_dtl where clientId = '" + clientId + "' and facilityNo = 'F00000000001'"));
             Assert.Equal("Client Registered:For Consent", central.CentralScalar("select lastTran from elmenex where clientId = '" + clientId + "'"));
             Assert.Equal("FCF", central.CentralScalar("select tranStat from elmenex_dtl where clientId = '" + clientId + "'"));
             Assert.Equal("D99-00-000001", central.CentralScalar("select idNo from elmenex_id where clientId = '" + clientId + "' and idType = 'DRL'"));
@@ -159,18 +159,18 @@ namespace ElmeNex.Tests
         public void AClientFoundOnlyOnTheCentralRegistryIsRegisteredAgainWithItsDataAndIds()
         {
             using (Dialogs dialogs = new Dialogs())
-            using (FrmClientRegistration registration = new FrmClientRegistration("24DF0001000003"))
+            using (FrmClientRegistration registration = new FrmClientRegistration("24DF00000000001000003"))
             {
                 registration.Show();
                 Assert.Equal("REYES", Find<Control>(registration, "txtClientLname").Text);
                 Assert.Equal("QZN", Find<ComboBox>(registration, "cmbAdrCityCd").SelectedValue);
                 Assert.Equal("MNL", Find<ComboBox>(registration, "cmbBirthPlaceCityCd").SelectedValue);
                 Click(registration, "btnSave");
-                Assert.Contains("Client 24DF0001000003 is registered for consent", Assert.Single(dialogs.Messages));
+                Assert.Contains("Client 24DF00000000001000003 is registered for consent", Assert.Single(dialogs.Messages));
             }
-            Assert.Equal("BAUTISTA ROSA Client Registered:For Consent", Local("select concat(motherMaidenLname, ' ', motherMaidenFname, ' ', lastTran) from elmenex where clientId = '24DF0001000003'"));
-            Assert.Equal("0111-2222333-4", Local("select idNo from elmenex_id where clientId = '24DF0001000003' and idType = 'UMD'"));
-            Assert.Equal("FCF", Local("select tranStat from elmenex_dtl where clientId = '24DF0001000003'"));
+            Assert.Equal("BAUTISTA ROSA Client Registered:For Consent", Local("select concat(motherMaidenLname, ' ', motherMaidenFname, ' ', lastTran) from elmenex where clientId = '24DF00000000001000003'"));
+            Assert.Equal("0111-2222333-4", Local("select idNo from elmenex_id where clientId = '24DF00000000001000003' and idType = 'UMD'"));
+            Assert.Equal("FCF", Local("select tranStat from elmenex_dtl where clientId = '24DF00000000001000003'"));
         }
 
         [Fact]
@@ -187,13 +187,13 @@ namespace ElmeNex.Tests
             Assert.Equal(0L, Local("select count(*) from elmenex where clientLname = 'EMPTY'"));
         }
 
-        /// <summary>A client registered for consent at F0001 (local rows only).</summary>
+        /// <summary>A client registered for consent at F00000000001 (local rows only).</summary>
         private string RegisteredClient(string clientId, string cfNo)
         {
             Local("insert into elmenex (clientId, clientLname, clientFname, clientBdt, clientGender, lastTran, onlineTag, createdBy, createdDt, updatedBy, updatedDt) " +
                 "values ('" + clientId + "', 'LUNA', 'ANTONIO', '1988-07-01', 'M', 'Client Registered:For Consent', 'N', 'scrstaff', now(), 'scrstaff', now())");
             Local("insert into elmenex_dtl (cfNo, facilityNo, clientId, clientLname, clientFname, clientBdt, clientGender, cfDt, verificationDt, verificationResult, " +
-                "orDt, tranStat, statDt, onlineTag, createdBy, createdDt, updatedBy, updatedDt) values ('" + cfNo + "', 'F0001', '" + clientId +
+                "orDt, tranStat, statDt, onlineTag, createdBy, createdDt, updatedBy, updatedDt) values ('" + cfNo + "', 'F00000000001', '" + clientId +
                 "', 'LUNA', 'ANTONIO', '1988-07-01', 'M', now(), now(), 'Y', now(), 'FCF', now(), 'N', 'scrstaff', now(), 'scrstaff', now())");
             return clientId;
         }
@@ -201,12 +201,12 @@ namespace ElmeNex.Tests
         [Fact]
         public void TheConsentSavesTwoPurposesWithTheirAgenciesAndMovesTheClientToSpecimenCollection()
         {
-            string clientId = RegisteredClient("26DF0001900001", "F0001-26-900001");
+            string clientId = RegisteredClient("26DF00000000001900001", "261201900001");
             using (Dialogs dialogs = new Dialogs())
             using (FrmClientConsentForm consent = new FrmClientConsentForm(clientId))
             {
                 consent.Show();
-                Assert.Equal("F0001-26-900001", Find<Control>(consent, "txtCfNo").Text);
+                Assert.Equal("261201900001", Find<Control>(consent, "txtCfNo").Text);
                 Find<CheckBox>(consent, "chkCfMeds30days").Checked = true;
                 Find<Control>(consent, "txtMedsTaken").Text = "PARACETAMOL";
 
@@ -234,20 +234,20 @@ namespace ElmeNex.Tests
                 Click(consent, "btnSave");
                 Assert.Contains("The consent is saved", Assert.Single(dialogs.Messages));
             }
-            Assert.Equal("DLN,PEM", Local("select group_concat(testPurpose order by testPurpose) from dto_test_purpose where cfNo = 'F0001-26-900001'"));
+            Assert.Equal("DLN,PEM", Local("select group_concat(testPurpose order by testPurpose) from dto_test_purpose where cfNo = '261201900001'"));
             Assert.Equal("DLN LTO Land Transportation Office,PEM OTH Other - ACME CORPORATION",
-                Local("select group_concat(concat(testPurpose, ' ', agencyCd, ' ', agency) order by testPurpose) from dto_agency where cfNo = 'F0001-26-900001'"));
-            Assert.Equal("FSP Y PARACETAMOL", Local("select concat(tranStat, ' ', cfMeds30days, ' ', medsTaken) from elmenex_dtl where cfNo = 'F0001-26-900001'"));
+                Local("select group_concat(concat(testPurpose, ' ', agencyCd, ' ', agency) order by testPurpose) from dto_agency where cfNo = '261201900001'"));
+            Assert.Equal("FSP Y PARACETAMOL", Local("select concat(tranStat, ' ', cfMeds30days, ' ', medsTaken) from elmenex_dtl where cfNo = '261201900001'"));
             Assert.Equal("Pending for Specimen Collection", Local("select lastTran from elmenex where clientId = '" + clientId + "'"));
-            Assert.Equal("FSP", central.CentralScalar("select tranStat from elmenex_dtl where cfNo = 'F0001-26-900001'"));
-            Assert.Equal("DLN,PEM", central.CentralScalar("select group_concat(testPurpose order by testPurpose) from dto_test_purpose where cfNo = 'F0001-26-900001'"));
-            Assert.Equal("LTO,OTH", central.CentralScalar("select group_concat(agencyCd order by agencyCd) from dto_agency where cfNo = 'F0001-26-900001'"));
+            Assert.Equal("FSP", central.CentralScalar("select tranStat from elmenex_dtl where cfNo = '261201900001'"));
+            Assert.Equal("DLN,PEM", central.CentralScalar("select group_concat(testPurpose order by testPurpose) from dto_test_purpose where cfNo = '261201900001'"));
+            Assert.Equal("LTO,OTH", central.CentralScalar("select group_concat(agencyCd order by agencyCd) from dto_agency where cfNo = '261201900001'"));
         }
 
         [Fact]
         public void TheConsentTakesOneOfTheTwoDriversLicencesOnlyAndNeedsAPurpose()
         {
-            string clientId = RegisteredClient("26DF0001900002", "F0001-26-900002");
+            string clientId = RegisteredClient("26DF00000000001900002", "261201900002");
             using (Dialogs dialogs = new Dialogs())
             using (FrmClientConsentForm consent = new FrmClientConsentForm(clientId))
             {
@@ -262,7 +262,7 @@ namespace ElmeNex.Tests
                 Assert.Contains("Cannot add Professional and Non-professional Driver's License", dialogs.Messages[1]);
                 Assert.Equal("DLN", Assert.Single(consent.PurposeOfTestDataTable.Select())["testPurpose"]);
             }
-            Assert.Equal("FCF", Local("select tranStat from elmenex_dtl where cfNo = 'F0001-26-900002'"));
+            Assert.Equal("FCF", Local("select tranStat from elmenex_dtl where cfNo = '261201900002'"));
         }
     }
 }

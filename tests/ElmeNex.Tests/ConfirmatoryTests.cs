@@ -8,7 +8,7 @@ using Xunit;
 namespace ElmeNex.Tests
 {
     /// <summary>
-    /// The CDTL jobs: a specimen the SDTL F0001 sent to the lab F0002 (put on the central
+    /// The CDTL jobs: a specimen the SDTL F00000000001 sent to the lab F00000000002 (put on the central
     /// database, as the SDTL's release leaves it) is received, confirmed, its CDTR released by the
     /// lab and received by the SDTL, and the lab's client status shows it.
     /// </summary>
@@ -19,7 +19,7 @@ namespace ElmeNex.Tests
         public ConfirmatoryTests(Central central)
         {
             this.central = central;
-            LogIn("F0002", "CLB", "clbstaff", "E0004");
+            LogIn("F00000000002", "CLB", "clbstaff", "E0004");
             LocalReferences();
         }
 
@@ -59,7 +59,7 @@ namespace ElmeNex.Tests
         {
             SendSpecimen("R2");
             using (Dialogs dialogs = new Dialogs(DialogResult.Yes))
-            using (FrmSpecimenReceiptDtl receipt = new FrmSpecimenReceiptDtl("CCF-R2", "CF-R2", "F0001", true))
+            using (FrmSpecimenReceiptDtl receipt = new FrmSpecimenReceiptDtl("CCF-R2", "CF-R2", "F00000000001", true))
             {
                 receipt.Show();
                 Find<CheckBox>(receipt, "chkCfmRejectedforConfirmatory").Checked = true;
@@ -79,7 +79,7 @@ namespace ElmeNex.Tests
         [Fact]
         public void TheReceiptSearchWithNoCriteriaListsNoLocalSpecimen()
         {
-            Local("insert into dto_initial_screening (ccfNo, cfNo, facilityNo, confirmatoryLab, specimenReceivedByCdtl) values ('CCF-R3', 'CF-R3', 'F0001', 'F0002', 'N')");
+            Local("insert into dto_initial_screening (ccfNo, cfNo, facilityNo, confirmatoryLab, specimenReceivedByCdtl) values ('CCF-R3', 'CF-R3', 'F00000000001', 'F00000000002', 'N')");
             using (FrmSpecimenReceiptSearch search = new FrmSpecimenReceiptSearch())
             {
                 search.Show();
@@ -101,9 +101,9 @@ namespace ElmeNex.Tests
                 Assert.Contains("CCF-C1", Column(Find<DataGridView>(search, "dgResult"), "CCF No"));
             }
 
-            LogIn("F0002", "CLB", "clbowner", "E0003");
+            LogIn("F00000000002", "CLB", "clbowner", "E0003");
             using (Dialogs dialogs = new Dialogs(DialogResult.Yes))
-            using (FrmConfirmatoryDetails details = new FrmConfirmatoryDetails("CF-C1", "CCF-C1", "F0001"))
+            using (FrmConfirmatoryDetails details = new FrmConfirmatoryDetails("CF-C1", "CCF-C1", "F00000000001"))
             {
                 details.Show();
                 Find<ComboBox>(details, "cmbCfmTestMethod").SelectedValue = "GCMS";
@@ -112,9 +112,9 @@ namespace ElmeNex.Tests
                 Assert.Null(Local("select cfmTestDt from dto_initial_screening where ccfNo = 'CCF-C1'"));
             }
 
-            LogIn("F0002", "CLB", "clbstaff", "E0004");
+            LogIn("F00000000002", "CLB", "clbstaff", "E0004");
             using (Dialogs dialogs = new Dialogs(DialogResult.Yes))
-            using (FrmConfirmatoryDetails details = new FrmConfirmatoryDetails("CF-C1", "CCF-C1", "F0001"))
+            using (FrmConfirmatoryDetails details = new FrmConfirmatoryDetails("CF-C1", "CCF-C1", "F00000000001"))
             {
                 details.Show();
                 Assert.Equal("Bautista, Carlos Mendoza", Find<TextBox>(details, "txtChemName").Text);
@@ -126,7 +126,7 @@ namespace ElmeNex.Tests
             Assert.Equal("clbhead", central.CentralScalar("select cfmLabHead from dto_initial_screening where ccfNo = 'CCF-C1'"));
             Assert.Equal("CTD", central.CentralScalar("select tranStat from elmenex_dtl where cfNo = 'CF-C1'"));
 
-            using (FrmConfTestDetails test = new FrmConfTestDetails("CF-C1", "CCF-C1", "F0001", "MET"))
+            using (FrmConfTestDetails test = new FrmConfTestDetails("CF-C1", "CCF-C1", "F00000000001", "MET"))
             {
                 test.Show();
                 Find<ComboBox>(test, "cmbTestResult").SelectedValue = "POS";
@@ -144,7 +144,7 @@ namespace ElmeNex.Tests
         {
             ReceiveSpecimen("C2");
             using (Dialogs dialogs = new Dialogs(DialogResult.Yes))
-            using (FrmConfirmatoryDetails details = new FrmConfirmatoryDetails("CF-C2", "CCF-C2", "F0001"))
+            using (FrmConfirmatoryDetails details = new FrmConfirmatoryDetails("CF-C2", "CCF-C2", "F00000000001"))
             {
                 details.Show();
                 Find<ComboBox>(details, "cmbCfmFailureToConfirmReason").SelectedValue = "NOREAG";
@@ -167,8 +167,8 @@ namespace ElmeNex.Tests
             Assert.Equal(2, Globals.dataLayer.CreateDataTable(dao.GetSQLString(2)).Rows.Count);
             Assert.Equal(3, Globals.dataLayer.CreateDataTable(dao.GetSQLString(3)).Rows.Count);
 
-            Local("insert into elmenex_dtl (cfNo, facilityNo, ccfNo, tranStat) values ('CF-H1', 'F0001', 'CCF-H1', 'FCH')");
-            Local("insert into dto_initial_screening (ccfNo, cfNo, facilityNo, analyticalChallengeVenue) values ('CCF-H1', 'CF-H1', 'F0001', 'F0002')");
+            Local("insert into elmenex_dtl (cfNo, facilityNo, ccfNo, tranStat) values ('CF-H1', 'F00000000001', 'CCF-H1', 'FCH')");
+            Local("insert into dto_initial_screening (ccfNo, cfNo, facilityNo, analyticalChallengeVenue) values ('CCF-H1', 'CF-H1', 'F00000000001', 'F00000000002')");
             using (FrmChallengeSearch search = new FrmChallengeSearch())
             {
                 search.Show();
@@ -223,7 +223,7 @@ namespace ElmeNex.Tests
             finally
             {
                 Globals.dataLayer = lab;
-                LogIn("F0002", "CLB", "clbstaff", "E0004");
+                LogIn("F00000000002", "CLB", "clbstaff", "E0004");
             }
         }
 
@@ -257,7 +257,7 @@ namespace ElmeNex.Tests
             Globals.USERNAME = userId;
         }
 
-        /// <summary>The specimen CCF-id (client transaction CF-id) the SDTL F0001 released to the lab F0002, on the central database.</summary>
+        /// <summary>The specimen CCF-id (client transaction CF-id) the SDTL F00000000001 released to the lab F00000000002, on the central database.</summary>
         private void SendSpecimen(string id)
         {
             central.CentralScalar(Specimen(id) + "; update dto_initial_screening set specimenReceivedByCdtl = 'N' where ccfNo = 'CCF-" + id + "'");
@@ -274,7 +274,7 @@ namespace ElmeNex.Tests
         private void LocalReferences()
         {
             Local("insert ignore into ref_code (code, codeVal, codeDesc, disableFlg) select code, codeVal, codeDesc, disableFlg from " + central.CentralDb + ".ref_code;" +
-                "insert ignore into ref_facility (facilityNo, facilityName, shortBranchCd) values ('F0001', 'Manila Drug Testing Center', 'MDTC'), ('F0002', 'Metro Confirmatory Laboratory', 'MCL');" +
+                "insert ignore into ref_facility (facilityNo, facilityName, shortBranchCd) values ('F00000000001', 'Manila Drug Testing Center', 'MDTC'), ('F00000000002', 'Metro Confirmatory Laboratory', 'MCL');" +
                 "insert ignore into ref_employee (empNo, empLName, empFName, empMName) values ('E0004', 'Bautista', 'Carlos', 'Mendoza'), ('E0005', 'Lim', 'Jose', 'Santos'), ('E0006', 'Tan', 'Rosa', 'Dizon');" +
                 "insert ignore into sna_users (userId, empNo, userLname, userFname, userMname) values ('clbstaff', 'E0004', 'Bautista', 'Carlos', 'Mendoza'), ('clbchief', 'E0005', 'Lim', 'Jose', 'Santos'), ('clbhead', 'E0006', 'Tan', 'Rosa', 'Dizon');" +
                 "insert ignore into acr_employee (appNo, empNo, empDesignation, empStatus) values ('A0002', 'E0004', 'CHM', 'A'), ('A0002', 'E0005', 'CCH', 'A'), ('A0002', 'E0006', 'LBH', 'A')");
@@ -282,17 +282,17 @@ namespace ElmeNex.Tests
 
         private static string Specimen(string id)
         {
-            return ("insert ignore into ref_facility (facilityNo, facilityName, shortBranchCd) values ('F0001', 'Manila Drug Testing Center', 'MDTC'), ('F0002', 'Metro Confirmatory Laboratory', 'MCL');" +
+            return ("insert ignore into ref_facility (facilityNo, facilityName, shortBranchCd) values ('F00000000001', 'Manila Drug Testing Center', 'MDTC'), ('F00000000002', 'Metro Confirmatory Laboratory', 'MCL');" +
                 "insert ignore into ref_courier (courierCd, courierName) values ('CR01', 'METRO SPECIMEN COURIER');" +
                 "insert into elmenex (clientId, clientFname, clientLname, clientGender, clientBdt, lastTran, onlineTag, createdBy, createdDt, updatedBy, updatedDt) " +
                 "values ('CL-#', 'Juan', 'Dela Cruz', 'M', '1990-01-02', 'Pending for Confirmatory', 'Y', 'scrstaff', now(), 'scrstaff', now());" +
                 "insert into elmenex_dtl (cfNo, facilityNo, ccfNo, clientId, clientFname, clientLname, clientGender, adr, adrCityCd, adrProvCd, adrRegCd, birthPlaceCountry, " +
-                "cfDt, clientBdt, tranStat, onlineTag, createdBy, createdDt, updatedBy, updatedDt) values ('CF-#', 'F0001', 'CCF-#', 'CL-#', 'Juan', 'Dela Cruz', 'M', " +
+                "cfDt, clientBdt, tranStat, onlineTag, createdBy, createdDt, updatedBy, updatedDt) values ('CF-#', 'F00000000001', 'CCF-#', 'CL-#', 'Juan', 'Dela Cruz', 'M', " +
                 "'12 Rizal St., Manila', 'MNL', 'MM1', 'NCR', 'PH', now(), '1990-01-02', 'FCT', 'Y', 'scrstaff', now(), 'scrstaff', now());" +
-                "insert into dto_specimen_coll (cfNo, ccfNo, facilityNo, specimenCd) values ('CF-#', 'CCF-#', 'F0001', 'SP-#');" +
+                "insert into dto_specimen_coll (cfNo, ccfNo, facilityNo, specimenCd) values ('CF-#', 'CCF-#', 'F00000000001', 'SP-#');" +
                 "insert into dto_initial_screening (ccfNo, cfNo, facilityNo, specimenCd, specimenCollDt, testDt, testResult, sentToConfirmatoryLab, sentToConfirmatoryLabDt, confirmatoryLab, " +
-                "specimenRelDt, specimenRelTo, specimenRelToCourier) values ('CCF-#', 'CF-#', 'F0001', 'SP-#', now(), now(), 'POS', 'Y', now(), 'F0002', now(), 'Juan Cruz', 'CR01');" +
-                "insert into dto_test_result (ccfNo, facilityNo, testStage, testType, testResult) values ('CCF-#', 'F0001', 'INI', 'MET', 'POS'), ('CCF-#', 'F0001', 'CFM', 'MET', null)").Replace("#", id);
+                "specimenRelDt, specimenRelTo, specimenRelToCourier) values ('CCF-#', 'CF-#', 'F00000000001', 'SP-#', now(), now(), 'POS', 'Y', now(), 'F00000000002', now(), 'Juan Cruz', 'CR01');" +
+                "insert into dto_test_result (ccfNo, facilityNo, testStage, testType, testResult) values ('CCF-#', 'F00000000001', 'INI', 'MET', 'POS'), ('CCF-#', 'F00000000001', 'CFM', 'MET', null)").Replace("#", id);
         }
 
         /// <summary>Makes the SDTL's own database (with its row of the specimen) the program's.</summary>
@@ -305,7 +305,7 @@ namespace ElmeNex.Tests
             Globals.dataLayer.SetConnectionString(builder.ConnectionString);
             LocalReferences();
             Local(Specimen(id));
-            LogIn("F0001", "SCR", "scrstaff", "E0002");
+            LogIn("F00000000001", "SCR", "scrstaff", "E0002");
         }
 
         /// <summary>Searches a CDTR search screen and views the first CDTR it lists.</summary>

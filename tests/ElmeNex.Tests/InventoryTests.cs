@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -17,11 +18,11 @@ namespace ElmeNex.Tests
         public InventoryTests(Central central)
         {
             this.central = central;
-            Globals.FACILITYNO = "F0001";
+            Globals.FACILITYNO = "F00000000001";
             Globals.FACILITYTYPE = "SCR";
             Globals.USERID = "scrstaff";
             Globals.dataLayer.Open();
-            new DtkDownloadDAO().DownloadDTK("F0001");
+            new DtkDownloadDAO().DownloadDTK("F00000000001");
         }
 
         private object Local(string sql)
@@ -51,7 +52,7 @@ namespace ElmeNex.Tests
         public void TheInventoryOpensWithTheKitsRegisteredAtCentralPerProductAndExpiry()
         {
             Assert.NotNull(central.CentralScalar("select downloadedDt from dtk_register where dtkRegNo = 'DR-2026-0001'"));
-            Assert.Equal(20L, Convert.ToInt64(Local("select count(*) from dtk_inventory where facilityNo = 'F0001'")));
+            Assert.Equal(20L, Convert.ToInt64(Local("select count(*) from dtk_inventory where facilityNo = 'F00000000001'")));
             Assert.Equal(3L, Convert.ToInt64(Local("select count(*) from ref_drug_test_type")));
 
             using (Dialogs dialogs = new Dialogs())
@@ -159,14 +160,14 @@ namespace ElmeNex.Tests
         [Fact]
         public void AnExpiredLotIsMovedToWastageAndALowStockFollowsTheSettingChangedOnTheSettingsScreen()
         {
-            Local("insert into dtk_inventory_sum (facilityNo, productId, stripNo, dtkExpiryDt, distributorCd, qtyStripsReg) values ('F0001', 'P0002', 1, CURDATE() - INTERVAL 1 DAY, 'D001', 3)");
+            Local("insert into dtk_inventory_sum (facilityNo, productId, stripNo, dtkExpiryDt, distributorCd, qtyStripsReg) values ('F00000000001', 'P0002', 1, CURDATE() - INTERVAL 1 DAY, 'D001', 3)");
             using (Dialogs dialogs = new Dialogs())
             {
                 new WastagePullOutDAO().ProcessExpiredDTKs();
                 Assert.Equal("Expired DTKs moved to wastage!", dialogs.Messages[1]);
             }
             Assert.Equal(3, Local("select qtyStripsWasted from dtk_inventory_sum where dtkExpiryDt < CURDATE()"));
-            DataTable list = new DtkInventoryListDAO().GetDtkInventorySumList("F0001");
+            DataTable list = new DtkInventoryListDAO().GetDtkInventorySumList("F00000000001");
             Assert.Equal(0m, Convert.ToDecimal(list.Select("[Expiry Date] < #" + DateTime.Today.ToString("MM/dd/yyyy") + "#")[0]["Qty Available"]));
 
             // P0002 holds 8 strips at most: low at a minimum of 8, not at 7.
@@ -183,7 +184,7 @@ namespace ElmeNex.Tests
                     Assert.Equal("Settings saved.", dialogs.Messages[0]);
                 }
                 Globals.dataLayer.Open();
-                Assert.Equal(minimum == lowest, new DtkInventoryListDAO().IsInventoryLow("F0001"));
+                Assert.Equal(minimum == lowest, new DtkInventoryListDAO().IsInventoryLow("F00000000001"));
             }
         }
 
@@ -193,9 +194,9 @@ namespace ElmeNex.Tests
             Constants.LAST_TRANS[Constants.REFCODE_TRANSTAT_FOR_CLIENTREGISTRED] = "Client Registered:For Consent";
             Constants.LAST_TRANS[Constants.REFCODE_TRANSTAT_FOR_INISCREEN] = "Pending for Initial Screening";
             Local("insert into elmenex_dtl (cfNo, facilityNo, ccfNo, clientId, clientFname, clientLname, tranStat, statDt) values "
-                + "('202600009002', 'F0001', 'C202600009002', '202600000000000009001', 'ROBERTO', 'MANALO', 'FIS', NOW()), "
-                + "('202600009003', 'F0001', 'C202600009003', '202600000000000009003', 'ANA', 'SANTOS', 'CTD', NOW()), "
-                + "('202600009004', 'F0002', 'C202600009004', '202600000000000009004', 'ROSA', 'LIM', 'FCF', NOW())");
+                + "('202600009002', 'F00000000001', 'C202600009002', '202600000000000009001', 'ROBERTO', 'MANALO', 'FIS', NOW()), "
+                + "('202600009003', 'F00000000001', 'C202600009003', '202600000000000009003', 'ANA', 'SANTOS', 'CTD', NOW()), "
+                + "('202600009004', 'F00000000002', 'C202600009004', '202600000000000009004', 'ROSA', 'LIM', 'FCF', NOW())");
             using (Dialogs dialogs = new Dialogs())
             using (FrmClientStatusView frm = new FrmClientStatusView())
             {
@@ -216,7 +217,7 @@ namespace ElmeNex.Tests
         public void TheRejectedSpecimenHistoryHoldsTheRejectionsOfTheSpecimensSentOnce()
         {
             Local("insert into dto_initial_screening (ccfNo, cfNo, facilityNo, sentToConfirmatoryLab, confirmatoryLab) values "
-                + "('C202600009001', '202600009001', 'F0001', 'Y', 'F0002'), ('C202500009001', '202500009001', 'F0001', 'Y', 'F0002')");
+                + "('C202600009001', '202600009001', 'F00000000001', 'Y', 'F00000000002'), ('C202500009001', '202500009001', 'F00000000001', 'Y', 'F00000000002')");
             for (int i = 0; i < 2; i++)
             {
                 using (Dialogs dialogs = new Dialogs())
@@ -230,6 +231,31 @@ namespace ElmeNex.Tests
                 }
             }
             Assert.Equal(central.CentralScalar("select internalKey from dto_cfm_specimen_rejected"), Local("select internalKey from dto_cfm_specimen_rejected"));
+        }
+
+        [Fact]
+        public void AnApprovedIrIsDownloadedOnceAppliedToTheRecordItCorrectsAndStampedOnCentral()
+        {
+            string[] expected = { "Approved IR downloaded.", "No latest approved IR at this moment." };
+            new ElmeNex.Synchronizer.RefSynchronizer().Synchronize();
+            Globals.dataLayer.Open();
+            Local("insert into elmenex (clientId, clientFname, clientMname, clientLname) values ('202600000000000009001', 'ROBERTO', 'REYES', 'MANALO')");
+            Local("insert into elmenex_dtl (cfNo, facilityNo, ccfNo, clientId, clientFname, clientMname, clientLname, tranStat) values "
+                + "('202600009001', 'F00000000001', 'C202600009001', '202600000000000009001', 'ROBERTO', 'REYES', 'MANALO', 'RBC')");
+            for (int i = 0; i < 2; i++)
+            {
+                using (Dialogs dialogs = new Dialogs())
+                using (FrmViewApprovedIr frm = new FrmViewApprovedIr())
+                {
+                    frm.Show();
+                    DataTable ir = (DataTable)Get<DataGridView>(frm, "dgIr").DataSource;
+                    Assert.Equal("RAYOS", Assert.Single(ir.Rows.Cast<DataRow>())["New Value"]);
+                    Assert.Equal(expected[i], Assert.Single(dialogs.Messages));
+                }
+            }
+            Assert.Equal("RAYOS", Local("select clientMname from elmenex_dtl where cfNo = '202600009001'"));
+            Assert.Equal("RAYOS", Local("select clientMname from elmenex where clientId = '202600000000000009001'"));
+            Assert.NotNull(central.CentralScalar("select downloadedDt from dto_ir where irno = 'IR-2026-0001'"));
         }
     }
 }

@@ -60,12 +60,12 @@ namespace ElmeNex.Tests
             Assert.Equal("scrowner", Globals.USERID);
             Assert.Equal("Maria Luna Reyes", Globals.USERNAME);
             Assert.Equal("OWNER / O.I.C.", Globals.EMPDESIGNATIONDESC);
-            Assert.Equal(2, central.CentralScalar("select startupStat from ref_facility where facilityNo = 'F0001'"));
+            Assert.Equal(2, central.CentralScalar("select startupStat from ref_facility where facilityNo = 'F00000000001'"));
             Assert.Equal("A0001", central.Scalar("select appNo from acr_application where service = 'SCR'"));
-            Assert.Equal(2L, central.Scalar("select count(*) from sna_users where facilityNo = 'F0001' and enabled = 'Y'"));
+            Assert.Equal(2L, central.Scalar("select count(*) from sna_users where facilityNo = 'F00000000001' and enabled = 'Y'"));
             Assert.Equal(2L, central.Scalar("select count(*) from acr_employee a join ref_employee b on a.empNo = b.empNo"));
             Assert.Equal(central.CentralScalar("select count(*) from ref_code"), central.Scalar("select count(*) from ref_code"));
-            Assert.Equal("CLB", central.Scalar("select service from ref_facility where facilityNo = 'F0002'"));
+            Assert.Equal("CLB", central.Scalar("select service from ref_facility where facilityNo = 'F00000000002'"));
             Assert.Equal("QUEZON CITY", central.Scalar("select municipalityname from ref_municipality where provcd = 'MM2'"));
             Assert.Equal(1L, central.Scalar("select count(*) from ref_country where countryCd = 'PH'"));
             Assert.NotNull(central.Scalar("select courierName from ref_courier where courierCd = 'CR01'"));
@@ -160,10 +160,10 @@ namespace ElmeNex.Tests
             Assert.Equal("Driver's License (Non-Pro)", central.Scalar("select codeDesc from ref_code where codeVal = 'DLN'"));
             Assert.Equal("NORTH LINE COURIER", central.Scalar("select courierName from ref_courier where courierCd = 'CR09'"));
 
-            central.Scalar("delete from ref_facility where facilityNo = 'F0002'; delete from ref_courier where courierCd = 'CR02'");
-            new RefFacilitySynchronizer().SaveOrUpdateAll("F0002");
+            central.Scalar("delete from ref_facility where facilityNo = 'F00000000002'; delete from ref_courier where courierCd = 'CR02'");
+            new RefFacilitySynchronizer().SaveOrUpdateAll("F00000000002");
             new RefCourierSynchronizer().SaveOrUpdateAll("CR02");
-            Assert.Equal("Metro Confirmatory Laboratory", central.Scalar("select facilityName from ref_facility where facilityNo = 'F0002'"));
+            Assert.Equal("Metro Confirmatory Laboratory", central.Scalar("select facilityName from ref_facility where facilityNo = 'F00000000002'"));
             Assert.Equal("ISLAND EXPRESS LOGISTICS", central.Scalar("select courierName from ref_courier where courierCd = 'CR02'"));
         }
     }

@@ -21,7 +21,7 @@ namespace ElmeNex.Tests
             this.central = central;
             Globals.dataLayer.Open();
             Globals.USERID = "scrstaff";
-            Globals.FACILITYNO = "F0001";
+            Globals.FACILITYNO = "F00000000001";
             Globals.PFRC_PERMIT_NO = 0;
             Globals.INTERNAL_NO = null;
             foreach (string table in new string[] { "dto_remote_coll_permit", "elmenex_tmp", "elmenex_dtl_tmp", "elmenex_id_tmp", "elmenex", "elmenex_dtl", "elmenex_id", "ref_code", "rco_ctrl_no" })
@@ -66,9 +66,9 @@ namespace ElmeNex.Tests
         public void AnExpiredPermitCannotBeSelectedAndAFileOfAnotherFormatIsRefused()
         {
             Sql("insert into dto_remote_coll_permit (applNo, facilityNo, agencyName, applStat, permitNo, internalNo, remoteCollDt) " +
-                           "values ('RC-OLD', 'F0001', 'Old Agency', 'APV', 900, 90, curdate() - interval 20 day)");
+                           "values ('RC-OLD', 'F00000000001', 'Old Agency', 'APV', 900, 90, curdate() - interval 20 day)");
             string file = Path.GetTempFileName();
-            File.WriteAllText(file, "RC-NEW|F0001|an address not encrypted");
+            File.WriteAllText(file, "RC-NEW|F00000000001|an address not encrypted");
             using (Dialogs dialogs = new Dialogs(DialogResult.Yes))
             using (FrmRCOEnterUploadApprovedPFRC upload = new FrmRCOEnterUploadApprovedPFRC())
             using (new WhenShown(file))
@@ -102,7 +102,7 @@ namespace ElmeNex.Tests
             string rows = "select group_concat(concat_ws('|', a.clientId, a.clientLname, a.clientBdt, b.cfNo, b.permitNo, b.tranStat, b.verificationResult) order by a.clientId) " +
                           "from elmenex_tmp a join elmenex_dtl_tmp b on a.clientId = b.clientId";
             object registered = Sql(rows);
-            Assert.Contains("RCF0001-101-00002|PEÑA|1985-12-24", registered.ToString());
+            Assert.Contains("RCF00000000001-101-00002|PEÑA|1985-12-24", registered.ToString());
 
             string file = Path.GetTempFileName();
             File.Delete(file);
@@ -151,12 +151,12 @@ namespace ElmeNex.Tests
                 ((DateTimePicker)registration.Controls.Find("dtpclientBdt", true)[0]).Value = new DateTime(1990, 5, 1);
                 ((ComboBox)registration.Controls.Find("cmbclientGender", true)[0]).SelectedValue = "M";
                 Click(registration, "btnSave");
-                Assert.Equal("Client saved. Client ID: RCF0001-101-00001", dialogs.Messages[0]);
+                Assert.Equal("Client saved. Client ID: RCF00000000001-101-00001", dialogs.Messages[0]);
             }
-            Assert.Equal("RFF0001-101-00001|1990-05-01 00:00:00|1001|FSP|For Specimen Collection", Sql("select concat_ws('|', b.cfNo, b.clientBdt, b.permitNo, b.tranStat, a.lastTran) " +
-                "from elmenex_tmp a join elmenex_dtl_tmp b on a.clientId = b.clientId where a.clientId = 'RCF0001-101-00001'"));
+            Assert.Equal("RFF00000000001-101-00001|1990-05-01 00:00:00|1001|FSP|For Specimen Collection", Sql("select concat_ws('|', b.cfNo, b.clientBdt, b.permitNo, b.tranStat, a.lastTran) " +
+                "from elmenex_tmp a join elmenex_dtl_tmp b on a.clientId = b.clientId where a.clientId = 'RCF00000000001-101-00001'"));
             Assert.Equal("DLN|LTO", Sql("select concat(a.testPurpose, '|', b.agencyCd) from dto_test_purpose a join dto_agency b on a.cfNo = b.cfNo and a.testPurpose = b.testPurpose " +
-                "where a.cfNo = 'RFF0001-101-00001'"));
+                "where a.cfNo = 'RFF00000000001-101-00001'"));
         }
 
         [Fact]
@@ -171,7 +171,7 @@ namespace ElmeNex.Tests
             central.CentralScalar("replace into elmenex (clientId, clientLname, clientFname, clientBdt, clientGender) values " +
                                   "('C-1', 'REYES', 'ANA', '1980-01-02', 'F'), ('C-2', 'CRUZ', 'PEDRO', '1975-03-04', 'M')");
             central.CentralScalar("insert into elmenex_dtl (cfNo, facilityNo, clientId, cfDt, tranStat) values " +
-                                  "('CF-1', 'F0001', 'C-1', '2025-01-01', 'ISD'), ('CF-2', 'F0001', 'C-2', '2025-01-01', 'FSP')");
+                                  "('CF-1', 'F00000000001', 'C-1', '2025-01-01', 'ISD'), ('CF-2', 'F00000000001', 'C-2', '2025-01-01', 'FSP')");
 
             using (Dialogs dialogs = new Dialogs())
             using (FrmRCOBatchClientVerification batch = new FrmRCOBatchClientVerification())
@@ -180,8 +180,8 @@ namespace ElmeNex.Tests
                 Click(batch, "btnVerify");
                 Assert.Single(((DataTable)((DataGridView)batch.Controls.Find("dgResult", true)[0]).DataSource).Rows);
             }
-            Assert.Equal("C-1,RCF0001-101-00001", Sql("select group_concat(clientId order by clientId) from elmenex_dtl"));
-            Assert.Equal("RFF0001-101-00002", Sql("select cfNo from elmenex_dtl where clientId = 'C-1'"));
+            Assert.Equal("C-1,RCF00000000001-101-00001", Sql("select group_concat(clientId order by clientId) from elmenex_dtl"));
+            Assert.Equal("RFF00000000001-101-00002", Sql("select cfNo from elmenex_dtl where clientId = 'C-1'"));
             Assert.Equal("FSP|FSP|N", Sql("select concat_ws('|', a.lastTran, b.tranStat, b.verificationResult) from elmenex_tmp a join elmenex_dtl_tmp b on a.clientId = b.clientId " +
                                           "where a.clientLname = 'CRUZ'"));
             Assert.Equal("DELA CRUZ|P1234567", central.CentralScalar("select concat(a.clientLname, '|', b.idNo) from elmenex a join elmenex_id b on a.clientId = b.clientId " +
@@ -197,7 +197,7 @@ namespace ElmeNex.Tests
         private void SelectPermit()
         {
             Sql("insert into dto_remote_coll_permit (applNo, facilityNo, agencyName, applStat, permitNo, internalNo, remoteCollDt) " +
-                           "values ('RC-2026-0001', 'F0001', 'Pasig City Hall', 'APV', 1001, 101, curdate())");
+                           "values ('RC-2026-0001', 'F00000000001', 'Pasig City Hall', 'APV', 1001, 101, curdate())");
             Globals.PFRC_PERMIT_NO = 1001;
             Globals.INTERNAL_NO = "101";
             Globals.AGENCY_NAME = "Pasig City Hall";

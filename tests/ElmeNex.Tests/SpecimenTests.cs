@@ -14,16 +14,16 @@ namespace ElmeNex.Tests
         {
             this.central = central;
             Globals.USERID = "scrstaff";
-            Globals.FACILITYNO = "F0001";
+            Globals.FACILITYNO = "F00000000001";
             Globals.FACILITYTYPE = "SCR";
             Local("insert ignore into ref_code (code, codeVal, codeDesc, disableFlg) values ('testType', 'MET', 'METHAMPHETAMINE', 'N'), ('testType', 'THC', 'CANNABIS', 'N'), " +
                 "('testResult', 'POS', 'POSITIVE', 'N'), ('testResult', 'NEG', 'NEGATIVE', 'N'), ('testResult', 'CAN', 'CANCELLED', 'N')");
         }
 
-        /// <summary>A client of F0001 through the consent step, here and on the central server.</summary>
+        /// <summary>A client of F00000000001 through the consent step, here and on the central server.</summary>
         private void ConsentedClient(string cfNo)
         {
-            string values = "('" + cfNo + "', 'F0001', 'C-" + cfNo + "', 'CRUZ', 'JUAN', 'M', 'Manila', '1', '2', '3', 'PH', now(), '1990-01-02', 'FSP', 'N', 'Y', 'scrstaff', now(), 'scrstaff', now())";
+            string values = "('" + cfNo + "', 'F00000000001', 'C-" + cfNo + "', 'CRUZ', 'JUAN', 'M', 'Manila', '1', '2', '3', 'PH', now(), '1990-01-02', 'FSP', 'N', 'Y', 'scrstaff', now(), 'scrstaff', now())";
             string insert = "insert into elmenex_dtl (cfNo, facilityNo, clientId, clientLname, clientFname, clientGender, adr, adrCityCd, adrProvCd, adrRegCd, birthPlaceCountry, " +
                 "cfDt, clientBdt, tranStat, cfAlcoholic24hrs, onlineTag, createdBy, createdDt, updatedBy, updatedDt) values " + values;
             Local(insert);
@@ -33,7 +33,7 @@ namespace ElmeNex.Tests
         }
 
         /// <summary>
-        /// A client of F0001 whose specimen is collected for the given drug tests, waiting for
+        /// A client of F00000000001 whose specimen is collected for the given drug tests, waiting for
         /// initial screening; with a CCF number equal to the consent form's.
         /// </summary>
         private void CollectedClient(string cfNo, params string[] testTypes)
@@ -41,13 +41,13 @@ namespace ElmeNex.Tests
             ConsentedClient(cfNo);
             Local("update elmenex_dtl set ccfNo = '" + cfNo + "', tranStat = 'FIS', cfMeds30days = 'N' where cfNo = '" + cfNo + "'");
             Local("insert into dto_specimen_coll (ccfNo, cfNo, facilityNo, specimenCd, specimenCollDt, onlineTag, createdBy, createdDt, updatedBy, updatedDt) " +
-                "values ('" + cfNo + "', '" + cfNo + "', 'F0001', 'SP-" + cfNo + "', now(), 'N', 'scrstaff', now(), 'scrstaff', now())");
+                "values ('" + cfNo + "', '" + cfNo + "', 'F00000000001', 'SP-" + cfNo + "', now(), 'N', 'scrstaff', now(), 'scrstaff', now())");
             foreach (string testType in testTypes)
-                Local("insert into dto_drug_type (ccfNo, cfNo, facilityNo, testType, onlineTag) values ('" + cfNo + "', '" + cfNo + "', 'F0001', '" + testType + "', 'N')");
+                Local("insert into dto_drug_type (ccfNo, cfNo, facilityNo, testType, onlineTag) values ('" + cfNo + "', '" + cfNo + "', 'F00000000001', '" + testType + "', 'N')");
         }
 
         /// <summary>
-        /// Kits in stock at F0001, here and on the central server: a methamphetamine strip with
+        /// Kits in stock at F00000000001, here and on the central server: a methamphetamine strip with
         /// barcoded kits and a cannabis strip.
         /// </summary>
         private void Kits()
@@ -57,24 +57,24 @@ namespace ElmeNex.Tests
                 "insert ignore into ref_dtk_cert (cprNo, productId, cprIssueDt, cprExpiryDt) values ('CPR-1', 'P-MET', '2020-01-01', '2030-12-31'), ('CPR-2', 'P-THC', '2020-01-01', '2030-12-31')",
                 "insert ignore into ref_drug_test_type (productId, stripNo, testType) values ('P-MET', 1, 'MET'), ('P-THC', 1, 'THC')",
                 "insert ignore into dtk_inventory_sum (distributorCd, dtkExpiryDt, facilityNo, productId, stripNo, qtyStripsReg, qtyStripsUsed) values " +
-                    "('D1', '2027-12-31', 'F0001', 'P-MET', 1, 10, 0), ('D1', '2027-12-31', 'F0001', 'P-THC', 1, 10, 0)",
+                    "('D1', '2027-12-31', 'F00000000001', 'P-MET', 1, 10, 0), ('D1', '2027-12-31', 'F00000000001', 'P-THC', 1, 10, 0)",
                 "insert ignore into dtk_inventory (dtkBcno, stripNo, productId, facilityNo, distributorCd, dtkExpiryDt, dtkStatus) values " +
-                    "('BC-1', 1, 'P-MET', 'F0001', 'D1', '2027-12-31', 'NEW'), ('BC-2', 1, 'P-MET', 'F0001', 'D1', '2027-12-31', 'NEW')" })
+                    "('BC-1', 1, 'P-MET', 'F00000000001', 'D1', '2027-12-31', 'NEW'), ('BC-2', 1, 'P-MET', 'F00000000001', 'D1', '2027-12-31', 'NEW')" })
             {
                 Local(sql);
                 central.CentralScalar(sql);
             }
         }
 
-        /// <summary>A client of F0001 screened positive for methamphetamine.</summary>
+        /// <summary>A client of F00000000001 screened positive for methamphetamine.</summary>
         private void ScreenedPositiveClient(string cfNo)
         {
             CollectedClient(cfNo, "MET");
             Local("update elmenex_dtl set tranStat = 'ISD', testResult = 'POS' where cfNo = '" + cfNo + "'");
             Local("insert into dto_initial_screening (ccfNo, cfNo, facilityNo, testDt, specimenCd, specimenCollDt, testResult, onlineTag) " +
-                "values ('" + cfNo + "', '" + cfNo + "', 'F0001', now(), 'SP-" + cfNo + "', now(), 'POS', 'Y')");
+                "values ('" + cfNo + "', '" + cfNo + "', 'F00000000001', now(), 'SP-" + cfNo + "', now(), 'POS', 'Y')");
             Local("insert into dto_test_result (ccfNo, facilityNo, testStage, testType, testResult, productID, stripNo, testDt, onlineTag) " +
-                "values ('" + cfNo + "', 'F0001', 'INI', 'MET', 'POS', 'P-MET', 1, now(), 'Y')");
+                "values ('" + cfNo + "', 'F00000000001', 'INI', 'MET', 'POS', 'P-MET', 1, now(), 'Y')");
         }
 
         /// <summary>Saves the result of one drug test on the screening screen.</summary>
@@ -105,7 +105,7 @@ namespace ElmeNex.Tests
         {
             ConsentedClient("CF-1");
             using (Dialogs dialogs = new Dialogs())
-            using (FrmSpecimenCollDtl frm = new FrmSpecimenCollDtl("", "CF-1", "F0001", "FSP"))
+            using (FrmSpecimenCollDtl frm = new FrmSpecimenCollDtl("", "CF-1", "F00000000001", "FSP"))
             {
                 frm.Show();
                 Find<Button>(frm, "btnSave").PerformClick();
@@ -134,17 +134,17 @@ namespace ElmeNex.Tests
         public void TheSynchronizersBringACcfFromTheCentralServerAndSendItsScreeningBack()
         {
             central.CentralScalar("insert into elmenex_dtl (cfNo, facilityNo, clientId, clientLname, clientFname, clientGender, adr, adrCityCd, adrProvCd, adrRegCd, birthPlaceCountry, " +
-                "cfDt, clientBdt, ccfNo, tranStat, createdBy, updatedBy) values ('CF-S1', 'F0001', 'C-S1', 'SANTOS', 'ANA', 'F', 'Manila', '1', '2', '3', 'PH', now(), '1990-01-02', 'CCF-S1', 'FCT', 'scrstaff', 'scrstaff')");
-            central.CentralScalar("insert into dto_specimen_coll (ccfNo, cfNo, facilityNo, specimenCd, specimenCollDt, specimenVol) values ('CCF-S1', 'CF-S1', 'F0001', 'SP-1', now(), 45)");
+                "cfDt, clientBdt, ccfNo, tranStat, createdBy, updatedBy) values ('CF-S1', 'F00000000001', 'C-S1', 'SANTOS', 'ANA', 'F', 'Manila', '1', '2', '3', 'PH', now(), '1990-01-02', 'CCF-S1', 'FCT', 'scrstaff', 'scrstaff')");
+            central.CentralScalar("insert into dto_specimen_coll (ccfNo, cfNo, facilityNo, specimenCd, specimenCollDt, specimenVol) values ('CCF-S1', 'CF-S1', 'F00000000001', 'SP-1', now(), 45)");
             central.CentralScalar("insert into dto_test_result (ccfNo, facilityNo, testStage, testType, testResult, productID, stripNo) values " +
-                "('CCF-S1', 'F0001', 'INI', 'MET', 'POS', 'P-MET', 1), ('CCF-S1', 'F0001', 'CFM', 'MET', NULL, NULL, NULL)");
+                "('CCF-S1', 'F00000000001', 'INI', 'MET', 'POS', 'P-MET', 1), ('CCF-S1', 'F00000000001', 'CFM', 'MET', NULL, NULL, NULL)");
 
             central.CentralScalar("insert into elmenex (clientId, clientLname, clientFname, clientBdt, onlineTag) values ('C-S1', 'SANTOS', 'ANA', '1990-01-02', 'Y')");
 
             new ElmeNexSynchronizer().SaveOrUpdateAll("C-S1");
-            new ElmeNexDtlSynchronizer().SaveOrUpdateAll("CF-S1", "F0001");
-            new DtoSpecimenCollSynchronizer().SaveOrUpdateAll("CCF-S1", "CF-S1", "F0001");
-            new DtoTestResultSyncronizer().SaveOrUpdateAllINI("CCF-S1", "F0001");
+            new ElmeNexDtlSynchronizer().SaveOrUpdateAll("CF-S1", "F00000000001");
+            new DtoSpecimenCollSynchronizer().SaveOrUpdateAll("CCF-S1", "CF-S1", "F00000000001");
+            new DtoTestResultSyncronizer().SaveOrUpdateAllINI("CCF-S1", "F00000000001");
 
             Assert.Equal("SANTOS", Local("select clientLname from elmenex where clientId = 'C-S1'"));
             Assert.Equal("FCT", Local("select tranStat from elmenex_dtl where cfNo = 'CF-S1'"));
@@ -152,10 +152,10 @@ namespace ElmeNex.Tests
             Assert.Equal(45, Convert.ToInt32(Local("select specimenVol from dto_specimen_coll where ccfNo = 'CCF-S1'")));
             Assert.Equal("INI:POS", Local("select group_concat(testStage, ':', testResult) from dto_test_result where ccfNo = 'CCF-S1'"));
 
-            Local("insert into dto_initial_screening (ccfNo, cfNo, facilityNo, testResult, confirmatoryLab) values ('CCF-S1', 'CF-S1', 'F0001', 'POS', 'F0002')");
+            Local("insert into dto_initial_screening (ccfNo, cfNo, facilityNo, testResult, confirmatoryLab) values ('CCF-S1', 'CF-S1', 'F00000000001', 'POS', 'F00000000002')");
             DataTable screening = Globals.dataLayer.CreateDataTable("select * from dto_initial_screening where ccfNo = 'CCF-S1'");
             new DtoInitialScreeningSynchronizer().UpdateDtoInitialScreeningWS(screening.Rows[0]);
-            Assert.Equal("F0002", central.CentralScalar("select confirmatoryLab from dto_initial_screening where ccfNo = 'CCF-S1' and facilityNo = 'F0001'"));
+            Assert.Equal("F00000000002", central.CentralScalar("select confirmatoryLab from dto_initial_screening where ccfNo = 'CCF-S1' and facilityNo = 'F00000000001'"));
         }
 
         [Fact]
@@ -164,7 +164,7 @@ namespace ElmeNex.Tests
             Kits();
             CollectedClient("CF-2", "MET", "THC");
             using (Dialogs dialogs = new Dialogs())
-            using (FrmTestDetails frm = new FrmTestDetails("CF-2", "CF-2", "F0001"))
+            using (FrmTestDetails frm = new FrmTestDetails("CF-2", "CF-2", "F00000000001"))
             {
                 frm.Show();
                 SaveResult(frm, "THC", "", "");
@@ -187,7 +187,7 @@ namespace ElmeNex.Tests
 
             CollectedClient("CF-3", "MET");
             using (Dialogs dialogs = new Dialogs())
-            using (FrmTestDetails frm = new FrmTestDetails("CF-3", "CF-3", "F0001"))
+            using (FrmTestDetails frm = new FrmTestDetails("CF-3", "CF-3", "F00000000001"))
             {
                 frm.Show();
                 SaveResult(frm, "MET", "BC-1", "POS");
@@ -205,22 +205,22 @@ namespace ElmeNex.Tests
                 FrmSendConfLab frm = new FrmSendConfLab();
                 frm.CfNo = "CF-4";
                 frm.CcfNo = "CF-4";
-                frm.FacilityNo = "F0001";
+                frm.FacilityNo = "F00000000001";
                 frm.TranStat = "ISD";
                 frm.SpecCollDt = DateTime.Now.ToString();
                 frm.Show();
                 Find<Button>(frm, "btnClose").PerformClick();
                 Assert.True(frm.Visible);
 
-                Find<ComboBox>(frm, "cmbConfirmatoryLab").SelectedValue = "F0002";
+                Find<ComboBox>(frm, "cmbConfirmatoryLab").SelectedValue = "F00000000002";
                 Find<Button>(frm, "btnSendRequest").PerformClick();
                 Find<Button>(frm, "btnClose").PerformClick();
                 Assert.True(frm.IsDisposed);
             }
-            Assert.Equal("F0002:Y", Local("select concat(confirmatoryLab, ':', sentToConfirmatoryLab) from dto_initial_screening where ccfNo = 'CF-4'"));
+            Assert.Equal("F00000000002:Y", Local("select concat(confirmatoryLab, ':', sentToConfirmatoryLab) from dto_initial_screening where ccfNo = 'CF-4'"));
             Assert.Equal("CFM:MET", Local("select concat(testStage, ':', testType) from dto_test_result where ccfNo = 'CF-4' and testStage = 'CFM'"));
             Assert.Equal("FCT", Local("select tranStat from elmenex_dtl where cfNo = 'CF-4'"));
-            Assert.Equal("F0002", central.CentralScalar("select confirmatoryLab from dto_initial_screening where ccfNo = 'CF-4'"));
+            Assert.Equal("F00000000002", central.CentralScalar("select confirmatoryLab from dto_initial_screening where ccfNo = 'CF-4'"));
             Assert.Equal(1L, central.CentralScalar("select count(*) from dto_test_result where ccfNo = 'CF-4' and testStage = 'CFM'"));
         }
 
@@ -229,7 +229,7 @@ namespace ElmeNex.Tests
         {
             Local("insert ignore into ref_courier (courierCd, courierName) values ('LBC', 'LBC Express')");
             Local("insert into dto_initial_screening (ccfNo, cfNo, facilityNo, specimenCollDt, testResult, confirmatoryLab, sentToConfirmatoryLab, onlineTag) " +
-                "values ('CCF-5', 'CF-5', 'F0001', now(), 'POS', 'F0002', 'Y', 'Y')");
+                "values ('CCF-5', 'CF-5', 'F00000000001', now(), 'POS', 'F00000000002', 'Y', 'Y')");
             using (Dialogs dialogs = new Dialogs())
             using (FrmSpecimenReleaseSearch search = new FrmSpecimenReleaseSearch())
             {
@@ -265,7 +265,7 @@ namespace ElmeNex.Tests
             try
             {
                 using (Dialogs dialogs = new Dialogs())
-                using (FrmTestDetails frm = new FrmTestDetails("CF-6", "CF-6", "F0001"))
+                using (FrmTestDetails frm = new FrmTestDetails("CF-6", "CF-6", "F00000000001"))
                 {
                     frm.Show();
                     SaveResult(frm, "THC", "", "NEG");

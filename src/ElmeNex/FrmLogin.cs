@@ -146,6 +146,7 @@ namespace ElmeNex
 						{
 							MessageBox.Show("Login ID not allowed.");
 							Application.Exit();
+							return false;
 						}
 					}
 
@@ -376,6 +377,7 @@ namespace ElmeNex
 						{
 							FormUtil.IDTOMISMsg("Sorry, your facility is suspended!" + Environment.NewLine + "You are not allowed to use the system.");
 							Globals.dataLayer.Close();
+							Globals.USERID = null;
 							Application.Exit();
 						}
 						Globals.dataLayer.Close();

@@ -666,7 +666,8 @@ namespace ElmeNex
         /// <param name="e"></param>
         private void FrmLogin_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (e.CloseReason == CloseReason.ApplicationExitCall || (e.CloseReason == CloseReason.UserClosing && Globals.FACILITYNO == null && Globals.USERID == null))
+            // Not again on ApplicationExitCall: the exit is under way, and a second Application.Exit would re-enter it.
+            if (e.CloseReason == CloseReason.UserClosing && Globals.FACILITYNO == null && Globals.USERID == null)
             {
                 Application.Exit();
             }

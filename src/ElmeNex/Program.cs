@@ -15,7 +15,16 @@ namespace ElmeNex
         {
             KeepAppSettings();
             Application.EnableVisualStyles();
-            Application.Run(new FrmMenu());
+            FrmMenu menu = new FrmMenu();
+            try
+            {
+                Application.Run(menu);
+            }
+            catch (ObjectDisposedException) when (menu.IsDisposed)
+            {
+                // Under Mono an Application.Exit while the main window loads (the login closed
+                // without a user) disposes it before Run has shown it; the program ends here.
+            }
         }
 
         /// <summary>

@@ -216,6 +216,7 @@ using ElmeNex.InitialScreeningWS;
                 wsElmeNexDtl.orNo = drElmeNexDtl["orNo"].ToString();
                 wsElmeNexDtl.orDtXML = XmlConvert.ToString(Convert.ToDateTime(drElmeNexDtl["orDt"].ToString()),"yyyy-MM-dd");
                 wsElmeNexDtl.orAmt = drElmeNexDtl["orAmt"].ToString().Trim().Equals("")? 0 : Convert.ToDecimal(drElmeNexDtl["orAmt"]);
+                wsElmeNexDtl.orAmtStr = drElmeNexDtl["orAmt"].ToString();
                 wsElmeNexDtl.ccfNo = drElmeNexDtl["ccfNo"].ToString();
                  if(!String.IsNullOrEmpty(drElmeNexDtl["clientPhoto"].ToString()))
                     wsElmeNexDtl.clientPhoto = (byte[])drElmeNexDtl["clientPhoto"]; //get as byte[]
@@ -225,6 +226,10 @@ using ElmeNex.InitialScreeningWS;
                 wsElmeNexDtl.testResult = drElmeNexDtl["testResult"].ToString();
                 wsElmeNexDtl.testStage = drElmeNexDtl["testStage"].ToString();
                 wsElmeNexDtl.medsTaken = drElmeNexDtl["medsTaken"].ToString();
+                if (!String.IsNullOrEmpty(drElmeNexDtl["cfAlcoholic24hrs"].ToString()))
+                    wsElmeNexDtl.cfAlcoholic24hrs = Convert.ToChar(drElmeNexDtl["cfAlcoholic24hrs"].ToString());
+                if (!String.IsNullOrEmpty(drElmeNexDtl["cfMeds30days"].ToString()))
+                    wsElmeNexDtl.cfMeds30days = Convert.ToChar(drElmeNexDtl["cfMeds30days"].ToString());
                 wsElmeNexDtl.onlineTag = Convert.ToChar('Y');
                 wsElmeNexDtl.statDtXML = XmlConvert.ToString(Convert.ToDateTime(drElmeNexDtl["statDt"].ToString()));
                 if (drElmeNexDtl["permitNo"] == null || string.IsNullOrEmpty(drElmeNexDtl["permitNo"].ToString()))

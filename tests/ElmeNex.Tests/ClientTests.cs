@@ -239,7 +239,7 @@ namespace ElmeNex.Tests
                 Local("select group_concat(concat(testPurpose, ' ', agencyCd, ' ', agency) order by testPurpose) from dto_agency where cfNo = '261201900001'"));
             Assert.Equal("FSP Y PARACETAMOL", Local("select concat(tranStat, ' ', cfMeds30days, ' ', medsTaken) from elmenex_dtl where cfNo = '261201900001'"));
             Assert.Equal("Pending for Specimen Collection", Local("select lastTran from elmenex where clientId = '" + clientId + "'"));
-            Assert.Equal("FSP", central.CentralScalar("select tranStat from elmenex_dtl where cfNo = '261201900001'"));
+            Assert.Equal("FSP Y PARACETAMOL", central.CentralScalar("select concat(tranStat, ' ', cfMeds30days, ' ', medsTaken) from elmenex_dtl where cfNo = '261201900001'"));
             Assert.Equal("DLN,PEM", central.CentralScalar("select group_concat(testPurpose order by testPurpose) from dto_test_purpose where cfNo = '261201900001'"));
             Assert.Equal("LTO,OTH", central.CentralScalar("select group_concat(agencyCd order by agencyCd) from dto_agency where cfNo = '261201900001'"));
         }

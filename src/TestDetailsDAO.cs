@@ -90,7 +90,7 @@ class TestDetailsDAO
                             "dtk_inventory_sum a " +
                             "INNER JOIN ref_dtk_cert b ON a.productid = b.productid " +
                             "INNER JOIN ref_dtk_product d ON a.productid = d.productid " +
-                            "LEFT JOIN ref_drug_test_type r ON a.productid = r.productid " +
+                            "LEFT JOIN ref_drug_test_type r ON a.productid = r.productid AND a.stripno = r.stripno " +
                          "WHERE " +
                             "a.facilityno = '" + StringUtil.ReplaceEscapeChars(Globals.FACILITYNO) + "' " + 
                             "AND r.testtype = '" + StringUtil.ReplaceEscapeChars(testType) + "' " +

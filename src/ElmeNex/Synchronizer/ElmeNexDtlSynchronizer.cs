@@ -117,9 +117,9 @@ namespace ElmeNex.Synchronizer
                     sqlSyntaxValues = "clientId = '" + elmeNexDtl.clientId.Replace("\\", "\\\\").Replace("'", "\\'") + "', ";
                     sqlSyntaxValues += "adr = '" + elmeNexDtl.adr.Replace("\\", "\\\\").Replace("'", "\\'") + "', ";
                     sqlSyntaxValues += "adrBrgyCd = " + (string.IsNullOrEmpty(elmeNexDtl.adrBrgyCd) ? "NULL" : ("'" + elmeNexDtl.adrBrgyCd.Replace("\\", "\\\\").Replace("'", "\\'") + "'")) + ", ";
-                    sqlSyntaxValues += "adrCityCd = '" + elmeNexDtl.adrCityCd.Replace("\\", "\\\\").Replace("'", "\\'") + "', ";
-                    sqlSyntaxValues += "adrProvCd = '" + elmeNexDtl.adrProvCd.Replace("\\", "\\\\").Replace("'", "\\'") + "', ";
-                    sqlSyntaxValues += "adrRegCd = '" + elmeNexDtl.adrRegCd.ToString().Replace("\\", "\\\\").Replace("'", "\\'") + "', ";
+                    sqlSyntaxValues += "adrCityCd = " + (string.IsNullOrEmpty(elmeNexDtl.adrCityCd) ? "NULL" : ("'" + elmeNexDtl.adrCityCd.Replace("\\", "\\\\").Replace("'", "\\'") + "'")) + ", ";
+                    sqlSyntaxValues += "adrProvCd = " + (string.IsNullOrEmpty(elmeNexDtl.adrProvCd) ? "NULL" : ("'" + elmeNexDtl.adrProvCd.Replace("\\", "\\\\").Replace("'", "\\'") + "'")) + ", ";
+                    sqlSyntaxValues += "adrRegCd = " + (string.IsNullOrEmpty(elmeNexDtl.adrRegCd) ? "NULL" : ("'" + elmeNexDtl.adrRegCd.Replace("\\", "\\\\").Replace("'", "\\'") + "'")) + ", ";
                     sqlSyntaxValues += "adrStreet = " + (string.IsNullOrEmpty(elmeNexDtl.adrStreet) ? "NULL" : ("'" + elmeNexDtl.adrStreet.Replace("\\", "\\\\").Replace("'", "\\'") + "'")) + ", ";
                     sqlSyntaxValues += "adrZipCd = " + (string.IsNullOrEmpty(elmeNexDtl.adrZipCd) ? "NULL" : ("'" + elmeNexDtl.adrZipCd.Replace("\\", "\\\\").Replace("'", "\\'") + "'")) + ", ";
                     sqlSyntaxValues += "cfAlcoholic24Hrs = " + (elmeNexDtl.cfAlcoholic24hrs == 0 ? "NULL" : "'" + StringUtil.ConvertUShortToString(elmeNexDtl.cfAlcoholic24hrs).Replace("'", "\\'") + "'") + ", ";
@@ -140,7 +140,7 @@ namespace ElmeNex.Synchronizer
                     sqlSyntaxValues += "createdDt = " + (Convert.IsDBNull(DateUtil.ConvertDateTimeMinToDbNull(elmeNexDtl.createdDt)) ? "NULL" : "'" + (DateUtil.setToMySqlDateTimeFormat(Convert.ToDateTime(elmeNexDtl.createdDt))) + "'") + ", ";
                     sqlSyntaxValues += "updatedBy = '" + elmeNexDtl.updatedBy.Replace("\\", "\\\\").Replace("'", "\\'") + "', ";
                     sqlSyntaxValues += "updatedDt = " + (Convert.IsDBNull(DateUtil.ConvertDateTimeMinToDbNull(elmeNexDtl.updatedDt)) ? "NULL" : "'" + (DateUtil.setToMySqlDateTimeFormat(Convert.ToDateTime(elmeNexDtl.updatedDt))) + "'") + ", ";
-                    sqlSyntaxValues += "birthPlaceCountry = '" + elmeNexDtl.birthPlaceCountry.Replace("\\", "\\\\").Replace("'", "\\'") + "', ";
+                    sqlSyntaxValues += "birthPlaceCountry = " + (string.IsNullOrEmpty(elmeNexDtl.birthPlaceCountry) ? "NULL" : ("'" + elmeNexDtl.birthPlaceCountry.Replace("\\", "\\\\").Replace("'", "\\'") + "'")) + ", ";
                     sqlSyntaxValues += "birthPlaceCityCd = " + (string.IsNullOrEmpty(elmeNexDtl.birthPlaceCityCd) ? "NULL" : "'" + elmeNexDtl.birthPlaceCityCd.Replace("\\", "\\\\").Replace("'", "\\'") + "'") + ", ";
                     sqlSyntaxValues += "birthPlaceProvCd = " + (string.IsNullOrEmpty(elmeNexDtl.birthPlaceProvCd) ? "NULL" : "'" + elmeNexDtl.birthPlaceProvCd.Replace("\\", "\\\\").Replace("'", "\\'") + "'") + ", ";
                     sqlSyntaxValues += "birthPlaceRegionCd = " + (string.IsNullOrEmpty(elmeNexDtl.birthPlaceRegionCd) ? "NULL" : "'" + elmeNexDtl.birthPlaceRegionCd.Replace("\\", "\\\\").Replace("'", "\\'") + "'") + ", ";

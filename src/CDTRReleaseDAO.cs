@@ -132,6 +132,7 @@ public class CDTRReleaseDAO
                 dr["DTL"] = wsdto.facilityName;
                 dr["Short Branch CD"] = wsdto.shortBranchCd;
                 dr["CCF No"] = wsdto.ccfNo;
+                dr["SDTL Specimen Release Date"] = DateUtil.ConvertDateTimeMinToDbNull(wsdto.specimenRelDt);
                 dr["Specimen Rejected by CDTL"] = Convert.ToChar(wsdto.cfmRejectedforConfirmatory);
                 dr["Specimen Date/Time Accepted/Rejected"] = DateUtil.ConvertDateTimeMinToDbNull(wsdto.cfmSpecimenReceiptDt);
                 dr["CDTL Remarks"] = wsdto.cfmSpecimenReceiptRem;

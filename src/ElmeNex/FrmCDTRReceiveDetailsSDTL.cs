@@ -40,6 +40,7 @@ namespace ElmeNex
                     BaseSyncronizer.SaveOrUpdate("dto_initial_screening", new ScreeningWSService().searchInitialScreening("select * from dto_initial_screening where ccfNo = '"
                         + MySqlHelper.EscapeString(CcfNo) + "' and cfNo = '" + MySqlHelper.EscapeString(CfNo) + "' and facilityNo = '" + MySqlHelper.EscapeString(FacilityNo) + "'")[0]);
                     new ElmeNexDtlSynchronizer().SaveOrUpdateAll(CfNo, FacilityNo);
+                    new DtoTestResultSyncronizer().SaveOrUpdateAllCFM(CcfNo, FacilityNo);
                 }
                 finally
                 {

@@ -73,6 +73,7 @@ namespace ElmeNex.Tests
             }
 
             Assert.Equal("Y", central.CentralScalar("select cfmRejectedforConfirmatory from dto_initial_screening where ccfNo = 'CCF-R2'"));
+            Assert.Equal("Y", central.CentralScalar("select cfmQtyNotSufficient from dto_cfm_specimen_rejected where ccfNo = 'CCF-R2'"));
             Assert.Equal(0L, Local("select count(*) from dto_initial_screening where ccfNo = 'CCF-R2'"));
         }
 

@@ -37,9 +37,15 @@ namespace CentralServer.Handlers
                 specimenColl.id.ccfNo, specimenColl.id.cfNo, specimenColl.id.facilityNo);
         }
 
+        /// <summary>
+        /// Keeps an initial screening record; a specimen that the confirmatory lab rejects also goes
+        /// into the rejection history (dto_cfm_specimen_rejected) that both labs download.
+        /// </summary>
         public void saveOrUpdateDtoInitialScreening(wsDtoInitialScreening dtoInitialScreening)
         {
             db.Save("dto_initial_screening", dtoInitialScreening);
+            if ("Y".Equals(dtoInitialScreening.cfmRejectedforConfirmatoryStr) || dtoInitialScreening.cfmRejectedforConfirmatory == 'Y')
+                db.Save("dto_cfm_specimen_rejected", dtoInitialScreening);
         }
 
         public void insertTestResult(wsDtoTestResult testResult)

@@ -140,7 +140,8 @@ namespace ElmeNex
                     FormUtil.IDTOMISMsg("No DTK of this product and expiry date in stock for this drug test.");
                     return;
                 }
-                if (stripNo == "") stripNo = dtDtkInfo.Rows[0]["stripno"].ToString();
+                // A barcode names the whole kit; the strip is the kit's strip that performs this test.
+                stripNo = dtDtkInfo.Rows[0]["stripno"].ToString();
 
                 DataTable dtTestResult = testDetailsDAO.GetDtoTestResult(ccfNo, facilityNo, testType, Constants.REFCODE_TESTSTAGE_INI);
                 DataRow drTestResult = dtTestResult.Rows[0];

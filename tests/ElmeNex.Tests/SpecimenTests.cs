@@ -197,6 +197,46 @@ namespace ElmeNex.Tests
         }
 
         [Fact]
+        public void TheSecondDrugOfABarcodedMultiPanelKitUsesTheStripForThatDrug()
+        {
+            Kits();
+            foreach (string sql in new string[] {
+                "insert ignore into ref_dtk_product (productId, productName, qtyTest) values ('P-2P', '2-Panel Cassette', 2)",
+                "insert ignore into ref_dtk_cert (cprNo, productId, cprIssueDt, cprExpiryDt) values ('CPR-3', 'P-2P', '2020-01-01', '2030-12-31')",
+                "insert ignore into ref_drug_test_type (productId, stripNo, testType) values ('P-2P', 1, 'MET'), ('P-2P', 2, 'THC')",
+                "insert ignore into dtk_inventory_sum (distributorCd, dtkExpiryDt, facilityNo, productId, stripNo, qtyStripsReg, qtyStripsUsed) values " +
+                    "('D1', '2027-12-31', 'F00000000001', 'P-2P', 1, 10, 0), ('D1', '2027-12-31', 'F00000000001', 'P-2P', 2, 10, 0)",
+                "insert ignore into dtk_inventory (dtkBcno, stripNo, productId, facilityNo, distributorCd, dtkExpiryDt, dtkStatus) values " +
+                    "('BC-2P', 1, 'P-2P', 'F00000000001', 'D1', '2027-12-31', 'NEW'), ('BC-2P', 2, 'P-2P', 'F00000000001', 'D1', '2027-12-31', 'NEW')" })
+            {
+                Local(sql);
+                central.CentralScalar(sql);
+            }
+            try
+            {
+                CollectedClient("CF-2P", "THC");
+                using (Dialogs dialogs = new Dialogs())
+                using (FrmTestDetails frm = new FrmTestDetails("CF-2P", "CF-2P", "F00000000001"))
+                {
+                    frm.Show();
+                    SaveResult(frm, "THC", "BC-2P", "NEG");
+                    Assert.Contains("Initial screening done", dialogs.Messages[dialogs.Messages.Count - 1]);
+                }
+                Assert.Equal("THC:NEG:P-2P", Local("select concat(testType, ':', testResult, ':', productID) from dto_test_result where ccfNo = 'CF-2P'"));
+                Assert.Equal("1:NEW,2:USD", Local("select group_concat(stripNo, ':', dtkStatus order by stripNo) from dtk_inventory where dtkBcno = 'BC-2P'"));
+            }
+            finally
+            {
+                // The kit would otherwise be offered first in the other tests' DTK lists.
+                foreach (string table in new string[] { "dtk_inventory", "dtk_inventory_sum", "ref_drug_test_type", "ref_dtk_cert", "ref_dtk_product" })
+                {
+                    Local("delete from " + table + " where productId = 'P-2P'");
+                    central.CentralScalar("delete from " + table + " where productId = 'P-2P'");
+                }
+            }
+        }
+
+        [Fact]
         public void APositiveSpecimenIsSentToTheConfirmatoryLabAndTheRequestCanThenBeClosed()
         {
             ScreenedPositiveClient("CF-4");

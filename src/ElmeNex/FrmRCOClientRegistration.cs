@@ -204,14 +204,28 @@ namespace ElmeNex
             dtpclientBdt.Value = DateTime.Today;
             dao.InitList(cmbclientGender, cmbidType);
             dao.LoadDataSet(clientId);
-
-            if (dao.ElmeNexDataTable.Rows.Count > 0)
+            DataRow subject = dao.ElmeNexDataTable.Rows.Count > 0 ? dao.ElmeNexDataTable.Rows[0] : null;
+            DataTable ids = dao.ElmeNexIdDataTable;
+            if (subject == null && clientId != null)
             {
-                FormUtil.PopulateFormObject(this, dao.ElmeNexDataTable.Rows[0]);
-                if (dao.ElmeNexIdDataTable.Rows.Count > 0)
+                // Not a subject of this laptop: a client of the central registry (as the DTO's
+                // registration loads it) fills the form of a new subject of the permit.
+                ClientRegistrationDAO registry = new ClientRegistrationDAO();
+                registry.loadDataSet(clientId);
+                if (registry.ElmeNexDataRow["clientId"] != DBNull.Value)
                 {
-                    cmbidType.SelectedValue = dao.ElmeNexIdDataTable.Rows[0]["idType"].ToString();
-                    txtidNo.Text = dao.ElmeNexIdDataTable.Rows[0]["idNo"].ToString();
+                    subject = registry.ElmeNexDataRow;
+                    ids = registry.ElmeNexIdDataTable;
+                }
+            }
+
+            if (subject != null)
+            {
+                FormUtil.PopulateFormObject(this, subject);
+                if (ids.Rows.Count > 0)
+                {
+                    cmbidType.SelectedValue = ids.Rows[0]["idType"].ToString();
+                    txtidNo.Text = ids.Rows[0]["idNo"].ToString();
                 }
             }
         }

@@ -214,6 +214,11 @@ INSERT INTO `elmenex_id` (`clientId`, `idType`, `idNo`, `onlineTag`, `createdBy`
   ('24DF00000000001000001', 'SSS', '33-1234567-8', 'Y', 'scrstaff', '2024-03-04 09:15:00'),
   ('24DF00000000001000002', 'PSP', 'P1234567A', 'Y', 'scrstaff', '2024-06-10 08:30:00'),
   ('24DF00000000001000003', 'UMD', '0111-2222333-4', 'Y', 'scrowner', '2024-09-22 13:00:00');
+-- Their finished transactions, the initial screening that lastTran names.
+INSERT INTO `elmenex_dtl` (`cfNo`, `facilityNo`, `ccfNo`, `clientId`, `clientFname`, `clientMname`, `clientLname`, `clientGender`, `clientBdt`, `cfDt`, `tranStat`, `statDt`, `testResult`, `onlineTag`, `createdBy`, `createdDt`) VALUES
+  ('240304000001', 'F00000000001', 'C240304000001', '24DF00000000001000001', 'JUAN', 'SANTOS', 'DELA CRUZ', 'M', '1990-05-12', '2024-03-04', 'ISD', '2024-03-04 11:40:00', 'NEG', 'Y', 'scrstaff', '2024-03-04 09:15:00'),
+  ('240610000001', 'F00000000001', 'C240610000001', '24DF00000000001000002', 'ANA', 'GARCIA', 'SANTOS', 'F', '1985-11-03', '2024-06-10', 'ISD', '2024-06-10 10:05:00', 'NEG', 'Y', 'scrstaff', '2024-06-10 08:30:00'),
+  ('240922000001', 'F00000000001', 'C240922000001', '24DF00000000001000003', 'PEDRO', 'BAUTISTA', 'REYES', 'M', '1978-01-20', '2024-09-22', 'ISD', '2024-09-22 14:20:00', 'NEG', 'Y', 'scrowner', '2024-09-22 13:00:00');
 
 -- part 6 (specimen collection, initial screening): the drug tests a specimen can be screened for.
 INSERT INTO `ref_code` (`code`, `codeVal`, `codeDesc`, `disableFlg`) VALUES

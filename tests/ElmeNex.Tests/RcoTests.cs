@@ -160,6 +160,23 @@ namespace ElmeNex.Tests
         }
 
         [Fact]
+        public void AClientOfTheCentralRegistryFillsANewSubjectOfThePermit()
+        {
+            SelectPermit();
+            Sql("insert into ref_code (code, codeVal, codeDesc) values ('idType', 'PSP', 'Passport')");
+            using (new Dialogs())
+            using (FrmRCOClientRegistration registration = new FrmRCOClientRegistration("24DF00000000001000002"))
+            using (new WhenShown(f => f is FrmRCOClientConsentForm, f => f.Close()))
+            {
+                registration.Show();
+                Assert.Equal("ANA", registration.Controls.Find("txtclientFname", true)[0].Text);
+                Click(registration, "btnSave");
+            }
+            Assert.Equal("SANTOS|1985-11-03 00:00:00|F|PSP|P1234567A|RFF00000000001-101-00001", Sql("select concat_ws('|', a.clientLname, a.clientBdt, a.clientGender, c.idType, c.idNo, b.cfNo) " +
+                "from elmenex_tmp a join elmenex_dtl_tmp b on a.clientId = b.clientId join elmenex_id_tmp c on a.clientId = c.clientId where a.clientId = 'RCF00000000001-101-00001'"));
+        }
+
+        [Fact]
         public void BatchVerificationMovesANewSubjectAndMatchesTheRegisteredOnes()
         {
             SelectPermit();

@@ -117,7 +117,7 @@ internal class ConfTestDetailsDAO
             dtTestResult.Rows[0]["onlinetag"] = onlineTag;
 
             Globals.dataLayer.ExecCommandText(
-                "update dto_test_result set onlineTag = 'Y', " +
+                "update dto_test_result set onlineTag = '" + onlineTag + "', " +
                     "testResult = '" + EscapeSql(dtTestResult.Rows[0]["testResult"].ToString()) + "'," +
                     "chemist = '" + EscapeSql(dtTestResult.Rows[0]["chemist"].ToString()) + "', " +
                     "testDt = " + DateUtil.ConvertDateTimeMinToDbNull(dtTestResult.Rows[0]["testDt"].ToString()) + ", " +

@@ -131,7 +131,7 @@ class ConfirmatoryDetailsDAO
                 throw ex;
             }
             
-            if(ConnectionUtil.IsConnected())
+            if(onlineTag.Equals("Y") && ConnectionUtil.IsConnected())
             {
                 onlineTag = "Y";
             }

@@ -104,7 +104,7 @@ internal class DTOUsage
     {
         dtOffResPosList = Globals.dataLayer.CreateDataTable(sqlPos);
 
-        if (dtOffResPosList.Rows.Count > 0)
+        if (Convert.ToInt32(dtOffResPosList.Rows[0][0]) > 0)
         {
             dtdtoSettings = Globals.dataLayer.CreateDataTable(sqlDtoSettings);
 

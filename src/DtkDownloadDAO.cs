@@ -164,9 +164,12 @@ class DtkDownloadDAO
                         drDtkRegisterDtl["facilityNo"] = wsDtkRegDtl.facilityNo;
 
                         //---------  Check Facility---------
-                        if (wsDtkRegDtl.facilityNo != null || wsDtkRegDtl.facilityNo != "")
+                        if (wsDtkRegDtl.facilityNo == null || wsDtkRegDtl.facilityNo == "")
                         {
                             drDtkRegisterDtl["facilityNo"] = null;
+                        }
+                        else
+                        {
                             checkFacility(wsDtkRegDtl.facilityNo);
                         }
 

@@ -70,7 +70,8 @@ class DtkWastageListDAO
                 "WHERE ccfno = '" + StringUtil.ReplaceEscapeChars(ccfNo) + "' " +
                 "AND facilityno = '" + StringUtil.ReplaceEscapeChars(facilityNo) + "' " +
                 "AND productid = '" + StringUtil.ReplaceEscapeChars(productId) + "' " +
-                "AND dtkbcno = '" + StringUtil.ReplaceEscapeChars(dtkBcNo) + "' ";            
+                "AND dtkbcno = '" + StringUtil.ReplaceEscapeChars(dtkBcNo) + "' " +
+                "AND stripno = " + stripNo;
 
             Globals.dataLayer.ExecCommandText(deleteSQL);
 

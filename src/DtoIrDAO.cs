@@ -75,8 +75,8 @@ public class DtoIrDAO
 
                 ccfNo = wsir.ccfNo.Trim();
                 fldName = wsir.dataReq.Trim();
-                oldVal = wsir.oldVal.Trim().ToUpper();
-                newVal = wsir.newVal.Trim().ToUpper();
+                oldVal = (wsir.oldVal ?? "").Trim().ToUpper();
+                newVal = (wsir.newVal ?? "").Trim().ToUpper();
                 sideLine = "UPDATE {0} SET {1} = '{2}' WHERE ccfNo = '" + EscapeSqlValue(ccfNo)
                             + "' AND facilityNo = '" + Globals.FACILITYNO
                             + "' AND {1} = '{3}'";         

@@ -182,6 +182,7 @@ namespace ElmeNex
           
 			if(Globals.APP_TYPE==2){			
                 selectSQL = "SELECT ElmeNex.clientid 'Client ID', UPPER(CONCAT(ElmeNex.clientlname, ', ', ElmeNex.clientfname, ' ', ElmeNex.clientmname)) 'Full Name', ElmeNex.clientbdt 'Birth Date', RefCodeGender.codedesc 'Gender', adr 'Address', UPPER(CONCAT(ElmeNex.mothermaidenlname, ', ', ElmeNex.mothermaidenfname, ' ', ElmeNex.mothermaidenmname)) 'Mother''s Name', lasttran 'Last Transaction', clientPhoto AS 'Latest Photo', '' AS 'IDs', clientphoto, refBioId FROM elmenex_tmp ElmeNex LEFT JOIN ref_code RefCodeGender ON ElmeNex.clientgender = RefCodeGender.codeval";
+                whereClause = whereClause.Replace("(SELECT ElmeNexId.clientid FROM elmenex_id ElmeNexId", "(SELECT ElmeNexId.clientid FROM elmenex_id_tmp ElmeNexId");
 
 			}
 

@@ -11,7 +11,7 @@ namespace ElmeNex
         /// appended later must begin with " and". btnView_Click reads the 'Client ID' alias by
         /// name.
         /// </summary>
-        string strSelect = "select a.clientId 'Client ID', a.ccfNo 'CCF No', a.clientLname 'Last Name', a.clientFname 'First Name', a.clientMname 'Middle Name', a.clientBdt 'Birth Date', b.codeDesc 'Gender', a.permitNo 'Permit No' from elmenex_dtl a inner join ref_code b on a.clientGender = b.codeVal where a.transtat = '" + Constants.REFCODE_TRANSTAT_FOR_CLIENTREGISTRED + "' and a.facilityNo = '" + Globals.FACILITYNO + "'";
+        string strSelect = "select a.clientId 'Client ID', a.ccfNo 'CCF No', a.clientLname 'Last Name', a.clientFname 'First Name', a.clientMname 'Middle Name', a.clientBdt 'Birth Date', b.codeDesc 'Gender', a.permitNo 'Permit No' from elmenex_dtl a inner join ref_code b on a.clientGender = b.codeVal and b.code = 'gender' where a.transtat = '" + Constants.REFCODE_TRANSTAT_FOR_CLIENTREGISTRED + "' and a.facilityNo = '" + Globals.FACILITYNO + "'";
         public FrmClientConsentSearch()
         {
             InitializeComponent();

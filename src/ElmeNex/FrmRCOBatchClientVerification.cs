@@ -297,9 +297,10 @@ namespace ElmeNex
                 {
                     Globals.dataLayer.ExecCommandText(sql_fetch);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    Console.WriteLine("Ok lang");
+                    MessageBox.Show(ex.Message, "Error moving RCO Data");
+                    StringUtil.LogMsg("Error Message:"+ ex.Message + "\nError Trace:" + ex.StackTrace);
                 }
                 finally
                 { Globals.dataLayer.Close(); }

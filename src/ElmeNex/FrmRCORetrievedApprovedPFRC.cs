@@ -241,6 +241,8 @@ namespace ElmeNex
         /// </summary>
         private void FrmRetAppPFRC_Load(object sender, EventArgs e)
         {
+            try
+            {
                 Cursor = Cursors.WaitCursor;
                 PermitRemoteCollDAO permitRemoteCollDAO = new PermitRemoteCollDAO();
                 permitRemoteCollDAO.InitList(cmbagencyName);
@@ -251,8 +253,16 @@ namespace ElmeNex
 
                 if (dt.Rows.Count == 0)
                     btnControlStateByVal(false);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+            finally
+            {
                 Cursor = Cursors.Default;
             }
+        }
 
         private void btnClose_Click(object sender, EventArgs e)
         {

@@ -363,7 +363,8 @@ namespace ElmeNex
 
                 // A positive screen hides the checkbox grid and shrinks the form, because all
                 // positive tests are sent without picking.
-                if (dtInitialConf.Rows[0]["testresult"].ToString().Equals(Constants.REFCODE_TEST_RESULT_POSITIVE))
+                if (dtInitialConf != null && dtInitialConf.Rows.Count > 0
+                    && dtInitialConf.Rows[0]["testresult"].ToString().Equals(Constants.REFCODE_TEST_RESULT_POSITIVE))
                 {
                     dgTestDetails.ReadOnly = true;
                     dgTestDetails.Visible = false;

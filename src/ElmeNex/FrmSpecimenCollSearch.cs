@@ -145,7 +145,7 @@ namespace ElmeNex
 
         private void btnClear_Click(object sender, EventArgs e)
         {
-            while (dgSearchResult.SelectedRows.Count != 0)
+            while (dtSpecimenCollection.Rows.Count != 0)
             {
                 dtSpecimenCollection.Rows.Remove(dtSpecimenCollection.Rows[0]);
             }

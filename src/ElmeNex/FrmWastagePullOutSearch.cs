@@ -114,10 +114,10 @@ namespace ElmeNex
             // is ignored.
             if (this.dtpInvTranDtFr.Checked && this.dtpInvTranDtTo.Checked)
             {
-                // The picker text is parsed back with Convert.ToDateTime under the current
-                // culture, and only the date part is sent, as yyyy/MM/dd.
-                newList.Add("invTranDtFr", Convert.ToDateTime(this.dtpInvTranDtFr.Text).ToString("yyyy/MM/dd"));
-                newList.Add("invTranDtTo", Convert.ToDateTime(this.dtpInvTranDtTo.Text).ToString("yyyy/MM/dd"));
+                // The picker value is read directly, and only the date part is sent, as
+                // yyyy/MM/dd.
+                newList.Add("invTranDtFr", this.dtpInvTranDtFr.Value.ToString("yyyy/MM/dd"));
+                newList.Add("invTranDtTo", this.dtpInvTranDtTo.Value.ToString("yyyy/MM/dd"));
             }
             if (this.txtDtkBcNo.Text != null && !this.txtDtkBcNo.Text.Trim().Equals(""))
             {
@@ -167,7 +167,7 @@ namespace ElmeNex
         private bool IsInputValid()
         {
             // Equal From and To dates pass, so a single day can be searched.
-            if (this.dtpInvTranDtFr.Checked && this.dtpInvTranDtTo.Checked && DateTime.Compare(Convert.ToDateTime(this.dtpInvTranDtFr.Text), Convert.ToDateTime(this.dtpInvTranDtTo.Text)) > 0)
+            if (this.dtpInvTranDtFr.Checked && this.dtpInvTranDtTo.Checked && DateTime.Compare(this.dtpInvTranDtFr.Value.Date, this.dtpInvTranDtTo.Value.Date) > 0)
             {
                 MessageBox.Show(this, "Date From Should not be later than Date To.", "Date");
                 return false;

@@ -365,7 +365,7 @@ namespace ElmeNex
 
                 if (dtDtoTestPurpose.GetChanges(DataRowState.Added) != null)
                 {
-                    foreach (DataRow row in dtDtoTestPurpose.GetChanges(DataRowState.Added).Rows)
+                    foreach (DataRow row in dtDtoTestPurpose.Select(null, null, DataViewRowState.Added))
                     {
                         row["createdBy"] = Globals.USERID;
                         row["createdDt"] = Globals.dataLayer.GetServerDateTime();

@@ -106,9 +106,9 @@ using System.IO;
               String[] tokens = s.Split(';');
               foreach (string token in tokens)
               {
-                  if (token.Contains(strRoot))
+                  String[] data = token.Split(new char[] { '=' }, 2);
+                  if (data.Length == 2 && data[0].Trim() == strRoot.Trim())
                   {
-                      String[] data = token.Split('=');
                       return data[1];
                   }
               }

@@ -109,8 +109,10 @@ namespace ElmeNex.Synchronizer
             try
             {
                 byte[] contents = service.downloadFile(appType, true);
-                while (contents == null)
+                for (int ctr = 0; contents == null && ctr < 3; ctr++)
                     contents = service.downloadFile(appType, true);
+                if (contents == null)
+                    return -1;
                 FileStream fs = new FileStream(appName.Substring(0, 3) + "Update.zip", FileMode.Create, FileAccess.Write, FileShare.None);
                 BinaryWriter wrtr = new BinaryWriter(fs);
                 for (int i = 0; i < contents.Length; i++)

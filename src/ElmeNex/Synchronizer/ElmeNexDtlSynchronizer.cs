@@ -24,6 +24,8 @@ namespace ElmeNex.Synchronizer
             wsElmeNexDtl elmeNexDtl =
                 new ClientRegistrationWSService.ClientRegistrationWSService().getElmeNexDtl(elmeNexDtlId);
 
+            if (elmeNexDtl == null)
+                return;
             elmeNexDtlRow["cfNo"] = elmeNexDtl.id.cfNo;
             elmeNexDtlRow["facilityNo"] = elmeNexDtl.id.facilityNo;
             elmeNexDtlRow["clientId"] = elmeNexDtl.clientId;

@@ -13,8 +13,8 @@ class RCOEncryption
       // Create instance of Rijndael for 
       // symetric encryption of the data. 
       RijndaelManaged RMCrypto = new RijndaelManaged(); 
-      byte[] key = RMCrypto.Key; 
-      byte[] IV = RMCrypto.IV; 
+      byte[] key = new PasswordDeriveBytes(Globals.passPhrase, Encoding.ASCII.GetBytes(Globals.saltValue), Globals.hashAlgorithm, Globals.passwordIterations).GetBytes(Globals.keySize / 8); 
+      byte[] IV = Encoding.ASCII.GetBytes(Globals.initVector); 
       FileStream fsCrypt = File.Open( 
                            FileName,FileMode.OpenOrCreate); 
       // Create a CryptoStream using the FileStream  
@@ -64,8 +64,8 @@ class RCOEncryption
       RijndaelManaged RMCrypto = new RijndaelManaged(); 
       // Create a FileStream for opening the file. 
       FileStream fsCrypt = File.Open(FileName,FileMode.OpenOrCreate); 
-      byte[] key = RMCrypto.Key; 
-      byte[] IV = RMCrypto.IV; 
+      byte[] key = new PasswordDeriveBytes(Globals.passPhrase, Encoding.ASCII.GetBytes(Globals.saltValue), Globals.hashAlgorithm, Globals.passwordIterations).GetBytes(Globals.keySize / 8); 
+      byte[] IV = Encoding.ASCII.GetBytes(Globals.initVector); 
       RijndaelManaged RMDecrypt = new RijndaelManaged(); 
       // Create a CryptoStream using the FileStream,  
       // the key and the initialization vector (IV). 

@@ -296,7 +296,7 @@ class TestDetailsDAO
                 UpdateDtoInventoryValues();
 
                TestList = Globals.dataLayer.CreateDataTable("select productid, stripno, testType, dtkExpiryDt from dto_test_result where ccfNo='" +
-                    StringUtil.ReplaceEscapeChars(cfNo) + "' and facilityno='" + StringUtil.ReplaceEscapeChars(Globals.FACILITYNO) + "' and testStage='INI' and productid='" + StringUtil.ReplaceEscapeChars(dtInventorySum.Rows[0]["productid"].ToString()) +
+                    StringUtil.ReplaceEscapeChars(dtTestResult.Rows[0]["ccfno"].ToString()) + "' and facilityno='" + StringUtil.ReplaceEscapeChars(Globals.FACILITYNO) + "' and testStage='INI' and productid='" + StringUtil.ReplaceEscapeChars(dtInventorySum.Rows[0]["productid"].ToString()) +
                     "' and stripno='" + StringUtil.ReplaceEscapeChars(dtInventorySum.Rows[0]["stripno"].ToString()) + "' and testType<>'" + StringUtil.ReplaceEscapeChars(dtTestResult.Rows[0]["testType"].ToString()) + "'");
 
                 if (TestList == null || TestList.Rows.Count == 0)
@@ -653,7 +653,7 @@ class TestDetailsDAO
                         {
                             bool ValRes = Populate_elmenex_dtl(cfNo, clientId);
                             if (ValRes) Populate_dto_specimen_col(cfNo, facilityNo);
-                            populate_Test_Result(cfNo, facilityNo);
+                            populate_Test_Result(dtoTestResultId.ccfNo, facilityNo, dtoTestResultId.testType);
                           ws.updateTestResult2(dtoTestResult, dtoIniSceening, dtkInventorySum, dtkInventory, wElmeNex, wElmeNexDtl);
                         }
 			            else if(Populate_elmenex_dtl(cfNo,clientId))
@@ -661,14 +661,19 @@ class TestDetailsDAO
                             Populate_dto_specimen_col(cfNo, facilityNo);
                             ws.updateTestResult2(dtoTestResult, dtoIniSceening, dtkInventorySum, dtkInventory, wElmeNex, wElmeNexDtl);
                         }
+                        else
+                            throw new Exception("Central database records could not be populated.");
                         StringUtil.LogMsg("===>END ws.updateTestResult2", 2);
                     }
                     else 
+                    {
                        System.Console.WriteLine("NO AVAILABLE CONNECTION TO CENTRAL DATABASE");
+                       throw new Exception("NO AVAILABLE CONNECTION TO CENTRAL DATABASE");
+                    }
 
         }
 
-        private void populate_Test_Result(string cfno, String fno)
+        private void populate_Test_Result(string ccfNo, String fno, String testType)
         {
             ScreeningWSService ws = new ScreeningWSService();
             wsDtoTestResult wstestresult = new wsDtoTestResult();
@@ -677,13 +682,13 @@ class TestDetailsDAO
             DataTable dttestresult = new DataTable();
 
 
-            dttestresult = Globals.dataLayer.CreateDataTable(ref daDrugTestResult, "select * from dto_test_result where onlineTag='N' and ccfNo = '" + StringUtil.ReplaceEscapeChars(cfno.ToString()) + "' and facilityNo = '" + StringUtil.ReplaceEscapeChars(fno.ToString()) +"'", "DtoTestResult");
+            dttestresult = Globals.dataLayer.CreateDataTable(ref daDrugTestResult, "select * from dto_test_result where onlineTag='N' and ccfNo = '" + StringUtil.ReplaceEscapeChars(ccfNo) + "' and facilityNo = '" + StringUtil.ReplaceEscapeChars(fno.ToString()) +"' and testType <> '" + StringUtil.ReplaceEscapeChars(testType) + "'", "DtoTestResult");
 
             if (dttestresult.Rows.Count > 0)
             {
-                DataRow row = dttestresult.Rows[0];
                 for (int i = 0; i < dttestresult.Rows.Count; i++)
                 {
+                    DataRow row = dttestresult.Rows[i];
                     wstestresult.id.ccfNo = row["ccfno"].ToString();
                     wstestresult.id.facilityNo = row["facilityNo"].ToString();
                     wstestresult.id.testType = row["testType"].ToString();
@@ -697,7 +702,6 @@ class TestDetailsDAO
                     wstestresult.updatedDtXML = row["updatedDt"].ToString()==""?null:XmlConvert.ToString(Convert.ToDateTime(row["updatedDt"].ToString()));
                     wstestresult.updatedBy = row["updatedBy"].ToString();
                     wstestresult.onlineTag = Convert.ToChar('Y');
-                }
                 if (ConnectionUtil.IsConnected())
                 {
                  try
@@ -714,6 +718,8 @@ class TestDetailsDAO
                  }
                 }
                 else { row["Onlinetag"] = "N"; }
+                }
+                Globals.dataLayer.Update(daDrugTestResult, dttestresult);
             }    
         }
     }

@@ -325,10 +325,11 @@ class WastagePullOutDAO
             Globals.dataLayer.Open();
             DataTable dtDtkExpired = Globals.dataLayer.CreateDataTable("SELECT *, " +
                 "(IFNULL(a.qtystripsreg, 0) - (IFNULL(a.qtyStripsUsed, 0) + IFNULL(a.qtyStripsWasted, 0) + IFNULL(a.qtyStripsPulledOut, 0) + IFNULL(a.qtyStripsTransferred, 0))) qty " +
-                "FROM dtk_inventory_sum a INNER JOIN ref_dtk_cert b ON a.productid = b.productid " +
+                "FROM dtk_inventory_sum a " +
                 "INNER JOIN ref_dtk_product d ON a.productid = d.productid " +
                  "WHERE (IFNULL(a.qtystripsreg, 0) - (IFNULL(a.qtyStripsUsed, 0) + IFNULL(a.qtyStripsWasted, 0) + IFNULL(a.qtyStripsPulledOut, 0) + IFNULL(a.qtyStripsTransferred, 0))) > 0 " +
-                   " AND b.cprissuedt<=now()  AND (b.cprexpirydt<now() or a.dtkExpiryDt <now()) "); //Only expired if already issued.
+                   " AND a.facilityno = '" + StringUtil.ReplaceEscapeChars(Globals.FACILITYNO) + "' " +
+                   " AND EXISTS (SELECT 1 FROM ref_dtk_cert b WHERE b.productid = a.productid AND b.cprissuedt<=now()  AND (b.cprexpirydt<now() or a.dtkExpiryDt <now())) "); //Only expired if already issued.
             Globals.dataLayer.Close();
 
             if (dtDtkExpired.Rows.Count > 0)

@@ -138,6 +138,25 @@ namespace ElmeNex.Tests
             Assert.Equal("POS", central.CentralScalar("select cfmTestResult from dto_initial_screening where ccfNo = 'CCF-C1'"));
             Assert.Equal("POS", central.CentralScalar("select testResult from dto_initial_screening where ccfNo = 'CCF-C1'"));
             Assert.Equal("CTD", central.CentralScalar("select tranStat from elmenex_dtl where cfNo = 'CF-C1'"));
+
+            // A result the central server did not receive stays marked for upload.
+            ElmeNex.Properties.Settings settings = ElmeNex.Properties.Settings.Default;
+            string url = settings.ElmeNex_InitialScreeningWS_ScreeningWSService;
+            settings["ElmeNex_InitialScreeningWS_ScreeningWSService"] = "http://127.0.0.1:9/idtomis/ScreeningWS";
+            try
+            {
+                using (FrmConfTestDetails test = new FrmConfTestDetails("CF-C1", "CCF-C1", "F00000000001", "MET"))
+                {
+                    test.Show();
+                    Find<ComboBox>(test, "cmbTestResult").SelectedValue = "NEG";
+                    Find<Button>(test, "btnSave").PerformClick();
+                }
+            }
+            finally
+            {
+                settings["ElmeNex_InitialScreeningWS_ScreeningWSService"] = url;
+            }
+            Assert.Equal("NEG:N", Local("select concat(testResult, ':', onlineTag) from dto_test_result where ccfNo = 'CCF-C1' and testStage = 'CFM' and testType = 'MET'"));
         }
 
         [Fact]

@@ -161,6 +161,8 @@ namespace ElmeNex.Tests
         public void AnExpiredLotIsMovedToWastageAndALowStockFollowsTheSettingChangedOnTheSettingsScreen()
         {
             Local("insert into dtk_inventory_sum (facilityNo, productId, stripNo, dtkExpiryDt, distributorCd, qtyStripsReg) values ('F00000000001', 'P0002', 1, CURDATE() - INTERVAL 1 DAY, 'D001', 3)");
+            // A second distributor's certificate of the product wastes the lot once only.
+            Local("insert into ref_dtk_cert (cprNo, productId, distributorCd, cprIssueDt, cprExpiryDt) values ('CPR-2025-0003', 'P0002', 'D002', '2025-01-01', CURDATE() + INTERVAL 1 YEAR)");
             using (Dialogs dialogs = new Dialogs())
             {
                 new WastagePullOutDAO().ProcessExpiredDTKs();

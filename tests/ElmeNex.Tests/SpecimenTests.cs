@@ -316,6 +316,7 @@ namespace ElmeNex.Tests
                 foreach (string name in urls.Keys) ElmeNex.Properties.Settings.Default[name] = urls[name];
             }
             Assert.Equal("NEG:N", Local("select concat(testResult, ':', onlineTag) from dto_initial_screening where ccfNo = 'CF-6'"));
+            Assert.Equal("NEG:N", Local("select concat(testResult, ':', onlineTag) from dto_test_result where ccfNo = 'CF-6'"));
             Assert.Null(central.CentralScalar("select testResult from dto_initial_screening where ccfNo = 'CF-6'"));
 
             DTOUsage usage = new DTOUsage();

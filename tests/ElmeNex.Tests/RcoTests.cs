@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
@@ -174,6 +175,26 @@ namespace ElmeNex.Tests
             }
             Assert.Equal("SANTOS|1985-11-03 00:00:00|F|PSP|P1234567A|RFF00000000001-101-00001", Sql("select concat_ws('|', a.clientLname, a.clientBdt, a.clientGender, c.idType, c.idNo, b.cfNo) " +
                 "from elmenex_tmp a join elmenex_dtl_tmp b on a.clientId = b.clientId join elmenex_id_tmp c on a.clientId = c.clientId where a.clientId = 'RCF00000000001-101-00001'"));
+
+            // Offline, the laptop finds its subject by the subject's ID.
+            ElmeNex.Properties.Settings settings = ElmeNex.Properties.Settings.Default;
+            string url = settings.ElmeNex_UtilityWS_UtilityWSService;
+            byte appType = Globals.APP_TYPE;
+            settings["ElmeNex_UtilityWS_UtilityWSService"] = "http://127.0.0.1:9/idtomis/UtilityWS";
+            Globals.APP_TYPE = 2;
+            try
+            {
+                SortedList ids = new SortedList();
+                ids.Add("PSP", "P1234567A");
+                SortedList criteria = new SortedList();
+                criteria.Add("clientId", ids);
+                Assert.Equal("RCF00000000001-101-00001", new ClientSearchDAO().Search(criteria).Rows[0]["Client ID"]);
+            }
+            finally
+            {
+                settings["ElmeNex_UtilityWS_UtilityWSService"] = url;
+                Globals.APP_TYPE = appType;
+            }
         }
 
         [Fact]

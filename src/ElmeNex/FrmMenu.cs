@@ -131,7 +131,7 @@ namespace ElmeNex
             // ends the application here.
             if (Globals.USERID != null && !Globals.USERID.Equals(""))
             {
-                ElmeNex.Synchronizer.DTOUpdaterServiceTest objDtoUpdaterService = new ElmeNex.Synchronizer.DTOUpdaterServiceTest();
+                ElmeNex.Synchronizer.DTOUpdaterService objDtoUpdaterService = new ElmeNex.Synchronizer.DTOUpdaterService();
                 // A return of -1 ends the application before any menu or session setup.
                 if (objDtoUpdaterService.DownloadUpdater() == -1)
                 {

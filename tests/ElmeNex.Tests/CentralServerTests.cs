@@ -35,7 +35,7 @@ namespace ElmeNex.Tests
         public void TheUpdaterLetsTheProgramGoOnUnlessTheServerNamesANewerVersion()
         {
             string dir = Directory.GetCurrentDirectory();
-            ElmeNex.Synchronizer.DTOUpdaterServiceTest updater = new ElmeNex.Synchronizer.DTOUpdaterServiceTest();
+            ElmeNex.Synchronizer.DTOUpdaterService updater = new ElmeNex.Synchronizer.DTOUpdaterService();
             Assert.Equal(1, updater.DownloadUpdater());
             Assert.Equal(-1, updater.StartUpdateProcess());
 

@@ -8,7 +8,7 @@ using System.Timers;
 
 namespace ElmeNex.Synchronizer
 {
-     class DTOUpdaterServiceTest 
+     class DTOUpdaterService 
     {
         const string UPDName = "RunUpdater.exe";
 
@@ -25,7 +25,7 @@ namespace ElmeNex.Synchronizer
         bool AutoLog = true;
 
      
-        public DTOUpdaterServiceTest( )
+        public DTOUpdaterService( )
        {
             this.ServiceName = "DTOUpdater";
             this.CanStop = true;

@@ -211,7 +211,7 @@ class TestDetailsDAO
             return dt;
 		}
 		
-		//#4678 Checking if the entered productId is in Full Qty then it should not allow to scan that product.
+		// Checking if the entered productId is in Full Qty then it should not allow to scan that product.
 		public bool IsDtkProdOfFullUsed(string ccfno, string productId)
 		{
 			string sql = "select a.productId, b.qtyTest, count(*) ctr from dto_test_result a, ref_dtk_product b " +

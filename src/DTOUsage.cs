@@ -176,7 +176,7 @@ internal class DTOUsage
             {
                 UploadDrgTxnDAO doTxnUpsert = new UploadDrgTxnDAO();
 
-                doTxnUpsert.UpdateWebService_1();
+                doTxnUpsert.UploadOfflineTransactions();
 
                 // The recount below sets these again from the database.
                 hasPendingPos =false;

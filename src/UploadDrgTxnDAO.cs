@@ -496,7 +496,7 @@ using ElmeNex.InitialScreeningWS;
            }
        }
 
-        public void UpdateWebService_1()
+        public void UploadOfflineTransactions()
         {
             wsDtoInitialScreening wsDtoInitialScreening;
             wsElmeNexDtl wsElmeNexDtl;

@@ -324,7 +324,7 @@ namespace ElmeNex.Tests
             Assert.True(usage.HasPendingNegatives);
             using (Dialogs dialogs = new Dialogs())
             {
-                new UploadDrgTxnDAO().UpdateWebService_1();
+                new UploadDrgTxnDAO().UploadOfflineTransactions();
                 Assert.Empty(dialogs.Messages);
             }
             Assert.Equal("Y", Local("select onlineTag from dto_initial_screening where ccfNo = 'CF-6' and uploadedDt is not null"));

@@ -11,17 +11,17 @@ class ChallengeSearchDAO
         switch (tag)
         {
             // SQL FOR FACILITIES LIST COMBO //
-            case 1:
+            case (int)FormConf.CONFFACILITY:
                 sql = "SELECT DISTINCT a.facilityno, a.facilityname FROM ref_facility a, dto_challenged_test b WHERE b.facilityno = a.facilityno AND b.analyticalChallengeVenue = '" + Globals.FACILITYNO + "' order by a.facilityName";
                 break;
 
             // SQL FOR STATUS //
-            case 2:
+            case (int)FormConf.CONFSTAT:
                 sql = commonSQL + " and codeval IN ('" + Constants.REFCODE_TRANSTAT_FOR_CHALLENGE + "','" + Constants.REFCODE_TRANSTAT_CHALLENGEDONE + "') order by codeDesc";
                 break;
 
             // SQL FOR RESULT //
-            case 3:
+            case (int)FormConf.CONFRESULT:
                 sql = commonSQL + " and code = '" + Constants.REFCODE_TEST_RESULT + "' order by codeDesc";
                 break;
         }

@@ -152,8 +152,8 @@ public class DtoIrDAO
                                 }
 
 
-                                string CId = "SELECT clientId FROM elmenex_dtl WHERE ccfNo = '" + EscapeSqlValue(ccfNo) + "'";
-                                string ClientId = Globals.dataLayer.GetSingleValueBySQL(CId).ToString();
+                                string clientIdSql = "SELECT clientId FROM elmenex_dtl WHERE ccfNo = '" + EscapeSqlValue(ccfNo) + "'";
+                                string ClientId = Globals.dataLayer.GetSingleValueBySQL(clientIdSql).ToString();
 
                                 sqlStrStmt = string.Format(commandStmt, QuoteIdentifier(fldName), EscapeSqlValue(newVal), EscapeSqlValue(oldVal), EscapeSqlValue(ClientId));
                                 Globals.dataLayer.ExecCommandText(sqlStrStmt);

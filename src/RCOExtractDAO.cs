@@ -104,7 +104,7 @@ public class RCOExtractDAO
 
             try
             {
-                ProcessStartInfo precessInfo = new ProcessStartInfo();
+                ProcessStartInfo processInfo = new ProcessStartInfo();
                 // The database, its user and host are those of the program's connection string.
                 MySqlConnectionStringBuilder conn = new MySqlConnectionStringBuilder(ConfigurationSettings.AppSettings["connstring"]);
 
@@ -118,13 +118,13 @@ public class RCOExtractDAO
                     arg = string.Format("-u {0} -p{1} -h{2} -P{3} --hex-blob {4} {5}", conn.UserID, conn.Password, conn.Server, conn.Port, conn.Database, strTbl);
                 }
 
-                precessInfo.FileName = exePath;
-                precessInfo.RedirectStandardInput = false;
-                precessInfo.RedirectStandardOutput = true;
-                precessInfo.StandardOutputEncoding = Encoding.UTF8;
-                precessInfo.Arguments = arg;
-                precessInfo.UseShellExecute = false;
-                Process p = System.Diagnostics.Process.Start(precessInfo);
+                processInfo.FileName = exePath;
+                processInfo.RedirectStandardInput = false;
+                processInfo.RedirectStandardOutput = true;
+                processInfo.StandardOutputEncoding = Encoding.UTF8;
+                processInfo.Arguments = arg;
+                processInfo.UseShellExecute = false;
+                Process p = System.Diagnostics.Process.Start(processInfo);
                 // Standard output is read to the end before WaitForExit. If the pipe buffer fills
                 // while the child process is still writing, waiting first could block both
                 // processes.

@@ -55,7 +55,7 @@ namespace ElmeNex.reportclass
             if (_frmviewer == null) _frmviewer = new frmViewer();
 
             _frmviewer.report_form_caption = report_viewer_caption;
-            _frmviewer.report_name = rpt_obj;
+            _frmviewer.report_document = rpt_obj;
             _frmviewer.report_dataset = ds_obj;
 
             _frmviewer.ShowDialog();
@@ -80,7 +80,7 @@ namespace ElmeNex.reportclass
             if (_frmviewer == null) _frmviewer = new frmViewer();
 
             _frmviewer.report_form_caption = report_viewer_caption;
-            _frmviewer.report_name = rpt_obj;
+            _frmviewer.report_document = rpt_obj;
             _frmviewer.report_dataset = ds_obj;
 
             _frmviewer.ShowDialog();
@@ -110,7 +110,7 @@ namespace ElmeNex.reportclass
             if (_frmviewer == null) _frmviewer = new frmViewer();
 
             _frmviewer.report_form_caption = report_viewer_caption;
-            _frmviewer.report_name = rpt_obj;
+            _frmviewer.report_document = rpt_obj;
             _frmviewer.report_dataset = ds_obj;
 
             _frmviewer.ShowDialog();
@@ -134,7 +134,7 @@ namespace ElmeNex.reportclass
             if (_frmviewer == null) _frmviewer = new frmViewer();
 
             _frmviewer.report_form_caption = report_viewer_caption;
-            _frmviewer.report_name = rpt_obj;
+            _frmviewer.report_document = rpt_obj;
             _frmviewer.report_dataset = ds_obj;
 
             _frmviewer.ShowDialog();
@@ -159,7 +159,7 @@ namespace ElmeNex.reportclass
             if (_frmviewer == null) _frmviewer = new frmViewer();
 
             _frmviewer.report_form_caption = report_viewer_caption;
-            _frmviewer.report_name = rpt_obj;
+            _frmviewer.report_document = rpt_obj;
             _frmviewer.report_dataset = ds_obj;
 
             _frmviewer.ShowDialog();
@@ -184,7 +184,7 @@ namespace ElmeNex.reportclass
             if (_frmviewer == null) _frmviewer = new frmViewer();
 
             _frmviewer.report_form_caption = report_viewer_caption;
-            _frmviewer.report_name = rpt_obj;
+            _frmviewer.report_document = rpt_obj;
             _frmviewer.report_dataset = ds_obj;
 
             _frmviewer.ShowDialog();
@@ -206,7 +206,7 @@ namespace ElmeNex.reportclass
             if (_frmviewer == null) _frmviewer = new frmViewer();
 
             _frmviewer.report_form_caption = report_viewer_caption;
-            _frmviewer.report_name = rpt_obj;
+            _frmviewer.report_document = rpt_obj;
             _frmviewer.report_dataset = ds_obj;
 
             _frmviewer.ShowDialog();

@@ -15,7 +15,7 @@ namespace ElmeNex
 		private CrystalDecisions.Windows.Forms.CrystalReportViewer crystalReportViewer1;
 
 		public string report_form_caption;
-		public ReportDocument report_name;
+		public ReportDocument report_document;
 		public DataSet report_dataset;
 
 		public frmViewer()
@@ -33,8 +33,8 @@ namespace ElmeNex
 		private void frmViewer_Load(object sender, EventArgs e)
 		{
 			this.Text = report_form_caption;
-			report_name.SetDataSource(report_dataset);
-			crystalReportViewer1.ReportSource = report_name;
+			report_document.SetDataSource(report_dataset);
+			crystalReportViewer1.ReportSource = report_document;
 		}
 	}
 }

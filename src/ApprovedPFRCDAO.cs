@@ -43,7 +43,7 @@ class ApprovedPFRCDAO
         {
             // Only the first row is read; a permit number matching several rows uses whichever row
             // the query returns first.
-            x =Convert.ToBoolean(Convert.ToByte(Convert.ToString(dt.Rows[0][0].ToString())));
+            x =Convert.ToBoolean(Convert.ToByte(dt.Rows[0][0].ToString()));
         }
 
         return x;

@@ -26,7 +26,7 @@ class ApprovedPFRCDAOxxx
         DataTable dt = Globals.dataLayer.CreateDataTable(sql, "IsDateValid");
         if (dt != null && dt.Rows.Count > 0)
         {
-            valid = Convert.ToBoolean( Convert.ToByte(  Convert.ToString(dt.Rows[0][0].ToString())));
+            valid = Convert.ToBoolean( Convert.ToByte(  dt.Rows[0][0].ToString()));
         }
 
         return valid;

@@ -16,8 +16,7 @@ class ConfirmatoryDetailsDAO
     {
         string query = "";
         string single = "SELECT codeval, codedesc FROM ref_code WHERE (disableFlg='N' or disableFlg is null)";
-        int i = tag;
-        switch (i)
+        switch (tag)
         {
             case 1: // Cancellation of Confirmatory options on Screening Results to fail Confirmatory Drugs Test sent to Confirmatory Lab
                 query = single + " and code = '" + Constants.REFCODE_TEST_CANCEL_REASON + "'";

@@ -681,11 +681,10 @@ class DtkDownloadDAO
 
             foreach (DataColumn dc in dtDtkRegister.Columns)
             {
-                stringBuilderColumns += "dr" + objName1 + "[\"" + dc.ColumnName.ToString() + "\"]" + " = " + objName + "." + dc.ColumnName.ToString() + ";" + Environment.NewLine;
+                stringBuilderColumns += "dr" + objName1 + "[\"" + dc.ColumnName + "\"]" + " = " + objName + "." + dc.ColumnName + ";" + Environment.NewLine;
             }
 
-            String res = stringBuilderColumns;
-            return res;
+            return stringBuilderColumns;
         }
         catch (Exception e)
         {

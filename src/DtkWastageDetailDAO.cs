@@ -159,7 +159,7 @@ class DtkWastageDetailDAO
         wsDtoDtkWastage.id.productId = dtDtkWastage.Rows[0]["productid"].ToString();
         wsDtoDtkWastage.dtWastedXML = XmlConvert.ToString(System.Convert.ToDateTime(dtDtkWastage.Rows[0]["dtwasted"].ToString()));
         wsDtoDtkWastage.testDtXML = XmlConvert.ToString(System.Convert.ToDateTime(dtDtkWastage.Rows[0]["testdt"].ToString()));
-        wsDtoDtkWastage.onlineTag = System.Convert.ToChar("Y");
+        wsDtoDtkWastage.onlineTag = 'Y';
         wsDtoDtkWastage.wastageRem = dtDtkWastage.Rows[0]["wastagerem"].ToString();
         wsDtoDtkWastage.testType = dtDtkWastage.Rows[0]["testtype"].ToString();
         wsDtoDtkWastage.stripNoStr = dtDtkWastage.Rows[0]["stripno"].ToString(); 

@@ -283,7 +283,7 @@ class TestDetailsDAO
                 UpdateDtoInventorySumValues();
                 try
                 {
-                    UpdateWebService(dtTestResult, cfNo, iniTestResult, clientId, testResultDesc, testdt.ToString());
+                    UpdateWebService(dtTestResult, cfNo, iniTestResult, clientId, testResultDesc, testdt);
                 }
                 catch (Exception ex)
                 {
@@ -679,10 +679,7 @@ class TestDetailsDAO
             wsDtoTestResult wstestresult = new wsDtoTestResult();
             wstestresult.id = new wsDtoTestResultId();
 
-            DataTable dttestresult = new DataTable();
-
-
-            dttestresult = Globals.dataLayer.CreateDataTable(ref daDrugTestResult, "select * from dto_test_result where onlineTag='N' and ccfNo = '" + StringUtil.ReplaceEscapeChars(ccfNo) + "' and facilityNo = '" + StringUtil.ReplaceEscapeChars(fno.ToString()) +"' and testType <> '" + StringUtil.ReplaceEscapeChars(testType) + "'", "DtoTestResult");
+            DataTable dttestresult = Globals.dataLayer.CreateDataTable(ref daDrugTestResult, "select * from dto_test_result where onlineTag='N' and ccfNo = '" + StringUtil.ReplaceEscapeChars(ccfNo) + "' and facilityNo = '" + StringUtil.ReplaceEscapeChars(fno) +"' and testType <> '" + StringUtil.ReplaceEscapeChars(testType) + "'", "DtoTestResult");
 
             if (dttestresult.Rows.Count > 0)
             {
@@ -701,7 +698,7 @@ class TestDetailsDAO
                     wstestresult.createdDtXML = row["createdDt"].ToString()==""?null:XmlConvert.ToString(Convert.ToDateTime(row["createdDt"].ToString()));
                     wstestresult.updatedDtXML = row["updatedDt"].ToString()==""?null:XmlConvert.ToString(Convert.ToDateTime(row["updatedDt"].ToString()));
                     wstestresult.updatedBy = row["updatedBy"].ToString();
-                    wstestresult.onlineTag = Convert.ToChar('Y');
+                    wstestresult.onlineTag = 'Y';
                 if (ConnectionUtil.IsConnected())
                 {
                  try

@@ -105,7 +105,7 @@ using ElmeNex.InitialScreeningWS;
                        wsElmeNex.birthPlaceRegionCd = null;
 
                    
-                    wsElmeNex.onlineTag = Convert.ToChar('Y');
+                    wsElmeNex.onlineTag = 'Y';
                     wsElmeNex.createdBy = drElmeNex["createdBy"].ToString();
                     wsElmeNex.updatedBy = drElmeNex["updatedBy"].ToString();
                     wsElmeNex.updatedDtXML = XmlConvert.ToString(Convert.ToDateTime(drElmeNex["updatedDt"].ToString()));
@@ -132,7 +132,7 @@ using ElmeNex.InitialScreeningWS;
                        wsElmeNexId.createdDtXML = System.Xml.XmlConvert.ToString(Convert.ToDateTime(drElmeNex["createdDt"].ToString()));
                        wsElmeNexId.updatedDtXML = System.Xml.XmlConvert.ToString(Convert.ToDateTime(drElmeNex["updatedDt"].ToString()));
                         wsElmeNexId.issuerName = dtElmeNexId.Rows[i]["issuerName"].ToString();
-                        wsElmeNexId.onlineTag = Convert.ToChar('Y');
+                        wsElmeNexId.onlineTag = 'Y';
 
                         wsElmeNexIdList[i] = wsElmeNexId;
                    }////end for loop 
@@ -230,7 +230,7 @@ using ElmeNex.InitialScreeningWS;
                     wsElmeNexDtl.cfAlcoholic24hrs = Convert.ToChar(drElmeNexDtl["cfAlcoholic24hrs"].ToString());
                 if (!String.IsNullOrEmpty(drElmeNexDtl["cfMeds30days"].ToString()))
                     wsElmeNexDtl.cfMeds30days = Convert.ToChar(drElmeNexDtl["cfMeds30days"].ToString());
-                wsElmeNexDtl.onlineTag = Convert.ToChar('Y');
+                wsElmeNexDtl.onlineTag = 'Y';
                 wsElmeNexDtl.statDtXML = XmlConvert.ToString(Convert.ToDateTime(drElmeNexDtl["statDt"].ToString()));
                 if (drElmeNexDtl["permitNo"] == null || string.IsNullOrEmpty(drElmeNexDtl["permitNo"].ToString()))
                     wsElmeNexDtl.permitNoStr = drElmeNexDtl["permitNo"].ToString() == "" ? "0" : 
@@ -429,9 +429,9 @@ using ElmeNex.InitialScreeningWS;
                                  bool retval = Populate_elmenex_dtl(cfNo, clientId);
                                  if (retval)
                                  {
-                                     Populate_dto_specimen_col(cfNo, tempFac);//bug 210
+                                     Populate_dto_specimen_col(cfNo, tempFac);
                                  }
-                                 populate_Test_Result(cfNo, tempFac);//bug 210
+                                 populate_Test_Result(cfNo, tempFac);
                                  dtoInitialScreening.updatedBy = Globals.USERID;
                                  ws.updateTestResult2(wsDtoTestResult, dtoInitialScreening, dtkInventorySum, wsDtkInventory, wsElmeNex, wsElmeNexDtl);
                              }
@@ -458,9 +458,8 @@ using ElmeNex.InitialScreeningWS;
            wsDtoTestResult wsdto = new ElmeNex.InitialScreeningWS.wsDtoTestResult();
            wsdto.id = new ElmeNex.InitialScreeningWS.wsDtoTestResultId();
 
-           DataTable dtDtoTestResult = new DataTable();
-           dtDtoTestResult = Globals.dataLayer.CreateDataTable(ref daDrugTestResult, "select * from dto_test_result where onlineTag='N' and ccfNo = '" + cfno.ToString() + "' " +
-               "and facilityNo = '" + fno.ToString() + "'", "DtoTestResult");
+           DataTable dtDtoTestResult = Globals.dataLayer.CreateDataTable(ref daDrugTestResult, "select * from dto_test_result where onlineTag='N' and ccfNo = '" + cfno + "' " +
+               "and facilityNo = '" + fno + "'", "DtoTestResult");
            
            if (dtDtoTestResult.Rows.Count > 0)
            {
@@ -475,7 +474,7 @@ using ElmeNex.InitialScreeningWS;
                    wsdto.createdDtXML = XmlConvert.ToString(Convert.ToDateTime(drDtoTestResult["createdDt"].ToString()));
                    wsdto.updatedDtXML = XmlConvert.ToString(Convert.ToDateTime(drDtoTestResult["updatedDt"].ToString()));
                    wsdto.updatedBy = drDtoTestResult["updatedBy"].ToString();
-                   wsdto.onlineTag = Convert.ToChar("Y");
+                   wsdto.onlineTag = 'Y';
                }
                if (ConnectionUtil.IsConnected())
                {
@@ -823,7 +822,7 @@ using ElmeNex.InitialScreeningWS;
             wsDtoInitialScreening.forchaspecimenRelTo = StringUtil.IfEmptyStringReturnNull(drDtoInitialScreening["forchaspecimenRelTo"].ToString());
             wsDtoInitialScreening.forchaspecimenRelToCourier = StringUtil.IfEmptyStringReturnNull(drDtoInitialScreening["forchaspecimenRelToCourier"].ToString());
             wsDtoInitialScreening.labhead = StringUtil.IfEmptyStringReturnNull(drDtoInitialScreening["labhead"].ToString());
-            wsDtoInitialScreening.onlineTag = Convert.ToChar("Y");
+            wsDtoInitialScreening.onlineTag = 'Y';
             wsDtoInitialScreening.retDTLspecimenRelTo = StringUtil.IfEmptyStringReturnNull(drDtoInitialScreening["retDTLspecimenRelTo"].ToString());
             wsDtoInitialScreening.sentToConfirmatoryLabStr = StringUtil.IfEmptyStringReturnNull(drDtoInitialScreening["sentToConfirmatoryLab"].ToString());
             wsDtoInitialScreening.sentToConfirmatoryLabDtXML = DateUtil.ConvertObjectToXml(drDtoInitialScreening["sentToConfirmatoryLabDt"]);
@@ -901,7 +900,7 @@ using ElmeNex.InitialScreeningWS;
             wsElmeNexDtl.testResult = StringUtil.IfEmptyStringReturnNull(drElmeNexDtl["testResult"].ToString());
             wsElmeNexDtl.testStage = StringUtil.IfEmptyStringReturnNull(drElmeNexDtl["testStage"].ToString());
             wsElmeNexDtl.medsTaken = StringUtil.IfEmptyStringReturnNull(drElmeNexDtl["medsTaken"].ToString());
-            wsElmeNexDtl.onlineTag = Convert.ToChar("Y");
+            wsElmeNexDtl.onlineTag = 'Y';
             wsElmeNexDtl.uploadedBy = Globals.USERID;
             wsElmeNexDtl.statDtXML = DateUtil.ConvertObjectToXml(drElmeNexDtl["statDt"]);
             wsElmeNexDtl.permitNoStr = drElmeNexDtl["permitNo"].ToString() == "" ? "0" : drElmeNexDtl["permitNo"].ToString();
@@ -943,7 +942,7 @@ using ElmeNex.InitialScreeningWS;
             wsElmeNex.mobileNo = StringUtil.IfNullReturnEmptyString(drElmeNex["mobileNo"].ToString());
             wsElmeNex.lastTran = StringUtil.IfEmptyStringReturnNull(drElmeNex["lastTran"].ToString());
             wsElmeNex.uploadedBy = Globals.USERID;
-            wsElmeNex.onlineTag = Convert.ToChar("Y");
+            wsElmeNex.onlineTag = 'Y';
             wsElmeNex.refBioId = StringUtil.IfEmptyStringReturnNull(drElmeNex["refBioId"].ToString());
             wsElmeNex.posLast6Mos = StringUtil.IfEmptyStringReturnNull(drElmeNex["posLast6Mos"].ToString());
             
@@ -968,7 +967,7 @@ using ElmeNex.InitialScreeningWS;
                 wsElmeNexIdList[i].createdDtXML = DateUtil.ConvertObjectToXml(drElmeNexId["createdDt"]);
                 wsElmeNexIdList[i].updatedDtXML = DateUtil.ConvertObjectToXml(drElmeNexId["updatedDt"]);
                 wsElmeNexIdList[i].issuerName = StringUtil.IfEmptyStringReturnNull(drElmeNexId["issuerName"].ToString());
-                wsElmeNexIdList[i].onlineTag = Convert.ToChar("Y");
+                wsElmeNexIdList[i].onlineTag = 'Y';
 
                 i++;
             }
@@ -1006,7 +1005,7 @@ using ElmeNex.InitialScreeningWS;
             wsDtoSpecimenColl.cancelCcfStr = StringUtil.IfEmptyStringReturnNull(drDtoSpecimenColl["cancelCCF"].ToString());
             wsDtoSpecimenColl.cancelCcfdtXML = DateUtil.ConvertObjectToXml(drDtoSpecimenColl["cancelCCFDt"]);
             wsDtoSpecimenColl.cancelCcfrem = StringUtil.IfEmptyStringReturnNull(drDtoSpecimenColl["cancelCCFRem"].ToString());
-            wsDtoSpecimenColl.onlineTag = Convert.ToChar("Y");
+            wsDtoSpecimenColl.onlineTag = 'Y';
             wsDtoSpecimenColl.uploadedBy = Globals.USERID;
 
             return wsDtoSpecimenColl;
@@ -1029,7 +1028,7 @@ using ElmeNex.InitialScreeningWS;
                 wsDtoTestPurposeList[i].updatedBy = StringUtil.IfEmptyStringReturnNull(drDtoTestPurpose["updatedBy"].ToString());
                 wsDtoTestPurposeList[i].createdDtXML = DateUtil.ConvertObjectToXml(drDtoTestPurpose["createdDt"]);
                 wsDtoTestPurposeList[i].updatedDtXML = DateUtil.ConvertObjectToXml(drDtoTestPurpose["updatedDt"]);
-                wsDtoTestPurposeList[i].onlineTag = Convert.ToChar("Y");
+                wsDtoTestPurposeList[i].onlineTag = 'Y';
 
                 i++;
             }
@@ -1055,7 +1054,7 @@ using ElmeNex.InitialScreeningWS;
                 wsDtoAgencyList[i].updatedBy = StringUtil.IfEmptyStringReturnNull(drDtoAgency["updatedBy"].ToString());
                 wsDtoAgencyList[i].createdDtXML = DateUtil.ConvertObjectToXml(drDtoAgency["createdDt"]);
                 wsDtoAgencyList[i].updatedDtXML = DateUtil.ConvertObjectToXml(drDtoAgency["updatedDt"]);
-                wsDtoAgencyList[i].onlineTag = Convert.ToChar("Y");
+                wsDtoAgencyList[i].onlineTag = 'Y';
                 wsDtoAgencyList[i].agency = StringUtil.IfEmptyStringReturnNull(drDtoAgency["agency"].ToString());
                 
 
@@ -1092,7 +1091,7 @@ using ElmeNex.InitialScreeningWS;
                 wsDtoTestResultList[i].testRem = StringUtil.IfEmptyStringReturnNull(drDtoTestResult["testRem"].ToString());
                 wsDtoTestResultList[i].createdDtXML = DateUtil.ConvertObjectToXml(drDtoTestResult["createdDt"]);
                 wsDtoTestResultList[i].updatedDtXML = DateUtil.ConvertObjectToXml(drDtoTestResult["updatedDt"]);
-                wsDtoTestResultList[i].onlineTag = Convert.ToChar("Y");
+                wsDtoTestResultList[i].onlineTag = 'Y';
                 wsDtoTestResultList[i].stripNoStr = Convert.IsDBNull(drDtoTestResult["stripNo"]) ? "0" : drDtoTestResult["stripNo"].ToString();
                 wsDtoTestResultList[i].uploadedBy = Globals.USERID;
                 wsDtoTestResultList[i].quantitationResult = StringUtil.IfEmptyStringReturnNull(drDtoTestResult["quantitationResult"].ToString());
@@ -1120,7 +1119,7 @@ using ElmeNex.InitialScreeningWS;
                 wsDtoDrugTypeList[i].id.cfNo = StringUtil.IfEmptyStringReturnNull(drDtoDrugType["cfNo"].ToString());
                 wsDtoDrugTypeList[i].createdBy = StringUtil.IfEmptyStringReturnNull(drDtoDrugType["createdBy"].ToString());
                 wsDtoDrugTypeList[i].updatedBy = StringUtil.IfEmptyStringReturnNull(drDtoDrugType["updatedBy"].ToString());
-                wsDtoDrugTypeList[i].onlineTag = Convert.ToChar("Y");
+                wsDtoDrugTypeList[i].onlineTag = 'Y';
 
                 i++;
             }
@@ -1143,7 +1142,7 @@ using ElmeNex.InitialScreeningWS;
             wsRefBiotemplates.identifiedBy = StringUtil.IfEmptyStringReturnNull(drRefBioTemplates["identifiedBy"].ToString());
             wsRefBiotemplates.template = Converter.ObjectToByteArr(drRefBioTemplates["template"]);;//ws use String or byte[]
            
-            wsRefBiotemplates.onlineTag = Convert.ToChar("Y");
+            wsRefBiotemplates.onlineTag = 'Y';
             wsRefBiotemplates.duplicateTemplateTagStr = StringUtil.IfNullOREmptyStringReturnDBNull(drRefBioTemplates["duplicateTemplateTag"].ToString()).ToString();
             wsRefBiotemplates.uploadedBy = Globals.USERID;
 

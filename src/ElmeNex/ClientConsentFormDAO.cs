@@ -199,7 +199,7 @@ namespace ElmeNex
                     dtoTestPurposewsDto.createdBy = dr["createdBy"].ToString();
                     dtoTestPurposewsDto.updatedDtXML = System.Xml.XmlConvert.ToString(Convert.ToDateTime(dr["updatedDt"].ToString()));
                     dtoTestPurposewsDto.updatedBy = dr["updatedBy"].ToString();
-                    dtoTestPurposewsDto.onlineTag = Convert.ToChar('Y');
+                    dtoTestPurposewsDto.onlineTag = 'Y';
 
                     DataRow[] agencies = dtagency.Select("testPurpose = '" + id.testPurpose.Replace("'", "''") + "'");
                     ClientRegistrationWSService.wsDtoAgency[] wsDtoRefAgency = new ClientRegistrationWSService.wsDtoAgency[agencies.Length];
@@ -218,7 +218,7 @@ namespace ElmeNex
                         wsDtoRefAgency[j].createdDtXML = System.Xml.XmlConvert.ToString(Convert.ToDateTime(agencies[j]["createdDt"].ToString()));
                         wsDtoRefAgency[j].updatedBy = agencies[j]["updatedBy"].ToString();
                         wsDtoRefAgency[j].updatedDtXML = System.Xml.XmlConvert.ToString(Convert.ToDateTime(agencies[j]["updatedDt"].ToString()));
-                        wsDtoRefAgency[j].onlineTag = Convert.ToChar('Y');
+                        wsDtoRefAgency[j].onlineTag = 'Y';
                     }
                     dtoTestPurposewsDto.dtoAgencies = agencies.Length > 0 ? wsDtoRefAgency : null;
 

@@ -455,7 +455,7 @@ namespace ElmeNex
 				" acr_employee c ON a.empNo=c.empNo INNER JOIN ref_facility d ON c.appno=d.appno INNER JOIN " +
 				" acr_application e ON e.appno=c.appno INNER JOIN ref_code r ON r.codeVal=c.empDesignation   " +
 				
-				" WHERE a.userid='" + StringUtil.ReplaceEscapeChars(UserName.ToString().Trim()) + "' ";
+				" WHERE a.userid='" + StringUtil.ReplaceEscapeChars(UserName.Trim()) + "' ";
 			string strCmd = sql;
 			strCmd = string.Format(strCmd,"INNER JOIN ref_employee b ON a.empNo=b.empNo INNER JOIN " +
 				" acr_employee c ON a.empNo=c.empNo INNER JOIN ref_facility d ON c.appno=d.appno INNER JOIN " +
@@ -474,7 +474,7 @@ namespace ElmeNex
                     " '' as refBioId from sna_users a INNER JOIN " +
                     "ref_facility d ON a.userid=d.userid " +
                     "INNER JOIN acr_application e ON e.appno=d.appno " +
-                    "WHERE a.userid='" + StringUtil.ReplaceEscapeChars(UserName.ToString().Trim()) + "' ";
+                    "WHERE a.userid='" + StringUtil.ReplaceEscapeChars(UserName.Trim()) + "' ";
                 dtLogin = Globals.dataLayer.CreateDataTable(strCmd);
             }
 		}

@@ -280,8 +280,7 @@ namespace ElmeNex
                 }
 
                 PermitRemoteCollDAO roDAO = new PermitRemoteCollDAO();
-                DataTable dtbl = new DataTable();
-                dtbl = roDAO.Search(htParam);
+                DataTable dtbl = roDAO.Search(htParam);
                 dgResult.DataSource = dtbl;
 
 
@@ -465,9 +464,7 @@ namespace ElmeNex
             PermitRemoteCollDAO roDAO = new PermitRemoteCollDAO();
             roDAO.InitList(cmbagencyName);
 
-            DataTable dtbl = new DataTable();
-
-            dtbl = roDAO.LoadRemoteCollPermitDataTable();
+            DataTable dtbl = roDAO.LoadRemoteCollPermitDataTable();
             dgResult.DataSource = dtbl;
 
             // permitPriority is hidden but must stay in the table. Select and Shown read it to
@@ -506,7 +503,7 @@ namespace ElmeNex
 
                     wsDtoRemoteCollPermit wsDTO = new wsDtoRemoteCollPermit();
 
-                    wsDTO.applNo = a[0].ToString();
+                    wsDTO.applNo = a[0];
 
                     PermitRemoteCollDAO pfrcDAO = new PermitRemoteCollDAO();
 
@@ -514,57 +511,57 @@ namespace ElmeNex
 
                     // A file whose application number is already stored is skipped with no
                     // message. Only a new application number is inserted.
-                    if (!pfrcDAO.IsRecordAlreadyExists(a[0].ToString()))
+                    if (!pfrcDAO.IsRecordAlreadyExists(a[0]))
                     {
 
                         // A blank field becomes null for text. Blank dates become
                         // DateTime.MinValue, a blank permit number Int32.MinValue, a blank
                         // distance Decimal.MinValue and blank counters or flags 0.
-                        wsDTO.facilityNo = a[1].ToString().Trim() == string.Empty ? null : a[1].ToString();
-                        wsDTO.adr = a[2].ToString().Trim() == string.Empty ? null : a[2].ToString();
-                        wsDTO.adrBrgyCd = a[3].ToString().Trim() == string.Empty ? null : a[3].ToString();
-                        wsDTO.adrCityCd = a[4].ToString().Trim() == string.Empty ? null : a[4].ToString();
-                        wsDTO.adrProvCd = a[5].ToString().Trim() == string.Empty ? null : a[5].ToString();
-                        wsDTO.adrRegCd = a[6].ToString().Trim() == string.Empty ? null : a[6].ToString();
-                        wsDTO.adrSt = a[7].ToString().Trim() == string.Empty ? null : a[7].ToString();
-                        wsDTO.adrZipCd = a[8].ToString().Trim() == string.Empty ? null : a[8].ToString();
-                        wsDTO.agencyCd = a[9].ToString().Trim() == string.Empty ? null : a[9].ToString();
+                        wsDTO.facilityNo = a[1].Trim() == string.Empty ? null : a[1];
+                        wsDTO.adr = a[2].Trim() == string.Empty ? null : a[2];
+                        wsDTO.adrBrgyCd = a[3].Trim() == string.Empty ? null : a[3];
+                        wsDTO.adrCityCd = a[4].Trim() == string.Empty ? null : a[4];
+                        wsDTO.adrProvCd = a[5].Trim() == string.Empty ? null : a[5];
+                        wsDTO.adrRegCd = a[6].Trim() == string.Empty ? null : a[6];
+                        wsDTO.adrSt = a[7].Trim() == string.Empty ? null : a[7];
+                        wsDTO.adrZipCd = a[8].Trim() == string.Empty ? null : a[8];
+                        wsDTO.agencyCd = a[9].Trim() == string.Empty ? null : a[9];
                         // Convert.ToDateTime parses with the current culture, so the file's date
                         // format must match this machine's settings. A bad date throws into the
                         // catch below and nothing is inserted.
-                        wsDTO.applDt = a[10].ToString().Trim() == string.Empty ? DateTime.MinValue : Convert.ToDateTime(a[10]);
-                        wsDTO.applStat = a[11].ToString().Trim() == string.Empty ? null : a[11].ToString();
-                        wsDTO.applStatRem = a[12].ToString().Trim() == string.Empty ? null : a[12].ToString();
-                        wsDTO.approvedBy = a[13].ToString().Trim() == string.Empty ? null : a[13].ToString();
-                        wsDTO.payRefNo = a[14].ToString().Trim() == string.Empty ? null : a[14].ToString();
-                        wsDTO.payRem = a[15].ToString().Trim() == string.Empty ? null : a[15].ToString();
-                        wsDTO.permitDt = a[16].ToString().Trim() == string.Empty ? DateTime.MinValue : Convert.ToDateTime(a[16]);
-                        wsDTO.permitFeeDtPaid = a[17].ToString().Trim() == string.Empty ? DateTime.MinValue : Convert.ToDateTime(a[17]);
+                        wsDTO.applDt = a[10].Trim() == string.Empty ? DateTime.MinValue : Convert.ToDateTime(a[10]);
+                        wsDTO.applStat = a[11].Trim() == string.Empty ? null : a[11];
+                        wsDTO.applStatRem = a[12].Trim() == string.Empty ? null : a[12];
+                        wsDTO.approvedBy = a[13].Trim() == string.Empty ? null : a[13];
+                        wsDTO.payRefNo = a[14].Trim() == string.Empty ? null : a[14];
+                        wsDTO.payRem = a[15].Trim() == string.Empty ? null : a[15];
+                        wsDTO.permitDt = a[16].Trim() == string.Empty ? DateTime.MinValue : Convert.ToDateTime(a[16]);
+                        wsDTO.permitFeeDtPaid = a[17].Trim() == string.Empty ? DateTime.MinValue : Convert.ToDateTime(a[17]);
                         // Convert.ToUInt16 throws on negative values or values above 65535. The
                         // catch below reports it and the record is not inserted.
-                        wsDTO.noOfClients = a[18].ToString().Trim() == string.Empty ? (ushort)0 : Convert.ToUInt16(a[18]);
-                        wsDTO.permitNo = a[19].ToString().Trim() == string.Empty ? Int32.MinValue : Convert.ToInt32(a[19]);
-                        wsDTO.remoteCollDt = a[20].ToString().Trim() == string.Empty ? DateTime.MinValue : Convert.ToDateTime(a[20]);
-                        wsDTO.remoteCollReason = a[21].ToString().Trim() == string.Empty ? null : a[21].ToString();
-                        wsDTO.reqdDocsDtSubmitted = a[22].ToString().Trim() == string.Empty ? DateTime.MinValue : Convert.ToDateTime(a[22]);
-                        wsDTO.reqdDocsDtReceived = a[23].ToString().Trim() == string.Empty ? DateTime.MinValue : Convert.ToDateTime(a[23]);
-                        wsDTO.createdBy = a[24].ToString().Trim() == string.Empty ? null : a[24].ToString();
-                        wsDTO.createdDt = a[25].ToString().Trim() == string.Empty ? DateTime.MinValue : Convert.ToDateTime(a[25]);
-                        wsDTO.updatedBy = a[26].ToString().Trim() == string.Empty ? null : a[26].ToString();
-                        wsDTO.updatedDt = a[27].ToString().Trim() == string.Empty ? DateTime.MinValue : Convert.ToDateTime(a[27]);
-                        wsDTO.dtlDistance = a[28].ToString().Trim() == string.Empty ? Decimal.MinValue : Convert.ToDecimal(a[28]);
-                        wsDTO.permitFeePaid = a[29].ToString().Trim() == string.Empty ? (ushort)0 : Convert.ToUInt16(a[29]);
-                        wsDTO.applSubmitted = a[30].ToString().Trim() == string.Empty ? (ushort)0 : Convert.ToUInt16(a[30]);
-                        wsDTO.reqdDocsSubmitted = a[31].ToString().Trim() == string.Empty ? (ushort)0 : Convert.ToUInt16(a[31]);
-                        wsDTO.reqdDocsReceived = a[32].ToString().Trim() == string.Empty ? (ushort)0 : Convert.ToUInt16(a[32]);
-                        wsDTO.permitFeeReceived = a[33].ToString().Trim() == string.Empty ? (ushort)0 : Convert.ToUInt16(a[33]);
-                        wsDTO.permitFeeDtReceived = a[34].ToString().Trim() == string.Empty ? DateTime.MinValue : Convert.ToDateTime(a[34]);
-                        wsDTO.approvalRem = a[35].ToString().Trim() == string.Empty ? null : a[35].ToString();
-                        wsDTO.approvalDt = a[36].ToString().Trim() == string.Empty ? DateTime.MinValue : Convert.ToDateTime(a[36]);
-                        wsDTO.emailAddress = a[37].ToString().Trim() == string.Empty ? null : a[37].ToString();
-                        wsDTO.agencyName = a[38].ToString().Trim() == string.Empty ? null : a[38].ToString();
-                        wsDTO.internalNo = a[39].ToString().Trim() == string.Empty ? (ushort)0 : Convert.ToUInt16(a[39]);
-                        wsDTO.applDateSubmitted = a[40].ToString().Trim() == string.Empty ? DateTime.MinValue : Convert.ToDateTime(a[40]);
+                        wsDTO.noOfClients = a[18].Trim() == string.Empty ? (ushort)0 : Convert.ToUInt16(a[18]);
+                        wsDTO.permitNo = a[19].Trim() == string.Empty ? Int32.MinValue : Convert.ToInt32(a[19]);
+                        wsDTO.remoteCollDt = a[20].Trim() == string.Empty ? DateTime.MinValue : Convert.ToDateTime(a[20]);
+                        wsDTO.remoteCollReason = a[21].Trim() == string.Empty ? null : a[21];
+                        wsDTO.reqdDocsDtSubmitted = a[22].Trim() == string.Empty ? DateTime.MinValue : Convert.ToDateTime(a[22]);
+                        wsDTO.reqdDocsDtReceived = a[23].Trim() == string.Empty ? DateTime.MinValue : Convert.ToDateTime(a[23]);
+                        wsDTO.createdBy = a[24].Trim() == string.Empty ? null : a[24];
+                        wsDTO.createdDt = a[25].Trim() == string.Empty ? DateTime.MinValue : Convert.ToDateTime(a[25]);
+                        wsDTO.updatedBy = a[26].Trim() == string.Empty ? null : a[26];
+                        wsDTO.updatedDt = a[27].Trim() == string.Empty ? DateTime.MinValue : Convert.ToDateTime(a[27]);
+                        wsDTO.dtlDistance = a[28].Trim() == string.Empty ? Decimal.MinValue : Convert.ToDecimal(a[28]);
+                        wsDTO.permitFeePaid = a[29].Trim() == string.Empty ? (ushort)0 : Convert.ToUInt16(a[29]);
+                        wsDTO.applSubmitted = a[30].Trim() == string.Empty ? (ushort)0 : Convert.ToUInt16(a[30]);
+                        wsDTO.reqdDocsSubmitted = a[31].Trim() == string.Empty ? (ushort)0 : Convert.ToUInt16(a[31]);
+                        wsDTO.reqdDocsReceived = a[32].Trim() == string.Empty ? (ushort)0 : Convert.ToUInt16(a[32]);
+                        wsDTO.permitFeeReceived = a[33].Trim() == string.Empty ? (ushort)0 : Convert.ToUInt16(a[33]);
+                        wsDTO.permitFeeDtReceived = a[34].Trim() == string.Empty ? DateTime.MinValue : Convert.ToDateTime(a[34]);
+                        wsDTO.approvalRem = a[35].Trim() == string.Empty ? null : a[35];
+                        wsDTO.approvalDt = a[36].Trim() == string.Empty ? DateTime.MinValue : Convert.ToDateTime(a[36]);
+                        wsDTO.emailAddress = a[37].Trim() == string.Empty ? null : a[37];
+                        wsDTO.agencyName = a[38].Trim() == string.Empty ? null : a[38];
+                        wsDTO.internalNo = a[39].Trim() == string.Empty ? (ushort)0 : Convert.ToUInt16(a[39]);
+                        wsDTO.applDateSubmitted = a[40].Trim() == string.Empty ? DateTime.MinValue : Convert.ToDateTime(a[40]);
                    
                         pfrcDAO.InsertWebSvcToLocalDbase(wsDTO);
                         MessageBox.Show("Upload of PFRC is successful");

@@ -292,8 +292,7 @@ namespace ElmeNex
                     criteria.Add("agencyName", StringUtil.ReplaceEscapeChars(cmbagencyName.SelectedValue.ToString()));
 
                 PermitRemoteCollDAO permitRemoteCollDAO = new PermitRemoteCollDAO();
-                DataTable dt = new DataTable();
-                dt = permitRemoteCollDAO.Search(criteria);
+                DataTable dt = permitRemoteCollDAO.Search(criteria);
                 dgResult.DataSource = dt;
 
                 // Buttons are re-enabled here as well, since an earlier empty load or search may
@@ -349,8 +348,7 @@ namespace ElmeNex
             if (!saveDialog.FileName.Equals("") && dgResult.SelectedRows != null && dgResult.SelectedRows.Count > 0)
             {
                 PermitRemoteCollDAO permitRemoteCollDAO = new PermitRemoteCollDAO();             
-                DataTable dt = new DataTable();
-                dt = permitRemoteCollDAO.GetApprovedPFRCByApplNo(dgResult.SelectedRows[0].Cells["App No"].Value.ToString());
+                DataTable dt = permitRemoteCollDAO.GetApprovedPFRCByApplNo(dgResult.SelectedRows[0].Cells["App No"].Value.ToString());
               
                 if (dt.Rows.Count > 0)
                 {

@@ -11,8 +11,8 @@ namespace ElmeNex
         {
             byte val = 0;
             String appName1, appName2;
-            appName1 = Application.ExecutablePath.ToString().Substring(Application.ExecutablePath.ToString().LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1).ToString().ToUpper();
-            appName2 = Assembly.GetExecutingAssembly().GetName().Name.ToString() + ".exe".ToUpper();
+            appName1 = Application.ExecutablePath.Substring(Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar) + 1).ToUpper();
+            appName2 = Assembly.GetExecutingAssembly().GetName().Name + ".EXE";
             if (appName1 == appName2.ToUpper())
             {
                 if (appName1 == "RCO.EXE")

@@ -290,7 +290,7 @@ namespace ElmeNex
                         elmeNexWS.birthPlaceRegionCd = null;
                     }
 
-                    elmeNexWS.onlineTag = Convert.ToChar('Y');
+                    elmeNexWS.onlineTag = 'Y';
                     elmeNexWS.createdBy = dr["createdBy"].ToString();
                     elmeNexWS.updatedBy = dr["updatedBy"].ToString();
                     elmeNexWS.updatedDtXML = System.Xml.XmlConvert.ToString(Convert.ToDateTime(dr["updatedDt"].ToString()));
@@ -310,7 +310,7 @@ namespace ElmeNex
                         wsDtoId[i].idNo = dtId.Rows[i]["idNo"].ToString();
                         wsDtoId[i].createdBy = dtId.Rows[i]["createdBy"].ToString();
                         wsDtoId[i].updatedBy = dtId.Rows[i]["updatedBy"].ToString();
-                        wsDtoId[i].onlineTag = Convert.ToChar('Y');
+                        wsDtoId[i].onlineTag = 'Y';
                     }
 
                     try
@@ -491,9 +491,9 @@ namespace ElmeNex
                         dtoTestPurposewsDto.id = id;
                         dtoTestPurposewsDto.createdDtXML = System.Xml.XmlConvert.ToString(Convert.ToDateTime(dr["createdDt"].ToString()));
                         dtoTestPurposewsDto.createdBy = dr["createdBy"].ToString();
-                        dtoTestPurposewsDto.updatedDtXML = System.Xml.XmlConvert.ToString(Convert.ToDateTime(dr["updatedDt"].ToString().ToString()));
+                        dtoTestPurposewsDto.updatedDtXML = System.Xml.XmlConvert.ToString(Convert.ToDateTime(dr["updatedDt"].ToString()));
                         dtoTestPurposewsDto.updatedBy = dr["updatedBy"].ToString();
-                        dtoTestPurposewsDto.onlineTag = Convert.ToChar('Y');
+                        dtoTestPurposewsDto.onlineTag = 'Y';
 
                         dtagency = Globals.dataLayer.CreateDataTable(ref daagency,
                                                                     "select * from dto_agency where cfno='" + StringUtil.ReplaceEscapeChars(pcfno.ToString()) + "' and testpurpose ='" + StringUtil.ReplaceEscapeChars(id.testPurpose.ToString()) + "'",

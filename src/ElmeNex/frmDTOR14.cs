@@ -261,8 +261,7 @@ namespace ElmeNex
                     ht.Add("agencyName", cmbagencyName.SelectedValue.ToString());
 
                 PermitRemoteCollDAO permRCDAO = new PermitRemoteCollDAO();
-                DataTable dt = new DataTable();
-                dt = permRCDAO.Search(ht);
+                DataTable dt = permRCDAO.Search(ht);
                 this.dgResult.DataSource = dt;
                 if (dt.Rows.Count == 0)
                     btnControlStateByVal(false);
@@ -308,8 +307,7 @@ namespace ElmeNex
             // The combo must be filled before any search, because Search reads SelectedValue.
             permRCDAO.InitList(cmbagencyName);
 
-            DataTable dt = new DataTable();
-            dt = permRCDAO.LoadRemoteCollPermitDataTable();
+            DataTable dt = permRCDAO.LoadRemoteCollPermitDataTable();
             this.dgResult.DataSource = dt;
             // This throws if the loaded table has no permitPriority column. The column stays bound
             // so that the Shown handler can read it.

@@ -150,7 +150,7 @@ namespace ElmeNex.Synchronizer
                     sqlSyntaxValues += "mobileNo = " + (string.IsNullOrEmpty(elmeNexDtl.mobileNo) ? "NULL" : "'" + elmeNexDtl.mobileNo.Replace("\\", "\\\\").Replace("'", "\\'") + "'") + ", ";
                     sqlSyntaxValues += "orNo = " + (string.IsNullOrEmpty(elmeNexDtl.orNo) ? "NULL" : "'" + elmeNexDtl.orNo.Replace("\\", "\\\\").Replace("'", "\\'") + "'") + ", ";
                     sqlSyntaxValues += "orDt = " + (Convert.IsDBNull(DateUtil.ConvertDateTimeMinToDbNull(elmeNexDtl.orDt)) ? "NULL" : "'" + (DateUtil.setToMySqlDateTimeFormat(Convert.ToDateTime(elmeNexDtl.orDt))) + "'") + ", ";
-                    sqlSyntaxValues += "orAmt = " + (!elmeNexDtl.orAmtSpecified ? "NULL" : (Convert.ToDecimal(elmeNexDtl.orAmt)).ToString()) + ", ";
+                    sqlSyntaxValues += "orAmt = " + (!elmeNexDtl.orAmtSpecified ? "NULL" : elmeNexDtl.orAmt.ToString()) + ", ";
                     sqlSyntaxValues += "ccfNo = " + (string.IsNullOrEmpty(elmeNexDtl.ccfNo) ? "NULL" : "'" + elmeNexDtl.ccfNo.Replace("\\", "\\\\").Replace("'", "\\'") + "'") + ", ";
                     sqlSyntaxValues += "clientPhoto = " + (elmeNexDtl.clientPhoto == null ? "NULL" : "0x" + Converter.ConvertByteToHexString(elmeNexDtl.clientPhoto)) + ", ";
                     sqlSyntaxValues += "transtat = " + (string.IsNullOrEmpty(elmeNexDtl.tranStat) ? "NULL" : ("'" + elmeNexDtl.tranStat.Replace("\\", "\\\\").Replace("'", "\\'") + "'")) + ", ";
@@ -164,7 +164,7 @@ namespace ElmeNex.Synchronizer
                     sqlSyntaxValues += "downloadedBy = '" + EscapeSql(Globals.USERID) + "', ";
                     sqlSyntaxValues += "downloadedDt = " + (Convert.IsDBNull(DateUtil.ConvertDateTimeMinToDbNull(elmeNexDtl.downloadedDt)) ? "NULL" : "'" + (DateUtil.setToMySqlDateTimeFormat(Convert.ToDateTime(elmeNexDtl.downloadedDt))) + "'") + ", ";
                     sqlSyntaxValues += "statDt = " + (Convert.IsDBNull(DateUtil.ConvertDateTimeMinToDbNull(elmeNexDtl.statDt)) ? "NULL" : "'" + (DateUtil.setToMySqlDateTimeFormat(Convert.ToDateTime(elmeNexDtl.statDt))) + "'") + ", ";
-                    sqlSyntaxValues += "permitNo = " + (!elmeNexDtl.permitNoSpecified ? "NULL" : Convert.ToInt32(elmeNexDtl.permitNo).ToString());
+                    sqlSyntaxValues += "permitNo = " + (!elmeNexDtl.permitNoSpecified ? "NULL" : elmeNexDtl.permitNo.ToString());
 
                     sqlSyntax += (res == 0 ? sqlValues + ", " : "") + sqlSyntaxValues + (res == 1 ? " WHERE " + sqlValues.Replace(",", " AND") : "");
 

@@ -6,23 +6,23 @@ namespace CentralServer.Handlers
     public partial class ClientRegistrationWS
     {
         /// <summary>Registers the client or updates it, with the IDs sent.</summary>
-        public void updateClient(wsElmeNex arg0, wsElmeNexId[] arg1)
+        public void updateClient(wsElmeNex client, wsElmeNexId[] ids)
         {
-            db.Save("elmenex", arg0);
-            if (arg1 == null) return;
-            foreach (wsElmeNexId id in arg1) db.Save("elmenex_id", id);
+            db.Save("elmenex", client);
+            if (ids == null) return;
+            foreach (wsElmeNexId id in ids) db.Save("elmenex_id", id);
         }
 
-        public void saveOrUpdateElmeNexDtl(wsElmeNexDtl arg0)
+        public void saveOrUpdateElmeNexDtl(wsElmeNexDtl dtl)
         {
-            db.Save("elmenex_dtl", arg0);
+            db.Save("elmenex_dtl", dtl);
         }
 
         /// <summary>Saves the purposes of test of a consent form, each with its requesting agencies.</summary>
-        public void insertTestPurpose1(wsDtoTestPurpose[] arg0)
+        public void insertTestPurpose1(wsDtoTestPurpose[] purposes)
         {
-            if (arg0 == null) return;
-            foreach (wsDtoTestPurpose purpose in arg0)
+            if (purposes == null) return;
+            foreach (wsDtoTestPurpose purpose in purposes)
             {
                 db.Save("dto_test_purpose", purpose);
                 if (purpose.dtoAgencies == null) continue;

@@ -6,9 +6,9 @@ namespace CentralServer.Handlers
 {
     public partial class ClientRegistrationWS
     {
-        public wsElmeNexDtl getLatestElmeNexDtlByClientId(string arg0)
+        public wsElmeNexDtl getLatestElmeNexDtlByClientId(string clientId)
         {
-            return db.ReadOne<wsElmeNexDtl>("select * from elmenex_dtl where clientId = @p0 order by cfDt desc, createdDt desc limit 1", arg0);
+            return db.ReadOne<wsElmeNexDtl>("select * from elmenex_dtl where clientId = @p0 order by cfDt desc, createdDt desc limit 1", clientId);
         }
     }
 }

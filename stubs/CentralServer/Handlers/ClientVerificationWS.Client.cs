@@ -9,9 +9,9 @@ namespace CentralServer.Handlers
         /// Runs the caller's SELECT on the central registry; each client found comes back with
         /// its full and mother's names and its IDs (with the ID type's description).
         /// </summary>
-        public wsElmeNex[] searchClients(string arg0)
+        public wsElmeNex[] searchClients(string sql)
         {
-            wsElmeNex[] clients = db.Read<wsElmeNex>(arg0);
+            wsElmeNex[] clients = db.Read<wsElmeNex>(sql);
             foreach (wsElmeNex client in clients)
             {
                 client.clientFullName = (client.clientLname + ", " + client.clientFname + " " + client.clientMname).Trim();

@@ -6,17 +6,17 @@ namespace CentralServer.Handlers
 {
     public partial class RemoteCollectionWS
     {
-        public wsDtoRemoteCollPermit[] getApprovedRemoteCollPermitList(string arg0)
+        public wsDtoRemoteCollPermit[] getApprovedRemoteCollPermitList(string facilityNo)
         {
-            return db.Read<wsDtoRemoteCollPermit>("select * from dto_remote_coll_permit where facilityNo = @p0 and applStat = 'APV' order by applNo", arg0);
+            return db.Read<wsDtoRemoteCollPermit>("select * from dto_remote_coll_permit where facilityNo = @p0 and applStat = 'APV' order by applNo", facilityNo);
         }
 
         /// <summary>Marks the facility's permits with these application numbers downloaded by the user.</summary>
-        public void updateRemoteCollPermitDownloaded(string arg0, string arg1, string[] arg2)
+        public void updateRemoteCollPermitDownloaded(string facilityNo, string userId, string[] applNos)
         {
-            foreach (string applNo in arg2 ?? new string[0])
+            foreach (string applNo in applNos ?? new string[0])
             {
-                db.Execute("update dto_remote_coll_permit set downloadedBy = @p0, downloadedDt = now() where facilityNo = @p1 and applNo = @p2", arg1, arg0, applNo);
+                db.Execute("update dto_remote_coll_permit set downloadedBy = @p0, downloadedDt = now() where facilityNo = @p1 and applNo = @p2", userId, facilityNo, applNo);
             }
         }
     }

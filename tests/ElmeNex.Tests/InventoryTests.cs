@@ -8,7 +8,7 @@ using Xunit;
 namespace ElmeNex.Tests
 {
     /// <summary>
-    /// DTO menu, part 7: the DTK inventory downloaded from the central stand-in, wastage and
+    /// DTO menu: the DTK inventory downloaded from the central stand-in, wastage and
     /// pull-out of strips, client summary status, rejected specimens and the settings.
     /// </summary>
     public class InventoryTests : IClassFixture<Central>
@@ -52,8 +52,8 @@ namespace ElmeNex.Tests
         public void TheInventoryOpensWithTheKitsRegisteredAtCentralPerProductAndExpiry()
         {
             Assert.NotNull(central.CentralScalar("select downloadedDt from dtk_register where dtkRegNo = 'DR-2026-0001'"));
-            Assert.Equal(20L, Convert.ToInt64(Local("select count(*) from dtk_inventory where facilityNo = 'F00000000001'")));
-            Assert.Equal(3L, Convert.ToInt64(Local("select count(*) from ref_drug_test_type")));
+            Assert.Equal(20L, Local("select count(*) from dtk_inventory where facilityNo = 'F00000000001'"));
+            Assert.Equal(3L, Local("select count(*) from ref_drug_test_type"));
 
             using (Dialogs dialogs = new Dialogs())
             using (FrmDTKInventoryList frm = new FrmDTKInventoryList())
@@ -132,7 +132,7 @@ namespace ElmeNex.Tests
                     Click(frm, "btnFind");
                     Assert.Equal("Barcode No: UC000006 is not valid.", dialogs.Messages[1]);
                 }
-                Assert.Equal(0L, Convert.ToInt64(Local("select count(*) from dtk_inventory_tran where qty = 99")));
+                Assert.Equal(0L, Local("select count(*) from dtk_inventory_tran where qty = 99"));
 
                 ElmeNex.Properties.Settings settings = ElmeNex.Properties.Settings.Default;
                 string url = settings.ElmeNex_InitialScreeningWS_ScreeningWSService;

@@ -125,7 +125,7 @@ namespace ElmeNex.Tests
             }
             Assert.Equal("SP-1", Local("select specimenCd from dto_specimen_coll where ccfNo = 'CCF-1' and cfNo = 'CF-1' and onlineTag = 'Y'"));
             Assert.Equal("MET,THC", Local("select group_concat(testType order by testType) from dto_drug_type where ccfNo = 'CCF-1'"));
-            Assert.Equal("FIS", Local("select concat(tranStat) from elmenex_dtl where cfNo = 'CF-1' and ccfNo = 'CCF-1'"));
+            Assert.Equal("FIS", Local("select tranStat from elmenex_dtl where cfNo = 'CF-1' and ccfNo = 'CCF-1'"));
             Assert.Equal(2L, central.CentralScalar("select count(*) from dto_drug_type where ccfNo = 'CCF-1'"));
             Assert.Equal("FIS", central.CentralScalar("select tranStat from elmenex_dtl where cfNo = 'CF-1'"));
         }
@@ -149,7 +149,7 @@ namespace ElmeNex.Tests
             Assert.Equal("SANTOS", Local("select clientLname from elmenex where clientId = 'C-S1'"));
             Assert.Equal("FCT", Local("select tranStat from elmenex_dtl where cfNo = 'CF-S1'"));
             Assert.Equal(DBNull.Value, Local("select orAmt from elmenex_dtl where cfNo = 'CF-S1'"));
-            Assert.Equal(45, Convert.ToInt32(Local("select specimenVol from dto_specimen_coll where ccfNo = 'CCF-S1'")));
+            Assert.Equal(45, Local("select specimenVol from dto_specimen_coll where ccfNo = 'CCF-S1'"));
             Assert.Equal("INI:POS", Local("select group_concat(testStage, ':', testResult) from dto_test_result where ccfNo = 'CCF-S1'"));
 
             Local("insert into dto_initial_screening (ccfNo, cfNo, facilityNo, testResult, confirmatoryLab) values ('CCF-S1', 'CF-S1', 'F00000000001', 'POS', 'F00000000002')");
@@ -178,12 +178,12 @@ namespace ElmeNex.Tests
             Assert.Equal("MET:NEG:P-MET,THC:NEG:P-THC", Local("select group_concat(testType, ':', testResult, ':', productID order by testType) from dto_test_result where ccfNo = 'CF-2'"));
             Assert.Equal("ISD:NEG", Local("select concat(tranStat, ':', testResult) from elmenex_dtl where cfNo = 'CF-2'"));
             Assert.Equal("USD", Local("select dtkStatus from dtk_inventory where dtkBcno = 'BC-1'"));
-            Assert.Equal(1, Convert.ToInt32(Local("select qtyStripsUsed from dtk_inventory_sum where productId = 'P-THC'")));
+            Assert.Equal(1, Local("select qtyStripsUsed from dtk_inventory_sum where productId = 'P-THC'"));
             Assert.Equal("NEG", central.CentralScalar("select testResult from dto_initial_screening where ccfNo = 'CF-2'"));
             Assert.Equal("ISD:NEG", central.CentralScalar("select concat(tranStat, ':', testResult) from elmenex_dtl where cfNo = 'CF-2'"));
             Assert.Equal("MET:NEG,THC:NEG", central.CentralScalar("select group_concat(testType, ':', testResult order by testType) from dto_test_result where ccfNo = 'CF-2'"));
             Assert.Equal("USD", central.CentralScalar("select dtkStatus from dtk_inventory where dtkBcno = 'BC-1'"));
-            Assert.Equal(1, Convert.ToInt32(central.CentralScalar("select qtyStripsUsed from dtk_inventory_sum where productId = 'P-MET'")));
+            Assert.Equal(1, central.CentralScalar("select qtyStripsUsed from dtk_inventory_sum where productId = 'P-MET'"));
 
             CollectedClient("CF-3", "MET");
             using (Dialogs dialogs = new Dialogs())

@@ -1087,7 +1087,7 @@ INSERT INTO `ref_param` (`paramCd`, `paramVal`, `paramDesc`) VALUES
   ('remoteCollDuration', '15', 'Days of a remote collection'),
   ('OFFLINE', 'N', 'Work without the central server allowed (Y/N)');
 
--- part 9 (remote collection, RCO)
+-- Remote collection, RCO
 -- Subjects registered on the RCO laptop under a permit (and, on the DTO PC, the uploaded ones
 -- until batch client verification moves them): the shapes of elmenex, elmenex_dtl and
 -- elmenex_id, the detail with the verification marks. The _tmp_copy tables hold the subjects of
@@ -1162,7 +1162,7 @@ BEGIN
 END$$
 DELIMITER ;
 
--- part 5 (client verification, registration, consent)
+-- Client verification, registration, consent
 -- Purposes of test of the consent form, each with its usual requesting agency (ref_agency).
 CREATE TABLE `ref_purpose` (
   `purposeCd` varchar(50) NOT NULL,
@@ -1199,7 +1199,7 @@ BEGIN
 END$$
 DELIMITER ;
 
--- part 10 (reports): the stored procedures the reports fill their datasets from (cRpt calls
+-- Reports: the stored procedures the reports fill their datasets from (cRpt calls
 -- them with text arguments or NULL; an empty criterion is NULL and does not filter).
 DELIMITER $$
 CREATE PROCEDURE `sp_DTOR01`(IN p_facilityNo VARCHAR(50), IN p_userId VARCHAR(50), IN p_dtFr DATE, IN p_dtTo DATE)
@@ -1372,7 +1372,7 @@ BEGIN
 END$$
 DELIMITER ;
 
--- part 8 (CDTL)
+-- CDTL
 -- The analytical challenge cases of a venue (the specimens sent to it for challenge).
 CREATE VIEW `dto_challenged_test` AS
   SELECT `ccfNo`, `cfNo`, `facilityNo`, `analyticalChallengeVenue` FROM `dto_initial_screening` WHERE `analyticalChallengeVenue` IS NOT NULL;

@@ -20,8 +20,8 @@ SQL
 make_db() {
     if ! mysql -u root -e "use $1" 2>/dev/null; then
         mysql -u root -e "CREATE DATABASE $1 CHARACTER SET utf8mb4"
-        shift_db=$1; shift
-        for f in "$@"; do [ -f "$f" ] && mysql -u root "$shift_db" < "$f"; done
+        local db=$1; shift
+        for f in "$@"; do [ -f "$f" ] && mysql -u root "$db" < "$f"; done
     fi
 }
 make_db elmenex "$here/db/elmenex.sql"

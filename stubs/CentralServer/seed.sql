@@ -41,7 +41,7 @@ INSERT INTO `ref_code` (`code`, `codeVal`, `codeDesc`, `disableFlg`) VALUES
   ('testPurpose', 'DLN', 'Driver''s License (Non-Professional)', 'N'),
   ('testPurpose', 'DLP', 'Driver''s License (Professional)', 'N');
 
--- part 4 (login): the screening facility (SCR) and the confirmatory laboratory (CLB), each with
+-- Login: the screening facility (SCR) and the confirmatory laboratory (CLB), each with
 -- an owner and a staff user, and the reference rows a first start downloads.
 INSERT INTO `ref_code` (`code`, `codeVal`, `codeDesc`, `disableFlg`) VALUES
   ('empDesignation', 'OIC', 'OWNER / O.I.C.', 'N'),
@@ -97,7 +97,7 @@ INSERT INTO `sna_users` (`userId`, `userPasswd`, `empNo`, `enabled`, `facilityNo
   ('clbowner', 'clbowner1', 'E0003', 'Y', 'F00000000002', 'Metro Confirmatory Laboratory', 'Ana', 'Cruz', 'Villanueva', '2026-02-01'),
   ('clbstaff', 'clbstaff1', 'E0004', 'Y', 'F00000000002', 'Metro Confirmatory Laboratory', 'Carlos', 'Mendoza', 'Bautista', '2026-02-01');
 
--- part 7 (DTK inventory, wastage, rejected specimens, approved IRs, positive results)
+-- DTK inventory, wastage, rejected specimens, approved IRs, positive results
 -- Drug test kits registered for the SCR facility F00000000001 and not downloaded yet: product P0001
 -- (2 strips a kit, 6 kits) and P0002 (1 strip, 8 kits), certified and expiring a year from now.
 INSERT INTO `ref_code` (`code`, `codeVal`, `codeDesc`, `disableFlg`) VALUES
@@ -158,7 +158,7 @@ INSERT INTO `dto_ir` (`irno`, `facilityNo`, `ccfNo`, `irType`, `irDt`, `irFrom`,
   ('IR-2026-0001', 'F00000000001', 'C202600009001', 'DCR', CURDATE() - INTERVAL 2 DAY, 'scrowner', 'APR', 'admin', CURDATE() - INTERVAL 1 DAY,
     'Middle name misspelled at registration', 'Approved per birth certificate', 'clientMname', 'REYES', 'RAYOS', 'scrowner', CURDATE() - INTERVAL 2 DAY);
 
--- part 9 (remote collection, RCO)
+-- Remote collection, RCO
 -- Application statuses of the remote collection permits, and an approved permit of the SCR
 -- facility whose collection started yesterday.
 INSERT INTO `ref_code` (`code`, `codeVal`, `codeDesc`, `disableFlg`) VALUES
@@ -173,7 +173,7 @@ INSERT INTO `dto_remote_coll_permit` (`applNo`, `facilityNo`, `agencyCd`, `agenc
    CURDATE() - INTERVAL 3 DAY, 2, CURDATE() - INTERVAL 1 DAY, 'Annual drug test of employees', 'Y', 'Y', 'Y',
    'hr@pasig.example', 'admin', CURDATE() - INTERVAL 10 DAY, 'admin', CURDATE() - INTERVAL 3 DAY);
 
--- part 5 (client verification, registration, consent)
+-- Client verification, registration, consent
 -- ID types, civil status and the other purposes of test (ref_purpose, db/elmenex.sql, holds
 -- the purposes with their usual agencies); "Others" among the agencies asks for a name.
 INSERT INTO `ref_code` (`code`, `codeVal`, `codeDesc`, `disableFlg`) VALUES
@@ -220,12 +220,12 @@ INSERT INTO `elmenex_dtl` (`cfNo`, `facilityNo`, `ccfNo`, `clientId`, `clientFna
   ('240610000001', 'F00000000001', 'C240610000001', '24DF00000000001000002', 'ANA', 'GARCIA', 'SANTOS', 'F', '1985-11-03', '2024-06-10', 'ISD', '2024-06-10 10:05:00', 'NEG', 'Y', 'scrstaff', '2024-06-10 08:30:00'),
   ('240922000001', 'F00000000001', 'C240922000001', '24DF00000000001000003', 'PEDRO', 'BAUTISTA', 'REYES', 'M', '1978-01-20', '2024-09-22', 'ISD', '2024-09-22 14:20:00', 'NEG', 'Y', 'scrowner', '2024-09-22 13:00:00');
 
--- part 6 (specimen collection, initial screening): the drug tests a specimen can be screened for.
+-- Specimen collection, initial screening: the drug tests a specimen can be screened for.
 INSERT INTO `ref_code` (`code`, `codeVal`, `codeDesc`, `disableFlg`) VALUES
   ('testType', 'MET', 'METHAMPHETAMINE', 'N'),
   ('testType', 'THC', 'TETRAHYDROCANNABINOL (CANNABIS)', 'N');
 
--- part 8 (CDTL): what the confirmatory lab's screens read: the reasons of a failure to confirm,
+-- CDTL: what the confirmatory lab's screens read: the reasons of a failure to confirm,
 -- the confirmatory test methods, and the lab's chief chemist and laboratory head, who sign the
 -- confirmatory record with the chemist (clbstaff).
 INSERT INTO `ref_code` (`code`, `codeVal`, `codeDesc`, `disableFlg`) VALUES

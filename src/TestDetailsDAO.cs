@@ -683,6 +683,7 @@ class TestDetailsDAO
 
             if (dttestresult.Rows.Count > 0)
             {
+                bool connected = ConnectionUtil.IsConnected();
                 for (int i = 0; i < dttestresult.Rows.Count; i++)
                 {
                     DataRow row = dttestresult.Rows[i];
@@ -699,22 +700,21 @@ class TestDetailsDAO
                     wstestresult.updatedDtXML = row["updatedDt"].ToString()==""?null:XmlConvert.ToString(Convert.ToDateTime(row["updatedDt"].ToString()));
                     wstestresult.updatedBy = row["updatedBy"].ToString();
                     wstestresult.onlineTag = 'Y';
-                if (ConnectionUtil.IsConnected())
-                {
-                 try
-                 {
-                    StringUtil.LogMsg("===>START ws.insertTestResult", 1);
-                    ws.insertTestResult(wstestresult);
-                    StringUtil.LogMsg("===>END ws.insertTestResult", 1);
-                    row["Onlinetag"] = "Y";
-                 }
-                 catch(Exception db)
-
-                 { 
-                 throw new SystemException(db.Message); 
-                 }
-                }
-                else { row["Onlinetag"] = "N"; }
+                    if (connected)
+                    {
+                        try
+                        {
+                            StringUtil.LogMsg("===>START ws.insertTestResult", 1);
+                            ws.insertTestResult(wstestresult);
+                            StringUtil.LogMsg("===>END ws.insertTestResult", 1);
+                            row["Onlinetag"] = "Y";
+                        }
+                        catch(Exception db)
+                        {
+                            throw new SystemException(db.Message);
+                        }
+                    }
+                    else { row["Onlinetag"] = "N"; }
                 }
                 Globals.dataLayer.Update(daDrugTestResult, dttestresult);
             }    

@@ -379,6 +379,7 @@ namespace ElmeNex
 							Globals.dataLayer.Close();
 							Globals.USERID = null;
 							Application.Exit();
+							return 2;
 						}
 						Globals.dataLayer.Close();
 						return -1; //successful login

@@ -11,6 +11,8 @@ namespace ElmeNex.Tests
     public class LoginTests : IClassFixture<Central>
     {
         private readonly Central central;
+        /// <summary>Whether the last LogIn was taken as successful by the login window.</summary>
+        private bool loggedIn;
 
         public LoginTests(Central central)
         {
@@ -38,6 +40,7 @@ namespace ElmeNex.Tests
                     btnLogIn.PerformClick();
                 }
                 login.Hide();
+                loggedIn = (bool)typeof(FrmLogin).GetField("bSuccess", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(login);
                 Globals.dataLayer.Open();
                 return dialogs.Messages;
             }
@@ -133,6 +136,20 @@ namespace ElmeNex.Tests
 
             FirstStart("scrowner", "scrowner1", "SCR-2026-0001");
             Assert.Equal(new[] { "Invalid login!" }, LogIn("scrowner", "wrong"));
+            Assert.Null(Globals.USERID);
+
+            // A facility the central server has suspended: the login ends there, as a refused one.
+            central.CentralScalar("update ref_facility set accreStatus = 'SUSP' where facilityNo = 'F00000000001'");
+            try
+            {
+                messages = LogIn("scrowner", "scrowner1");
+            }
+            finally
+            {
+                central.CentralScalar("update ref_facility set accreStatus = 'APPR' where facilityNo = 'F00000000001'");
+            }
+            Assert.Contains("Sorry, your facility is suspended!", messages[0]);
+            Assert.False(loggedIn);
             Assert.Null(Globals.USERID);
         }
 

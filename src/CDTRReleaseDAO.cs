@@ -51,9 +51,9 @@ public class CDTRReleaseDAO
         IDbTransaction dbTransaction = Globals.dataLayer.BeginTransaction();
         try
         {
-            if (this.CDTRIsOffline(frm.FacilityNo, frm.CfNo))
+            if (this.CDTRIsOffline(frm.FacilityNo, frm.CcfNo))
             {
-                this.UploadOfflineConfData(frm.FacilityNo, frm.CfNo);
+                this.UploadOfflineConfData(frm.FacilityNo, frm.CcfNo, frm.CfNo);
             }
             DataTable dt = Globals.dataLayer.CreateDataTable(ref cda, strsql, "DtoInitialScreening");
             if (dt != null)
@@ -81,12 +81,12 @@ public class CDTRReleaseDAO
         }
     }
 
-    private void UploadOfflineConfData(string facilityNo, string cfNo)
+    private void UploadOfflineConfData(string facilityNo, string ccfNo, string cfNo)
     {
         try
         {
-            DataTable dt = Globals.dataLayer.CreateDataTable(string.Format("select * from dto_test_result where facilityNo='{0}' and ccfno='{1}' and testStage='{2}'", StringUtil.ReplaceEscapeChars(facilityNo), StringUtil.ReplaceEscapeChars(cfNo), Constants.REFCODE_TESTSTAGE_CFM));
-            string testResult = Globals.dataLayer.GetSingleValueBySQL(string.Format("select cfmTestResult from dto_initial_screening where facilityNo='{0}' and ccfno='{1}' ", StringUtil.ReplaceEscapeChars(facilityNo), StringUtil.ReplaceEscapeChars(cfNo))).ToString();
+            DataTable dt = Globals.dataLayer.CreateDataTable(string.Format("select * from dto_test_result where facilityNo='{0}' and ccfno='{1}' and testStage='{2}'", StringUtil.ReplaceEscapeChars(facilityNo), StringUtil.ReplaceEscapeChars(ccfNo), Constants.REFCODE_TESTSTAGE_CFM));
+            string testResult = Globals.dataLayer.GetSingleValueBySQL(string.Format("select cfmTestResult from dto_initial_screening where facilityNo='{0}' and ccfno='{1}' ", StringUtil.ReplaceEscapeChars(facilityNo), StringUtil.ReplaceEscapeChars(ccfNo))).ToString();
             wsDtoTestResult[] testResultList = new UploadDrgTxnDAO().ConstructWSDtoTestResultList(dt);
             new ScreeningWSService().uploadOfflineTxn(Globals.USERID, null, null, null, null, null, null, null, testResultList, null, null);
             new ConfTestDetailsDAO().Update(dt, cfNo, testResult);
@@ -97,19 +97,19 @@ public class CDTRReleaseDAO
         }
     }
 
-    private bool CDTRIsOffline(string facilityNo, string cfNo)
+    private bool CDTRIsOffline(string facilityNo, string ccfNo)
     {
-        DataTable dt = Globals.dataLayer.CreateDataTable(string.Format("select count(*) from dto_test_result where facilityNo='{0}' and ccfno='{1}' and testStage='{2}' and onlineTag='N'", StringUtil.ReplaceEscapeChars(facilityNo), StringUtil.ReplaceEscapeChars(cfNo), Constants.REFCODE_TESTSTAGE_CFM));
+        DataTable dt = Globals.dataLayer.CreateDataTable(string.Format("select count(*) from dto_test_result where facilityNo='{0}' and ccfno='{1}' and testStage='{2}' and onlineTag='N'", StringUtil.ReplaceEscapeChars(facilityNo), StringUtil.ReplaceEscapeChars(ccfNo), Constants.REFCODE_TESTSTAGE_CFM));
         if (dt.Rows.Count == 0 || Convert.ToInt32(dt.Rows[0][0]) == 0)
         {
             dt.Dispose();
             dt = null;
-            dt = Globals.dataLayer.CreateDataTable(string.Format("select count(*) from dto_initial_screening where facilityNo='{0}' and ccfno='{1}' and onlineTag='N'", StringUtil.ReplaceEscapeChars(facilityNo), StringUtil.ReplaceEscapeChars(cfNo)));
+            dt = Globals.dataLayer.CreateDataTable(string.Format("select count(*) from dto_initial_screening where facilityNo='{0}' and ccfno='{1}' and onlineTag='N'", StringUtil.ReplaceEscapeChars(facilityNo), StringUtil.ReplaceEscapeChars(ccfNo)));
             if (dt.Rows.Count == 0 || Convert.ToInt32(dt.Rows[0][0]) == 0)
             {
                 dt.Dispose();
                 dt = null;
-                dt = Globals.dataLayer.CreateDataTable(string.Format("select count(*) from elmenex_dtl where facilityNo='{0}' and ccfno='{1}' and onlineTag='N'", StringUtil.ReplaceEscapeChars(facilityNo), StringUtil.ReplaceEscapeChars(cfNo)));
+                dt = Globals.dataLayer.CreateDataTable(string.Format("select count(*) from elmenex_dtl where facilityNo='{0}' and ccfno='{1}' and onlineTag='N'", StringUtil.ReplaceEscapeChars(facilityNo), StringUtil.ReplaceEscapeChars(ccfNo)));
                 if (dt.Rows.Count == 0 || Convert.ToInt32(dt.Rows[0][0]) == 0)
                 {
                     return false;
@@ -219,13 +219,13 @@ public class CDTRReleaseDAO
         }
     }
 
-    public void UpdateElmeNexDtl(string transtat, string ccfNo, string facilityNo, string statDt)
+    public void UpdateElmeNexDtl(string transtat, string cfNo, string facilityNo, string statDt)
     {
         try
         {
             wsElmeNexDtl clientDtl = new wsElmeNexDtl();
             wsElmeNexDtlId id = new wsElmeNexDtlId();
-            id.cfNo = ccfNo;
+            id.cfNo = cfNo;
             id.facilityNo = facilityNo;
             clientDtl.id = id;
             clientDtl.tranStat = transtat;

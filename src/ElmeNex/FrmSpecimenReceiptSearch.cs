@@ -117,22 +117,26 @@ namespace ElmeNex
             qry = qry + whereClause;
 
             Globals.dataLayer.Open();
-
-            dtDtoInitialScreening = specimenReceiptDAO.SearchDtoInitialScreeningDataTable(qry);
-
-            if (chkAll.Checked || chkSdtl.Checked || chkSent.Checked)
+            try
             {
-                if (ConnectionUtil.IsConnected())
+                dtDtoInitialScreening = specimenReceiptDAO.SearchDtoInitialScreeningDataTable(qry);
+
+                if (chkAll.Checked || chkSdtl.Checked || chkSent.Checked)
                 {
-                    this.GetDataFromWS();
+                    if (ConnectionUtil.IsConnected())
+                    {
+                        this.GetDataFromWS();
+                    }
                 }
+
+                dgSearchResult.DataSource = dtDtoInitialScreening;
             }
+            finally
+            {
+                Globals.dataLayer.Close();
 
-            dgSearchResult.DataSource = dtDtoInitialScreening;
-
-            Globals.dataLayer.Close();
-
-            Cursor = Cursors.Arrow;
+                Cursor = Cursors.Arrow;
+            }
         }
 
         private void GetDataFromWS()
@@ -236,7 +240,7 @@ namespace ElmeNex
 
                 if (dgSearchResult.SelectedRows.Count != 0)
                 {
-                    DataRow row = dtDtoInitialScreening.Rows[dgSearchResult.SelectedRows[0].Index];
+                    DataRow row = ((DataRowView)dgSearchResult.SelectedRows[0].DataBoundItem).Row;
                     DataGridViewRow dgvRow = dgSearchResult.Rows[dgSearchResult.SelectedRows[0].Index];
 
                     FrmSpecimenReceiptDtl c = new FrmSpecimenReceiptDtl(dgvRow.Cells["ccfNo"].Value.ToString(), dgvRow.Cells["cfNo"].Value.ToString(), dgvRow.Cells["facilityNo"].Value.ToString(), "1".Equals(row["fromWS"].ToString()));
@@ -292,7 +296,7 @@ namespace ElmeNex
 
         private void btnClear_Click(object sender, EventArgs e)
         {
-            while (dgSearchResult.SelectedRows.Count != 0)
+            while (dtDtoInitialScreening.Rows.Count != 0)
             {
                 dtDtoInitialScreening.Rows.Remove(dtDtoInitialScreening.Rows[0]);
             }

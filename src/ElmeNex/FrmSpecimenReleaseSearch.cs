@@ -515,7 +515,7 @@ namespace ElmeNex
 
         private void btnClear_Click(object sender, EventArgs e)
         {
-            while(dgSearchResult.SelectedRows.Count > 0)
+            while(dtSpecimenRelease.Rows.Count > 0)
             {
                 dtSpecimenRelease.Rows.Remove(dtSpecimenRelease.Rows[0]);
             }

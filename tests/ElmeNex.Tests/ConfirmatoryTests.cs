@@ -78,17 +78,48 @@ namespace ElmeNex.Tests
         }
 
         [Fact]
-        public void TheReceiptSearchWithNoCriteriaListsNoLocalSpecimen()
+        public void TheReceiptSearchListsLocalSpecimensByItsCriteriaClearsAndOpensTheSelectedOne()
         {
-            Local("insert into dto_initial_screening (ccfNo, cfNo, facilityNo, confirmatoryLab, specimenReceivedByCdtl) values ('CCF-R3', 'CF-R3', 'F00000000001', 'F00000000002', 'N')");
+            Local("insert into dto_initial_screening (ccfNo, cfNo, facilityNo, confirmatoryLab, specimenReceivedByCdtl, specimenRelTo) values ('CCF-R3', 'CF-R3', 'F00000000001', 'F00000000002', 'N', 'Ana Local')");
             using (FrmSpecimenReceiptSearch search = new FrmSpecimenReceiptSearch())
             {
                 search.Show();
-                Assert.Contains("CCF-R3", Column(Find<DataGridView>(search, "dgSearchResult"), "ccfNo"));
+                DataGridView grid = Find<DataGridView>(search, "dgSearchResult");
+                Assert.Contains("CCF-R3", Column(grid, "ccfNo"));
                 Find<CheckBox>(search, "chkSdtl").Checked = false;
                 Find<CheckBox>(search, "chkSent").Checked = false;
                 Find<Button>(search, "btnSearch").PerformClick();
-                Assert.Empty(Column(Find<DataGridView>(search, "dgSearchResult"), "ccfNo"));
+                Assert.Empty(Column(grid, "ccfNo"));
+
+                // Clear empties the list with no row selected too.
+                Find<TextBox>(search, "txtCCFNo").Text = "CCF-R3";
+                Find<Button>(search, "btnSearch").PerformClick();
+                grid.ClearSelection();
+                Find<Button>(search, "btnClear").PerformClick();
+                Assert.Empty(Column(grid, "ccfNo"));
+            }
+
+            // Sorted, the list still opens the selected local specimen from the local tables (not as
+            // one of the central server's, which are listed after the local ones).
+            SendSpecimen("R4");
+            using (Dialogs dialogs = new Dialogs(DialogResult.Yes))
+            {
+                using (FrmSpecimenReceiptSearch search = new FrmSpecimenReceiptSearch())
+                {
+                    search.Show();
+                    Find<TextBox>(search, "txtCCFNo").Text = "CCF-R3";
+                    Find<Button>(search, "btnSearch").PerformClick();
+                    DataGridView grid = Find<DataGridView>(search, "dgSearchResult");
+                    grid.Sort(grid.Columns["ccfNo"], System.ComponentModel.ListSortDirection.Descending);
+                    grid.ClearSelection();
+                    grid.Rows[Column(grid, "ccfNo").IndexOf("CCF-R3")].Selected = true;
+                    Find<Button>(search, "btnViewDtl").PerformClick();
+                }
+                using (FrmSpecimenReceiptDtl receipt = Opened<FrmSpecimenReceiptDtl>())
+                {
+                    Assert.Equal("Ana Local", Find<TextBox>(receipt, "txtCfmSpecimenReceivedFrom").Text);
+                    Assert.Empty(dialogs.Messages);
+                }
             }
         }
 
@@ -204,6 +235,8 @@ namespace ElmeNex.Tests
             Local("update dto_initial_screening set cfmTestDt = now(), cfmTestResult = 'POS' where ccfNo = 'CCF-D1'");
             Local("update elmenex_dtl set tranStat = 'CTD' where cfNo = 'CF-D1'");
             central.CentralScalar("update dto_initial_screening set specimenReceivedByCdtl = 'Y', cfmRejectedforConfirmatory = 'N', cfmSpecimenReceiptDt = now(), cfmTestDt = now(), cfmTestResult = 'POS' where ccfNo = 'CCF-D1'");
+            // The drug result was saved while the central server was down: the release uploads it.
+            Local("update dto_test_result set testResult = 'POS', testDt = now(), chemist = 'clbstaff', onlineTag = 'N' where ccfNo = 'CCF-D1' and testStage = 'CFM'");
 
             using (Dialogs dialogs = new Dialogs(DialogResult.Yes))
             {
@@ -218,6 +251,8 @@ namespace ElmeNex.Tests
             Assert.Equal("Pedro Santos", Local("select cdtrPickedUpBy from dto_initial_screening where ccfNo = 'CCF-D1'"));
             Assert.Equal("E0004", Local("select cdtrReleasedBy from dto_initial_screening where ccfNo = 'CCF-D1'"));
             Assert.Equal("Pedro Santos", central.CentralScalar("select cdtrPickedUpBy from dto_initial_screening where ccfNo = 'CCF-D1'"));
+            Assert.Equal("POS", central.CentralScalar("select testResult from dto_test_result where ccfNo = 'CCF-D1' and testStage = 'CFM'"));
+            Assert.Equal("Y", Local("select onlineTag from dto_test_result where ccfNo = 'CCF-D1' and testStage = 'CFM'"));
 
             DataLayer lab = Globals.dataLayer;
             try

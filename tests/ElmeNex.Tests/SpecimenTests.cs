@@ -276,6 +276,12 @@ namespace ElmeNex.Tests
                 search.Show();
                 DataGridView grid = Find<DataGridView>(search, "dgSearchResult");
                 Assert.Equal("CCF-5", grid["ccfNo", 0].Value);
+                // Clear empties the list with no row selected too; a search lists the release again.
+                grid.ClearSelection();
+                Find<Button>(search, "btnClear").PerformClick();
+                Assert.Equal(0, grid.Rows.Count);
+                Find<TextBox>(search, "txtCCFNo").Text = "CCF-5";
+                Find<Button>(search, "btnSearch").PerformClick();
                 grid.Rows[0].Selected = true;
                 Find<Button>(search, "btnViewDtl").PerformClick();
                 FrmSpecimenReleaseDtl frm = (FrmSpecimenReleaseDtl)Application.OpenForms["FrmSpecimenReleaseDtl"];

@@ -99,9 +99,9 @@ namespace ElmeNex
                     dr["confirmatoryLab"] = wsDtoInitialScreening.confirmatoryLab;
                     dr["confirmatoryTestDone"] = (wsDtoInitialScreening.confirmatoryTestDone == 0 ? null : Convert.ToChar(wsDtoInitialScreening.confirmatoryTestDone).ToString());
                     dr["createdBy"] = wsDtoInitialScreening.createdBy;
-                    dr["createdDt"] = wsDtoInitialScreening.createdDt;
+                    dr["createdDt"] = DateUtil.ConvertDateTimeMinToDbNull(wsDtoInitialScreening.createdDt);
                     dr["downloadedBy"] = (wsDtoInitialScreening.downloadedBy == null ? Globals.USERID : wsDtoInitialScreening.downloadedBy);
-                    dr["downloadedDt"] = wsDtoInitialScreening.downloadedDt;
+                    dr["downloadedDt"] = DateUtil.ConvertDateTimeMinToDbNull(wsDtoInitialScreening.downloadedDt);
                     dr["forchaspecimenRelDt"] = DateUtil.ConvertDateTimeMinToDbNull(wsDtoInitialScreening.forchaspecimenRelDt);
                     dr["forchaspecimenRelTo"] = wsDtoInitialScreening.forchaspecimenRelTo;
                     dr["forchaspecimenRelToCourier"] = wsDtoInitialScreening.forchaspecimenRelToCourier;
@@ -122,9 +122,9 @@ namespace ElmeNex
                     dr["testMethod"] = wsDtoInitialScreening.testMethod;
                     dr["testResult"] = wsDtoInitialScreening.testResult;
                     dr["updatedBy"] = wsDtoInitialScreening.updatedBy;
-                    dr["updatedDt"] = wsDtoInitialScreening.updatedDt;
+                    dr["updatedDt"] = DateUtil.ConvertDateTimeMinToDbNull(wsDtoInitialScreening.updatedDt);
                     dr["uploadedBy"] = wsDtoInitialScreening.uploadedBy;
-                    dr["uploadedDt"] = wsDtoInitialScreening.uploadedDt;
+                    dr["uploadedDt"] = DateUtil.ConvertDateTimeMinToDbNull(wsDtoInitialScreening.uploadedDt);
                     dr["facilityNo"] = wsDtoInitialScreening.id.facilityNo;
 
                     RefFacilitySynchronizer rfs = new RefFacilitySynchronizer();

@@ -345,9 +345,9 @@ using ElmeNex.InitialScreeningWS;
         {
             string tempFac =  "";
 
-            DataTable dtDTKInv = Globals.dataLayer.CreateDataTable(dtkInvSQL + cfNo + "'");
+            DataTable dtDTKInv = Globals.dataLayer.CreateDataTable(dtkInvSQL + dtTestResult.Rows[0]["ccfno"] + "'");
 
-            DataTable dtDTKInvSum = Globals.dataLayer.CreateDataTable(dtkInvSumSQL + cfNo + "'");
+            DataTable dtDTKInvSum = Globals.dataLayer.CreateDataTable(dtkInvSumSQL + dtTestResult.Rows[0]["ccfno"] + "'");
 
             ScreeningWSService ws = new ScreeningWSService();
                
@@ -389,7 +389,10 @@ using ElmeNex.InitialScreeningWS;
 
                   dtoInitialScreening.updatedBy = Globals.USERID;
 
-                wsDtkInventorySum dtkInventorySum =  new wsDtkInventorySum();
+                wsDtkInventorySum dtkInventorySum = null;
+                if (dtDTKInvSum.Rows.Count > 0)
+                {
+                   dtkInventorySum = new wsDtkInventorySum();
                     dtkInventorySum.id = new wsDtkInventorySumId();
                    dtkInventorySum.id.facilityNo = dtDTKInvSum.Rows[0]["facilityno"].ToString();
                    dtkInventorySum.id.productId = dtDTKInvSum.Rows[0]["productid"].ToString();
@@ -398,6 +401,7 @@ using ElmeNex.InitialScreeningWS;
                    dtkInventorySum.id.dtkExpiryDtXML = XmlConvert.ToString(Convert.ToDateTime(dtDTKInvSum.Rows[0]["dtkexpirydt"].ToString()));
                    dtkInventorySum.qtyStripsUsedStr = dtDTKInvSum.Rows[0]["qtyStripsUsed"].ToString();
                    dtkInventorySum.updatedBy = Globals.USERID;
+                }
 
                    wsDtkInventory wsDtkInventory = null ;
                    if (dtDTKInv.Rows.Count > 0)
@@ -431,7 +435,7 @@ using ElmeNex.InitialScreeningWS;
                                  {
                                      Populate_dto_specimen_col(cfNo, tempFac);
                                  }
-                                 populate_Test_Result(cfNo, tempFac);
+                                 populate_Test_Result(wsDtoTestResult.id.ccfNo, tempFac);
                                  dtoInitialScreening.updatedBy = Globals.USERID;
                                  ws.updateTestResult2(wsDtoTestResult, dtoInitialScreening, dtkInventorySum, wsDtkInventory, wsElmeNex, wsElmeNexDtl);
                              }
@@ -452,20 +456,21 @@ using ElmeNex.InitialScreeningWS;
         }
 
 
-        private void populate_Test_Result(string cfno, string fno)
+        private void populate_Test_Result(string ccfno, string fno)
        {
            ScreeningWSService ws = new ScreeningWSService();
            wsDtoTestResult wsdto = new ElmeNex.InitialScreeningWS.wsDtoTestResult();
            wsdto.id = new ElmeNex.InitialScreeningWS.wsDtoTestResultId();
 
-           DataTable dtDtoTestResult = Globals.dataLayer.CreateDataTable(ref daDrugTestResult, "select * from dto_test_result where onlineTag='N' and ccfNo = '" + cfno + "' " +
+           DataTable dtDtoTestResult = Globals.dataLayer.CreateDataTable(ref daDrugTestResult, "select * from dto_test_result where onlineTag='N' and ccfNo = '" + ccfno + "' " +
                "and facilityNo = '" + fno + "'", "DtoTestResult");
            
            if (dtDtoTestResult.Rows.Count > 0)
            {
-               DataRow drDtoTestResult = dtDtoTestResult.Rows[0];
+               bool connected = ConnectionUtil.IsConnected();
                for (int ctr = 0; ctr < dtDtoTestResult.Rows.Count; ctr++)
                {
+                   DataRow drDtoTestResult = dtDtoTestResult.Rows[ctr];
                    wsdto.id.ccfNo = drDtoTestResult["ccfno"].ToString();
                    wsdto.id.facilityNo = drDtoTestResult["facilityNo"].ToString();
                    wsdto.id.testType = drDtoTestResult["testType"].ToString();
@@ -475,23 +480,24 @@ using ElmeNex.InitialScreeningWS;
                    wsdto.updatedDtXML = XmlConvert.ToString(Convert.ToDateTime(drDtoTestResult["updatedDt"].ToString()));
                    wsdto.updatedBy = drDtoTestResult["updatedBy"].ToString();
                    wsdto.onlineTag = 'Y';
-               }
-               if (ConnectionUtil.IsConnected())
-               {
-                   try
+                   if (connected)
                    {
-                       StringUtil.LogMsg("===>START ws.insertTestResult",1);
-                       ws.insertTestResult(wsdto);
-                       StringUtil.LogMsg("===>END ws.insertTestResult",1);
-                       drDtoTestResult["Onlinetag"] = "Y";
+                       try
+                       {
+                           StringUtil.LogMsg("===>START ws.insertTestResult",1);
+                           ws.insertTestResult(wsdto);
+                           StringUtil.LogMsg("===>END ws.insertTestResult",1);
+                           drDtoTestResult["Onlinetag"] = "Y";
+                       }
+                       catch (Exception e)
+                       {
+                           throw new SystemException(e.Message);
+                       }
                    }
-                   catch (Exception e)
-                   {
-                       throw new SystemException(e.Message);
-                   }
+                   else
+                       drDtoTestResult["Onlinetag"] = "N";
                }
-               else
-                   drDtoTestResult["Onlinetag"] = "N";
+               Globals.dataLayer.Update(daDrugTestResult, dtDtoTestResult);
            }
        }
 

@@ -190,8 +190,8 @@ public class DataLayer
     }
 
     /// <summary>
-    /// Returns the builder's INSERT text once per row, concatenated. Parameter values are set but
-    /// never substituted into the text, so the output holds placeholders, not data.
+    /// Returns the builder's INSERT statement of each row, with the row's values in place of the
+    /// parameters, each ended by ';'.
     /// </summary>
     public string GetInsertCommandSQL(string pstrSQL)
     {
@@ -217,13 +217,13 @@ public class DataLayer
                 foreach (DataColumn col in dt.Columns)
                 {
 
-                    // Throws if a result column has no matching "@name" parameter, e.g. a computed
-                    // or aliased column.
-                    sqlCmd.Parameters[string.Format("@{0}", col.ColumnName)].Value = dr[col.ColumnName];
+                    // The builder numbers its parameters @p1, @p2, ... in column order; a computed
+                    // or aliased column has none, so the numbers no longer match.
+                    sqlCmd.Parameters[string.Format("@p{0}", intCtr)].Value = dr[col.ColumnName];
 
                     intCtr += 1;
                 }
-                sb.Append(sqlCmd.CommandText);
+                sb.Append(System.Text.RegularExpressions.Regex.Replace(sqlCmd.CommandText, @"@p\d+", m => ToSqlLiteral(sqlCmd.Parameters[m.Value].Value))).Append(";");
             }
 
      }
@@ -234,6 +234,16 @@ public class DataLayer
    }
 strBuilder = sb.ToString();
         return strBuilder;
+    }
+
+    /// <summary>A value as a MySQL literal: NULL, a hex string for bytes, 1/0 for a flag, else a quoted text.</summary>
+    private static string ToSqlLiteral(object value)
+    {
+        if (Convert.IsDBNull(value)) return "NULL";
+        if (value is byte[]) return "X'" + BitConverter.ToString((byte[])value).Replace("-", "") + "'";
+        if (value is bool) return (bool)value ? "1" : "0";
+        if (value is DateTime) return "'" + ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'";
+        return "'" + MySqlHelper.EscapeString(Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture)) + "'";
     }
 
     //Methods for query Statements
@@ -553,8 +563,8 @@ strBuilder = sb.ToString();
     }
 
     /// <summary>
-    /// The proc issues a control number and a sequence number. ?v_error is bound but never read, so
-    /// an error code from the proc is not reported.
+    /// The proc issues a control number and a sequence number; a non-zero ?v_error from the proc is
+    /// thrown as an error.
     /// </summary>
     public ControlResult RunGenCtrlNo2Proc(string paramVal, string refVal)
     {
@@ -574,6 +584,10 @@ strBuilder = sb.ToString();
             MySqlCommand cmdSQL = this.CreateCommandProc(strSQL, parms);
             cmdSQL.Connection = this.myConnection;
             cmdSQL.ExecuteNonQuery();
+            if (!"0".Equals(Convert.ToString(cmdSQL.Parameters["?v_error"].Value)))
+            {
+                throw new Exception(strProcName + " returned error " + cmdSQL.Parameters["?v_error"].Value);
+            }
             ctrlNoResult = new ControlResult();
 
              // A direct cast: a DBNull output, if the proc sets no number, throws
@@ -615,6 +629,10 @@ strBuilder = sb.ToString();
             MySqlCommand cmdSQL = this.CreateCommandProc(strSQL, parms);
             cmdSQL.Connection = this.myConnection;
             cmdSQL.ExecuteNonQuery();
+            if (!"0".Equals(Convert.ToString(cmdSQL.Parameters["?v_error"].Value)))
+            {
+                throw new Exception(strProcName + " returned error " + cmdSQL.Parameters["?v_error"].Value);
+            }
             ctrlNoResult = new ControlResult();
 
             ctrlNoResult.ControlNumber = (string)cmdSQL.Parameters["?v_ctrlNo"].Value;

@@ -242,7 +242,7 @@ strBuilder = sb.ToString();
         if (Convert.IsDBNull(value)) return "NULL";
         if (value is byte[]) return "X'" + BitConverter.ToString((byte[])value).Replace("-", "") + "'";
         if (value is bool) return (bool)value ? "1" : "0";
-        if (value is DateTime) return "'" + ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'";
+        if (value is DateTime) return "'" + DateUtil.setToMySqlDateTimeFormat((DateTime)value) + "'";
         return "'" + MySqlHelper.EscapeString(Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture)) + "'";
     }
 
